@@ -1,0 +1,19 @@
+namespace Calvotro.ModuleConfigurator.ModuleProfiles.TransferLayer
+{
+	public enum ERegisterAccessMode : byte
+	{
+		/// <summary>
+		/// Default value 0 means full read and write access.
+		/// </summary>
+		ReadWrite = 0,
+
+		ReadOnly = 1,
+
+		WriteOnly = 2,
+
+		/// <summary>
+		/// No access in either direction.
+		/// </summary>
+		None = 3
+	}
+}
