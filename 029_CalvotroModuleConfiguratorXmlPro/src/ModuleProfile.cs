@@ -121,7 +121,7 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
         /// <param name="config">Профиль конфигурации</param>
         /// <param name="registerAccess">Показывает, какие параметры выбирать: только доступные для чтения, только записи, обоих видов</param>
         /// <returns></returns>
-        public static List<XmlParameter> GetAllParameters(XmlStructConfig config, ERegisterAccessMode? registerAccess, bool isAccessNoneNotGettingParameters = false)
+        public static List<XmlParameter> GetAllParameters(XmlStructConfig config, ERegisterAccessMode? registerAccess = null, bool isAccessNoneNotGettingParameters = false)
         {
             List<XmlParameter> parameters = new List<XmlParameter>();
             PullParametersFromStruct(config, parameters);

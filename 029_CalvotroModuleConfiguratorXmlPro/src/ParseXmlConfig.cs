@@ -8,7 +8,7 @@ using System.Reflection;
 using Calvotro.ModuleConfigurator.ModuleProfiles;
 using Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes;
 using Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer;
-using Calvotro.ModuleConfigurator.ModuleProfiles.TransferLayer.Cache;
+using Calvotro.ModuleConfigurator.ModuleProfiles.TransferLayer;
 
 
 namespace Calvotro.ModuleConfigurator.XmlProfileProvider

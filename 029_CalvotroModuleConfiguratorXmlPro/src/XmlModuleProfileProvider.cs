@@ -108,7 +108,7 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
                             // The Interface attribute is stored without the leading 'e' that the
                             // enum member names carry, so it is prefixed before parsing. An
                             // unknown value throws and the whole file is skipped.
-                            var iface = (TransferLayer.ECommunicatorProtocol)Enum.Parse(typeof(TransferLayer.ECommunicatorProtocol), 'e' + moduleLayout.GetAttribute("Interface"));
+                            var iface = (ModuleProfiles.TransferLayer.ECommunicatorProtocol)Enum.Parse(typeof(ModuleProfiles.TransferLayer.ECommunicatorProtocol), 'e' + moduleLayout.GetAttribute("Interface"));
                             string version = null;
                             string description = null;
                             // A malformed Version element only clears the version; the file is

@@ -53,7 +53,10 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
             /// <summary>
             /// 64 byte char
             /// </summary>
-            e64byte
+            e64byte,
+
+            // The same types under the names the settings-file code uses
+            Float = eFloat, UInt32 = eUlong, Int32 = eLong, UInt16 = eUshort, Int16 = eShort, Byte = eByte, String = eChar
         }
 
         #region Private variables definition
@@ -78,7 +81,7 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
             // A DataType built from a base type alone always reports SimpleCell as its cell type
             // name.
             this.m_eBaseType = eBaseType;
-            this.m_strCellTypeName = typeof(SimpleCell).Name;
+            this.m_strCellTypeName = "SimpleCell";
         }
 
         /// <summary>

@@ -17,7 +17,9 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.LayoutModule
 		/// <summary>
 		/// Above the allowed range.
 		/// </summary>
-		eGreater
+		eGreater,
+
+		Inadmissible = eLess, Admissible = eNormal, Greater = eGreater
 	}
 
 	/// <summary>

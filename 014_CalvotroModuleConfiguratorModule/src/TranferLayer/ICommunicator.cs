@@ -87,7 +87,10 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer
                 /// </summary>
                 eConnect = 1,
                 eRead,
-                eWrite
+                eWrite,
+                ErrorRead = eRead, ErrorWrite = eWrite, ErrorAccess,
+                UnknownResponse, IOPortException, CheckSumError, ConnectionError,
+                CommunicateArgumentIncorrect, CommunicatePortDisconnected
             }
 
             #region Constructors
@@ -242,6 +245,19 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer
         /// Очистить очередь пакетов
         /// </summary>
         public abstract void ClearPackets();
+
+        /// <summary>
+        /// Данные записи, дополненные до целого числа 16-битных слов: an odd-length block gets the
+        /// missing byte of its last word (0).
+        /// </summary>
+        protected byte[] _getMissingByteWriteData(int startAddress, byte[] data)
+        {
+            if (data.Length % 2 == 0)
+                return data;
+            byte[] wordData = new byte[data.Length + 1];
+            Array.Copy(data, wordData, data.Length);
+            return wordData;
+        }
         #endregion  
     }
 }

@@ -23,6 +23,10 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.TransferLayer
 		/// SPI on first peripheral
 		/// SPI1	WELL_UNIT
 		/// </summary>
-		eSPI = 0x02
+		eSPI = 0x02,
+
+		// The same three modes under the names the MC adapter code uses
+		I2C = eI2C1, i2c = eI2C2, SPI = eSPI,
+		ModBus = eI2C1, ViBusBasicShell = eI2C2, ViBusShell = eSPI
 	}
 }

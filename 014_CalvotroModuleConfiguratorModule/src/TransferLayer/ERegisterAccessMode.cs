@@ -14,6 +14,10 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.TransferLayer
 		/// <summary>
 		/// No access in either direction.
 		/// </summary>
-		None = 3
+		None = 3,
+
+		ReadWriteProtected = 4,
+
+		AMReadOnly = ReadOnly, AMWriteOnly = WriteOnly
 	}
 }
