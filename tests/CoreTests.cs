@@ -14,18 +14,19 @@ namespace ModuleConfigurator.Tests
     /// <summary>Profiles, settings files and RTU frames (the core libraries).</summary>
     public class CoreTests
     {
-        /// <summary>Runs from the test's output folder, with the profiles' folder pointed at data/mlayouts/.</summary>
-        internal static void UseTestData()
+        /// <summary>Runs from the test's output folder, with the profiles' folder pointed at data/mlayouts/
+        /// (the test profile) or mlayouts/ (the profiles the program ships).</summary>
+        internal static void UseTestData(string folder = "data/mlayouts/")
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             var settings = (System.Configuration.SettingsBase)typeof(XmlModuleProfileProvider).Assembly
                 .GetType("Calvotro.ModuleConfigurator.XmlProfileProvider.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["DirModuleLayouts"] = "data/mlayouts/";
+            settings["DirModuleLayouts"] = folder;
         }
 
-        internal static ModuleProfile LoadProfile(string model)
+        internal static ModuleProfile LoadProfile(string model, string folder = "data/mlayouts/")
         {
-            UseTestData();
+            UseTestData(folder);
             XmlModuleProfileInfo info = new XmlModuleProfileProvider().Infos(model).Single();
             return (ModuleProfile)info.GetModuleProfile();
         }
