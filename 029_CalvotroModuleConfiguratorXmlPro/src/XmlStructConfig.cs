@@ -235,12 +235,14 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
 		{
 			All,
 			PluginOnly,
+			Default = All,
 		}
 
 		public enum TreeState:int
 		{
 			expanded,
-			collapsed
+			collapsed,
+			Expand = expanded, Collapse = collapsed
 		}
 
 		public bool IsVisibleByVersionRange(Double? version)

@@ -18,6 +18,11 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.TransferLayer
 
 		ReadWriteProtected = 4,
 
-		AMReadOnly = ReadOnly, AMWriteOnly = WriteOnly
+		AMReadOnly = ReadOnly, AMWriteOnly = WriteOnly,
+
+		/// <summary>
+		/// Every parameter that can be read, whatever its write access.
+		/// </summary>
+		READ_ACCESS = 5
 	}
 }

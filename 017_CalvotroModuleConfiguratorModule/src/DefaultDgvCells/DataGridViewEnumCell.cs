@@ -36,7 +36,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.DefaultDgvCells
                 // previous list.
                 this.Items.Clear();
                 XmlParameter param = (XmlParameter)value;
-                IDataType dataType = param.RegType;
+                DataType dataType = param.RegType;
 
                 EnumDataType enumType = dataType as EnumDataType;
                 if (!ReferenceEquals(null, enumType))

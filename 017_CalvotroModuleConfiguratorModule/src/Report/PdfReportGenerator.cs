@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 
-using PdfSharp.Pdf;
+using PdfSharpCore.Pdf;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using System.Diagnostics;
 using NLog;
@@ -25,7 +25,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.Report
         private Logger logger = LogManager.GetCurrentClassLogger();
 
         // Хранение Pdf документа во время формирования
-        private MigraDoc.DocumentObjectModel.Document m_Document = null;
+        private MigraDocCore.DocumentObjectModel.Document m_Document = null;
 
         /// <summary>
         /// Nesting level of the structure being tabulated; cell columns are computed relative to
@@ -52,7 +52,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.Report
         protected override void Init()
         {
             // Создаем документ 
-            m_Document = new MigraDoc.DocumentObjectModel.Document();
+            m_Document = new MigraDocCore.DocumentObjectModel.Document();
             DefineStyles();
         }
         /// <summary>
@@ -61,7 +61,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.Report
         /// </summary>
         protected override MemoryStream Complete()
         {
-            PdfDocumentRenderer pdfRenderer = new PdfDocumentRenderer(true, PdfFontEmbedding.Default);
+            PdfDocumentRenderer pdfRenderer = new PdfDocumentRenderer(true);
             pdfRenderer.Document = m_Document;
             pdfRenderer.RenderDocument();
             MemoryStream ms = new MemoryStream();
@@ -435,14 +435,14 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.Report
             style = m_Document.Styles.AddStyle("TOC", "Normal");
             // Right tab at 16cm with dot leader puts the page reference at the line end in
             // contents entries.
-            style.ParagraphFormat.AddTabStop("16cm", MigraDoc.DocumentObjectModel.TabAlignment.Right, MigraDoc.DocumentObjectModel.TabLeader.Dots);
-            style.ParagraphFormat.Font.Color = MigraDoc.DocumentObjectModel.Colors.Blue;
+            style.ParagraphFormat.AddTabStop("16cm", MigraDocCore.DocumentObjectModel.TabAlignment.Right, MigraDocCore.DocumentObjectModel.TabLeader.Dots);
+            style.ParagraphFormat.Font.Color = MigraDocCore.DocumentObjectModel.Colors.Blue;
 
             // Create a new style called Subscription derived from Normal.
             style = m_Document.Styles.AddStyle("Subscription", "Normal");
             style.ParagraphFormat.SpaceBefore = 6;
-            style.ParagraphFormat.AddTabStop("8cm", MigraDoc.DocumentObjectModel.TabAlignment.Center, MigraDoc.DocumentObjectModel.TabLeader.Spaces);
-            style.ParagraphFormat.AddTabStop("16cm", MigraDoc.DocumentObjectModel.TabAlignment.Center, MigraDoc.DocumentObjectModel.TabLeader.Spaces);
+            style.ParagraphFormat.AddTabStop("8cm", MigraDocCore.DocumentObjectModel.TabAlignment.Center, MigraDocCore.DocumentObjectModel.TabLeader.Spaces);
+            style.ParagraphFormat.AddTabStop("16cm", MigraDocCore.DocumentObjectModel.TabAlignment.Center, MigraDocCore.DocumentObjectModel.TabLeader.Spaces);
             style.ParagraphFormat.Alignment = ParagraphAlignment.Justify;
 
             Style tableStyle = m_Document.Styles["Normal"];
