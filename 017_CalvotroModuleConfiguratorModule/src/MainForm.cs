@@ -94,6 +94,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
             if (form == null)
                 return;
             form.MdiParent = this;
+            form.WindowState = FormWindowState.Maximized;
             form.FormClosing += ConfigForm_FormClosing;
             form.Show();
         }
