@@ -141,9 +141,9 @@ namespace ModbusRTU
             // advancing the start address by 128; a length of 300 gives chunks of 128, 128 and 44.
             while (l_length > _maxContentLength)
             {
-                var l_commandBytes = GetReadCommandBytes(l_startingRegisterAddress,l_requestLength, l_length);
+                var l_commandBytes = GetReadCommandBytes(l_startingRegisterAddress,l_requestLength, _maxContentLength);
                 ++_packetCount;
-                AwarePacket l_awarePacket = new AwarePacket(_packetCount, cPriority, l_commandBytes, (byte)(_maxContentLength + l_requestLength), register.CollectResultReading);
+                AwarePacket l_awarePacket = new AwarePacket(_packetCount, cPriority, l_commandBytes, (byte)(_maxContentLength + 5), register.CollectResultReading);
                 l_length -= _maxContentLength;
                 l_startingRegisterAddress = l_startingRegisterAddress + _maxContentLength;
                 _comPort.Send(l_awarePacket);
@@ -205,7 +205,8 @@ namespace ModbusRTU
             var l_writeCommandContent = new byte[l_length];
             while (l_length > MaxBytesLengthInRequest)
             {
-                Array.ConstrainedCopy(register.GetContent(), System.Convert.ToInt32(register.GetOffset()), l_writeCommandContent, 0, (int)l_length);
+                l_writeCommandContent = new byte[MaxBytesLengthInRequest];
+                Array.ConstrainedCopy(register.GetContent(), System.Convert.ToInt32(register.GetOffset() + l_startingRegisterAddress - register.Address), l_writeCommandContent, 0, l_writeCommandContent.Length);
                 var l_commandBytes = GetMultipleWriteCommandBytes(l_writeCommandContent, l_startingRegisterAddress);
                 ++_packetCount;
                 AwarePacket l_awarePacket = new AwarePacket(_packetCount, cPriority, l_commandBytes, (byte)l_requestLength, register.CollectResultCalvotroRTUWriting);
@@ -214,7 +215,8 @@ namespace ModbusRTU
                 _comPort.Send(l_awarePacket);
             }
 
-            Array.ConstrainedCopy(register.GetContent(), System.Convert.ToInt32(register.GetOffset()), l_writeCommandContent, 0, (int)l_length);
+            l_writeCommandContent = new byte[l_length];
+            Array.ConstrainedCopy(register.GetContent(), System.Convert.ToInt32(register.GetOffset() + l_startingRegisterAddress - register.Address), l_writeCommandContent, 0, (int)l_length);
 
             byte[] m_commandBytes;
             // Command registers are written with the single-register function; all others go

@@ -135,12 +135,12 @@ namespace ModbusRTU
 
             while (registerLengthBytes > _maxContentLength)
             {
-                byte[] command_packet = GetReadCommandBytes(startReadingRegisterAddress, commandCode, registerLengthBytes);
+                byte[] command_packet = GetReadCommandBytes(startReadingRegisterAddress, commandCode, _maxContentLength);
 
                 _packetCount++;
-                // Chunk packets expect 128 + 8 = 136 bytes, that is 128 data bytes plus address,
-                // function, byte count and CRC.
-                AwarePacket packet = new AwarePacket(_packetCount, cPriority, command_packet, (byte)(128 + commandCode), new EventHandler<ICommunicator.CollectDataEventArgs>(register.CollectResultReading));
+                // Chunk packets ask for 128 bytes and expect 128 + 5 = 133 bytes, that is 128 data
+                // bytes plus address, function, byte count and CRC.
+                AwarePacket packet = new AwarePacket(_packetCount, cPriority, command_packet, (byte)(_maxContentLength + 5), new EventHandler<ICommunicator.CollectDataEventArgs>(register.CollectResultReading));
                 registerLengthBytes -= 128;
                 startReadingRegisterAddress += 128;
                 _comPort.Send(packet);
@@ -212,7 +212,8 @@ namespace ModbusRTU
 
             while (registerLengthBytes > MaxBytesLengthInRequest)
             {
-                Array.ConstrainedCopy(register.GetContent(), Convert.ToInt32(register.GetOffset()), write_data, 0, (int)registerLengthBytes);
+                write_data = new byte[MaxBytesLengthInRequest];
+                Array.ConstrainedCopy(register.GetContent(), Convert.ToInt32(register.GetOffset() + startWriteRegisterAddress - register.Address), write_data, 0, write_data.Length);
 
                 byte[] command_packet_multiple = GetMultipleWriteCommandBytes(write_data, startWriteRegisterAddress);
                 _packetCount++;
@@ -223,7 +224,8 @@ namespace ModbusRTU
                 _comPort.Send(packet_multiple);
             }
 
-            Array.ConstrainedCopy(register.GetContent(), Convert.ToInt32(register.GetOffset()), write_data, 0, (int)registerLengthBytes);
+            write_data = new byte[registerLengthBytes];
+            Array.ConstrainedCopy(register.GetContent(), Convert.ToInt32(register.GetOffset() + startWriteRegisterAddress - register.Address), write_data, 0, (int)registerLengthBytes);
 
             byte[] command_packet;
 

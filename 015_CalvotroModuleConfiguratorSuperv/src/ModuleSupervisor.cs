@@ -962,8 +962,8 @@ namespace Calvotro.ModuleConfigurator.Supervisor
                 }
 
                 // The segment starts empty; its content grows as each register's bytes are
-                // appended below.
-                PropertyRegister totalRegister = new PropertyRegister(startSegmentAddress, 0, ERegisterAccessMode.ReadOnly, 0);
+                // appended below. It is written, so it must not be ReadOnly (the communicators refuse that).
+                PropertyRegister totalRegister = new PropertyRegister(startSegmentAddress, 0, ERegisterAccessMode.ReadWrite, 0);
                 
                 if (!writeQuery.Exists(delegate(PropertyRegister register) { return register.Address == startSegmentAddress; }))
                 {

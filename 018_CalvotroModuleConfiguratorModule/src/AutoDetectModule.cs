@@ -34,9 +34,10 @@ namespace Calvotro.ModuleConfigurator.ModuleCommunicator
                         if (Char.IsDigit(ports[i][j]))
                             strBuidlePortName.Append(ports[i][j]);
                 }
+                else strBuidlePortName.Append(ports[i]);
 
-                // A name not starting with COM becomes an empty string, and the array keeps its
-                // length.
+                // A name not starting with COM (e.g. /dev/ttyUSB0 under Mono) is kept as it is, and
+                // the array keeps its length.
                 ports[i] = strBuidlePortName.ToString();
                 strBuidlePortName.Remove(0, strBuidlePortName.Length);
             }
