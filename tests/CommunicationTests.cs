@@ -183,7 +183,7 @@ namespace ModuleConfigurator.Tests
             byte[] held = { 0x11, 0x13, 0x0D, 0x03, (byte)seed };    // odd length, bytes a tty could eat
             _module.Poke(area, held);
             Assert.Equal(held, Read(communicator, area, held.Length).Take(held.Length));
-            byte[] longHeld = Pattern(300, seed);
+            byte[] longHeld = Pattern(301, seed);                      // 128 + 128 + 45, the last one odd
             _module.Poke(area + 0x100, longHeld);
             Assert.Equal(longHeld, Read(communicator, area + 0x100, longHeld.Length));
 

@@ -254,13 +254,13 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer
 		/// </param>
 		override public void CollectResultReading(object sender, ICommunicator.CollectDataEventArgs args)
         {
-            // Each packet adds at most Length bytes, so that one oversized response cannot
-            // overflow the register.
+            // Each packet adds at most the bytes still missing, so that one oversized response
+            // (e.g. the pad byte of an odd last chunk) cannot overflow the register.
             int nCount = args.arData.Length;
 
-            if (args.arData.Length > Length)
+            if (args.arData.Length > Length - m_nIndexRead)
             {
-                nCount = (int)Length;
+                nCount = (int)Length - m_nIndexRead;
             }
 
             // Копируем этот фрагмент из внешнего буфера в буфер регистра
