@@ -24,7 +24,11 @@ namespace Calvotro.ModuleConfigurator.MK32CellFaultMask
 
         public override void InitializeEditingControl( int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle )
         {
-            base.InitializeEditingControl( rowIndex, initialFormattedValue, dataGridViewCellStyle );
+            // Mono's DataGridViewTextBoxCell puts its own TextBox in place of (and disposes) the
+            // grid's editing control, so there the text-box base is skipped; on .NET it leaves a
+            // control that is no TextBox as it is.
+            if ( Type.GetType( "Mono.Runtime" ) == null )
+                base.InitializeEditingControl( rowIndex, initialFormattedValue, dataGridViewCellStyle );
 
             FaultMaskEditor editor = DataGridView.EditingControl as FaultMaskEditor;
             // The row height is saved before the row is grown to the editor's height, so

@@ -26,7 +26,11 @@ namespace Calvotro.ModuleConfigurator.MK11CellAlarmLogic
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's DataGridViewTextBoxCell puts its own TextBox in place of (and disposes) the
+            // grid's editing control, so there the text-box base is skipped; on .NET it leaves a
+            // control that is no TextBox as it is.
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
 
             AlarmLogicEditor control = DataGridView.EditingControl as AlarmLogicEditor;
 
@@ -94,7 +98,7 @@ namespace Calvotro.ModuleConfigurator.MK11CellAlarmLogic
         #endregion IParameterEditor Members
 
         /// <summary>
-        /// Builds text such as "3; War; Alaram;": the output in group 1, then each lamp that is on.
+        /// Builds text such as "3; War; Alarm;": the output in group 1, then each lamp that is on.
         /// When the parameter has no value yet, the parameter's own text is shown instead.
         /// </summary>
         private string GetDescription(XmlParameter parameter)
@@ -115,7 +119,7 @@ namespace Calvotro.ModuleConfigurator.MK11CellAlarmLogic
             EnumDataType numOut = unionType["Выход в группе 1"];
             description.AppendFormat("{0};", numOut.ConvertToString(numOut.ExtractValue(parameter.Value), parameter.Format));
             description.Append(System.Convert.ToBoolean(unionType.ExtractField("Включение светодиода 'War'", parameter.Value)) ? " War;" : "");
-            description.Append(System.Convert.ToBoolean(unionType.ExtractField("Включение светодиода 'Alarm'", parameter.Value)) ? " Alaram;" : "");
+            description.Append(System.Convert.ToBoolean(unionType.ExtractField("Включение светодиода 'Alarm'", parameter.Value)) ? " Alarm;" : "");
 
             return description.ToString();
         }

@@ -29,7 +29,11 @@ namespace Calvotro.ModuleConfigurator.MK22CellAlarmLogic
         /// <param name="dataGridViewCellStyle">Стили ячейки</param>
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's DataGridViewTextBoxCell puts its own TextBox in place of (and disposes) the
+            // grid's editing control, so there the text-box base is skipped; on .NET it leaves a
+            // control that is no TextBox as it is.
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
 
             // The grid has already created this control from EditType, so the cast gives an
             // AlarmLogicEditor.
@@ -131,15 +135,15 @@ namespace Calvotro.ModuleConfigurator.MK22CellAlarmLogic
                 EnumDataType numOutGroup1Type = unionDataType["Выход в группе 1"];
                 EnumDataType numOutGroup2Type = unionDataType["Выход в группе 2"];
 
-                // An inverted group is shown with a combining tilde after the separator, so it
-                // appears over the first character of the output name. Example: output "3"
+                // An inverted group is shown with a combining tilde after the output name, so it
+                // appears over the name's last character. Example: output "3"
                 // inverted in group 1 and output "5" in group 2, with both lights on, gives "3̃;
-                // 5; War; Alaram;".
-                description.AppendFormat("{0}{1};", Convert.ToBoolean(unionDataType.ExtractField("Инверсия для группы 1", parameter.Value)) ? "̃" : "", numOutGroup1Type.ConvertToString(numOutGroup1Type.ExtractValue(parameter.Value), parameter.Format));
-                description.AppendFormat(" {0}{1};", Convert.ToBoolean(unionDataType.ExtractField("Инверсия для группы 2", parameter.Value)) ? "̃" : "", numOutGroup2Type.ConvertToString(numOutGroup2Type.ExtractValue(parameter.Value), parameter.Format));
+                // 5; War; Alarm;".
+                description.AppendFormat("{1}{0};", Convert.ToBoolean(unionDataType.ExtractField("Инверсия для группы 1", parameter.Value)) ? "̃" : "", numOutGroup1Type.ConvertToString(numOutGroup1Type.ExtractValue(parameter.Value), parameter.Format));
+                description.AppendFormat(" {1}{0};", Convert.ToBoolean(unionDataType.ExtractField("Инверсия для группы 2", parameter.Value)) ? "̃" : "", numOutGroup2Type.ConvertToString(numOutGroup2Type.ExtractValue(parameter.Value), parameter.Format));
                 // The lights are listed only when switched on; a light that is off adds nothing.
                 description.Append(Convert.ToBoolean(unionDataType.ExtractField("Включение светодиода 'War'", parameter.Value)) ? " War;"   : "");
-                description.Append(Convert.ToBoolean(unionDataType.ExtractField("Включение светодиода 'Alarm'", parameter.Value)) ? " Alaram;" : "");
+                description.Append(Convert.ToBoolean(unionDataType.ExtractField("Включение светодиода 'Alarm'", parameter.Value)) ? " Alarm;" : "");
             }
 
             return description.ToString();
