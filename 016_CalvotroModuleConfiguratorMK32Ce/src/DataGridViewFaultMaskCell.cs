@@ -63,6 +63,17 @@ namespace Calvotro.ModuleConfigurator.MK32CellFaultMask
             return GetDescription( parameter );
         }
 
+        /// <summary>
+        /// The editor has already written its fields into the parameter, and its formatted value is that
+        /// parameter: the grid's commit keeps the same object as the cell's value. (The text-box base takes
+        /// only text, and Mono's grid raises no CellParsing before it, so the edit could never end.)
+        /// </summary>
+        public override object ParseFormattedValue( object formattedValue, DataGridViewCellStyle cellStyle,
+            TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter )
+        {
+            return formattedValue is XmlParameter ? formattedValue : base.ParseFormattedValue( formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter );
+        }
+
         public override Type EditType
         {
             get

@@ -59,6 +59,16 @@ namespace Calvotro.ModuleConfigurator.MK11CellAlarmLogic
 
         #endregion Methods
 
+        /// <summary>
+        /// The editor has already written its fields into the parameter, and its formatted value is that
+        /// parameter: the grid's commit keeps the same object as the cell's value. (The text-box base takes
+        /// only text, and Mono's grid raises no CellParsing before it, so the edit could never end.)
+        /// </summary>
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            return formattedValue is XmlParameter ? formattedValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
         #region IParameterEditor Members
 
         public override Type EditType
