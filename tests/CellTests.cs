@@ -236,6 +236,12 @@ namespace ModuleConfigurator.Tests
                 Assert.Equal((byte)1, parameter.Value);
                 Assert.Equal(true, grid[0, 0].FormattedValue);
                 Assert.Equal("1", grid.Cell.GetText());
+            }
+            using (Form form = new Form())
+            {
+                // the node opened again: the stored 1 is shown ticked, and one click unticks it
+                Grid grid = new Grid(form, parameter);
+                Assert.Equal(true, grid[0, 0].FormattedValue);
                 grid.ClickCell();
                 Assert.Equal((byte)0, parameter.Value);
                 Assert.Equal("0", grid.Cell.GetText());

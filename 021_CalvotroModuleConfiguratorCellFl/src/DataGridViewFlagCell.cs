@@ -82,13 +82,27 @@ namespace Calvotro.ModuleConfigurator.CellFlag
                 // A stored value switches the cell to two-state, so edits return bool; with no
                 // value it stays three-state so the undecided state can be shown.
                 ThreeState = false;
-                return Convert.ToBoolean(xmlParam.Value);
+                return Shown(Convert.ToBoolean(xmlParam.Value));
             }
             else
             {
                 ThreeState = true;
-                return CheckState.Indeterminate;
+                return Shown(CheckState.Indeterminate);
             }
+        }
+        /// <summary>
+        /// Mono's check box cell paints and toggles the state from its raw value (here the
+        /// XmlParameter, which it takes as undecided) unless an edited state is set, so outside an
+        /// edit the state shown is handed to it as that edited state. .NET uses the formatted value.
+        /// </summary>
+        private object Shown(object formattedValue)
+        {
+            if (Type.GetType("Mono.Runtime") != null && !IsInEditMode)
+            {
+                EditingCellFormattedValue = formattedValue;
+                EditingCellValueChanged = true;
+            }
+            return formattedValue;
         }
         public override Type ValueType
         {
