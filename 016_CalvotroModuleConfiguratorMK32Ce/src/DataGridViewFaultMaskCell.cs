@@ -24,7 +24,11 @@ namespace Calvotro.ModuleConfigurator.MK32CellFaultMask
 
         public override void InitializeEditingControl( int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle )
         {
-            base.InitializeEditingControl( rowIndex, initialFormattedValue, dataGridViewCellStyle );
+            // Mono's DataGridViewTextBoxCell puts its own TextBox in place of (and disposes) the
+            // grid's editing control, so there the text-box base is skipped; on .NET it leaves a
+            // control that is no TextBox as it is.
+            if ( Type.GetType( "Mono.Runtime" ) == null )
+                base.InitializeEditingControl( rowIndex, initialFormattedValue, dataGridViewCellStyle );
 
             FaultMaskEditor editor = DataGridView.EditingControl as FaultMaskEditor;
             // The row height is saved before the row is grown to the editor's height, so
@@ -57,6 +61,17 @@ namespace Calvotro.ModuleConfigurator.MK32CellFaultMask
             cellStyle.BackColor = parameter.IsValueChanged ? Color.LightSteelBlue : SystemColors.Window;
 
             return GetDescription( parameter );
+        }
+
+        /// <summary>
+        /// The editor has already written its fields into the parameter, and its formatted value is that
+        /// parameter: the grid's commit keeps the same object as the cell's value. (The text-box base takes
+        /// only text, and Mono's grid raises no CellParsing before it, so the edit could never end.)
+        /// </summary>
+        public override object ParseFormattedValue( object formattedValue, DataGridViewCellStyle cellStyle,
+            TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter )
+        {
+            return formattedValue is XmlParameter ? formattedValue : base.ParseFormattedValue( formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter );
         }
 
         public override Type EditType
