@@ -43,13 +43,13 @@ namespace MK22CellLogicRule.Compiler
 
         private enum RuleConstants : int
         {
-            RULE_STATEMENT_MINUSGT                  =  0, // <Statement> ::= <lValue> '->' <Statement>
-            RULE_STATEMENT                          =  1, // <Statement> ::= <Identifier>
+            RULE_STATEMENT_MINUSGT                  =  0, // <Statement> ::= <Statement> '->' <lValue>
+            RULE_STATEMENT                          =  1, // <Statement> ::= <LogicRule>
             RULE_LVALUE_GLOBALMEMORY_DOT_BITNUMBER  =  2, // <lValue> ::= GlobalMemory '.' BitNumber
             RULE_LOGICRULE_PIPE                     =  3, // <LogicRule> ::= <LogicRule> '|' <ConjExpr>
             RULE_LOGICRULE_CARET                    =  4, // <LogicRule> ::= <LogicRule> '^' <ConjExpr>
             RULE_LOGICRULE                          =  5, // <LogicRule> ::= <ConjExpr>
-            RULE_CONJEXPR_AMP                       =  6, // <ConjExpr> ::= <Operand> '&' <ConjExpr>
+            RULE_CONJEXPR_AMP                       =  6, // <ConjExpr> ::= <ConjExpr> '&' <UnaryExpr>
             RULE_CONJEXPR                           =  7, // <ConjExpr> ::= <UnaryExpr>
             RULE_UNARYEXPR_EXCLAM                   =  8, // <UnaryExpr> ::= '!' <UnaryExpr>
             RULE_UNARYEXPR                          =  9, // <UnaryExpr> ::= <Operand>
@@ -302,14 +302,14 @@ namespace MK22CellLogicRule.Compiler
 
         switch (token.Rule.Id)
             {
-                case (int)RuleConstants.RULE_STATEMENT_MINUSGT:      // <Statement> ::= <lValue> '->' <Statement>
+                case (int)RuleConstants.RULE_STATEMENT_MINUSGT:      // <Statement> ::= <Statement> '->' <lValue>
                     {
-                        // The assigned target is the left child and the value is the right, so
-                        // chained "a -> b -> expr" nests to the right.
+                        // The value is the left child and the assigned target the right, so
+                        // chained "expr -> a -> b" nests to the left.
                         return new BinaryExpression(BinaryExpression.EOperation.eAssign,                                                    CreateExpression(token.Tokens[0]),                                                     CreateExpression(token.Tokens[2]));
                     }
 
-                case (int)RuleConstants.RULE_STATEMENT:      // <Statement> ::= <Identifier>
+                case (int)RuleConstants.RULE_STATEMENT:      // <Statement> ::= <LogicRule>
                     {
                         return CreateExpression(token.Tokens[0]);
                     }
@@ -336,9 +336,9 @@ namespace MK22CellLogicRule.Compiler
                         return CreateExpression(token.Tokens[0]);
                     }
 
-                case (int)RuleConstants.RULE_CONJEXPR_AMP:      // <ConjExpr> ::= <Operand> '&' <ConjExpr>
+                case (int)RuleConstants.RULE_CONJEXPR_AMP:      // <ConjExpr> ::= <ConjExpr> '&' <UnaryExpr>
                     {
-                        // & is right-recursive over <Operand>, so "a & b & c" builds a & (b & c)
+                        // & is left-recursive over <UnaryExpr>, so "a & b & c" builds (a & b) & c
                         // and binds tighter than | and ^.
                         return new BinaryExpression(BinaryExpression.EOperation.eBitwiseAnd,                                                    CreateExpression(token.Tokens[0]),                                                     CreateExpression(token.Tokens[2]));
                     }
