@@ -93,29 +93,48 @@ namespace ModuleConfigurator.Tests
             return (T)serializer.Deserialize(new StringReader(writer.ToString()));
         }
 
+        /// <summary>Job 1 for a model: the rule typed into the cell's editor is stored as the code generator's
+        /// words (the rest of the value zero), the cell shows it back, and a settings file saved and opened
+        /// again shows the same rule.</summary>
+        private static void TypeRuleSaveAndReopen(string model, Type editorType, string text, ushort[] words)
+        {
+            ModuleProfile profile = CoreTests.LoadProfile(model, "mlayouts/");
+            XmlParameter rule = Parameter(profile, "Logic.Rules.Rule1");
+
+            Control editor = Edit(editorType, rule, text);
+
+            Assert.True(((IDataGridViewEditingControl)editor).EditingControlValueChanged);
+            Assert.Equal(words, Words(rule).Take(words.Length));
+            Assert.All(Words(rule).Skip(words.Length), word => Assert.Equal(0, word));
+            Assert.Equal(text, Shown(editorType, rule));
+
+            SavingContainer file = new SavingContainer(model);
+            new ModuleSupervisor(profile, null).SaveToContainer(file, new string[0]);
+            ModuleProfile reopened = CoreTests.LoadProfile(model, "mlayouts/");
+            new ModuleSupervisor(reopened, null).LoadFromContainerByTag(RoundTrip(file), new string[0]);
+            XmlParameter loaded = Parameter(reopened, "Logic.Rules.Rule1");
+            Assert.Equal(text, Shown(editorType, loaded));
+            Assert.Equal(text, Input(Open(editorType, loaded)).Text);
+        }
+
         [Fact]
         public void Mk22RuleIsCompiledToWordsShownBackAndReopenedFromASettingsFile()
         {
-            ModuleProfile profile = CoreTests.LoadProfile("MK22", "mlayouts/");
-            XmlParameter rule = Parameter(profile, "Logic.Rules.Rule1");
-            const string text = "!1ChO & (2SeH ^ 3Mf) | LgOffSt -> Mg.3";
+            // Rch2.1 ^ Rch3.10 saved to local memory 0; !Rch1.0 & memory 0; | Sys.2; stored to Mg.3; end
+            TypeRuleSaveAndReopen("MK22", typeof(MK22CellLogicRule.FormulaEditor), "!1ChO & (2SeH ^ 3Mf) | LgOffSt -> Mg.3",
+                                  new ushort[] { 0x0941, 0x398A, 0x1040, 0x0900, 0x2000, 0x3040, 0x2A82, 0x1083, 0xF800 });
+        }
 
-            Control editor = Edit(typeof(MK22CellLogicRule.FormulaEditor), rule, text);
-
-            Assert.True(((IDataGridViewEditingControl)editor).EditingControlValueChanged);
-            // Rch2.1 ^ Rch3.10 saved to local memory 0, !Rch1.0 & memory 0, | Sys.2, stored to Mg.3, end
-            Assert.Equal(new ushort[] { 0x0941, 0x398A, 0x1040, 0x0900, 0x2000, 0x3040, 0x2A82, 0x1083, 0xF800 },
-                         Words(rule).Take(9));
-            Assert.All(Words(rule).Skip(9), word => Assert.Equal(0, word));
-            Assert.Equal(text, Shown(typeof(MK22CellLogicRule.FormulaEditor), rule));
-
-            SavingContainer file = new SavingContainer("MK22");
-            new ModuleSupervisor(profile, null).SaveToContainer(file, new string[0]);
-            ModuleProfile reopened = CoreTests.LoadProfile("MK22", "mlayouts/");
-            new ModuleSupervisor(reopened, null).LoadFromContainerByTag(RoundTrip(file), new string[0]);
-            XmlParameter loaded = Parameter(reopened, "Logic.Rules.Rule1");
-            Assert.Equal(text, Shown(typeof(MK22CellLogicRule.FormulaEditor), loaded));
-            Assert.Equal(text, Input(Open(typeof(MK22CellLogicRule.FormulaEditor), loaded)).Text);
+        [Fact]
+        public void Mk73AndDt400RulesUseTheirOwnOperandNamesAndWordLayouts()
+        {
+            // MK73: G<bit>:<cell> channel bits, G<n> system bits, B<n> extra system bits; action in bits 14-10
+            TypeRuleSaveAndReopen("MK73", typeof(MK73CellLogicRule.FormulaEditor), "!G10:1 & (G2 ^ B1) | G5:0",
+                                  new ushort[] { 0x0602, 0x1F01, 0x0800, 0x058A, 0x1000, 0x1800, 0x1505, 0x7C00 });
+            // DT400-010: the operand names as typed; local memory is data code 7
+            TypeRuleSaveAndReopen("DT400-010", typeof(DT400_010_CellLogicRule.FormulaEditor),
+                                  "!sysER.3 & cnTP.2 | (stFREQ.1 ^ memCY.4) -> memGL.5",
+                                  new ushort[] { 0x0A01, 0x3984, 0x11C0, 0x0883, 0x2000, 0x3282, 0x29C0, 0x1145, 0xF800 });
         }
     }
 }

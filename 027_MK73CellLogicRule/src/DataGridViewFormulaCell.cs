@@ -5,6 +5,7 @@ using System.ComponentModel;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;
 using Calvotro.ModuleConfigurator.InterfacesForPlugins;
+using MK73CellLogicRule.Compiler;
 using System.Security.Permissions;
 using System.Security;
 

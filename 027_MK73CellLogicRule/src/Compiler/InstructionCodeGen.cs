@@ -33,6 +33,8 @@ namespace MK73CellLogicRule.Compiler
             eEndOperation = 0x1F,
             eMoveToReg = 1,
             eMoveRegToMem,
+            // The one code left between eMoveRegToMem and eNegation; the decompiler skips it.
+            eAssign,
             eNegation = 4,
             eBitwiseOr,
             eBitwiseAnd,

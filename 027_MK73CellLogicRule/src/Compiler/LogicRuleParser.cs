@@ -50,7 +50,7 @@ namespace MK73CellLogicRule.Compiler
         /// </summary>
         private enum RuleConstants : int
         {
-            RULE_STATEMENT_MINUSGT = 0                       // <Statement> ::= <LValue> '->' <LogicRule>
+            RULE_STATEMENT_MINUSGT = 0                       // <Statement> ::= <Statement> '->' <LValue>
             , RULE_STATEMENT = 1                              // <Statement> ::= <LogicRule>
             , RULE_LVALUE_GLOBALMEMORY_DOT_BITNUMBER = 2      // <LValue> ::= GlobalMemory '.' BitNumber
             , RULE_LOGICRULE_PIPE = 3                         // <LogicRule> ::= <LogicRule> '|' <ConjExpr>
@@ -61,7 +61,7 @@ namespace MK73CellLogicRule.Compiler
             , RULE_UNARYEXPR_EXCLAM = 8                       // <UnaryExpr> ::= '!' <UnaryExpr> 
             , RULE_UNARYEXPR = 9                              // <UnaryExpr> ::= <Operand>
             , RULE_OPERAND = 10                               // <Operand> ::= <Variable>
-            , RULE_OPERAND_LPARAN_RPARAN = 11                 // <Operand> ::= '(' <LogicRule> ')'
+            , RULE_OPERAND_LPARAN_RPARAN = 11                 // <Operand> ::= '(' <Statement> ')'
             , RULE_VARIABLE_DOT_BITNUMBER = 12                // <Variable> ::= <Identifier> '.' BitNumber
             , RULE_IDENTIFIER_GLOBALMEMORY = 13               // <Identifier> ::= GlobalMemory
             , RULE_IDENTIFIER_CHANNELSTATEREG = 14            // <Identifier> ::= ChannelStateReg
@@ -263,10 +263,10 @@ namespace MK73CellLogicRule.Compiler
         {
             switch ( (RuleConstants)(token.Rule).Id )
             {
-                // Tokens[0] is the LValue variable and Tokens[2] is the rule; index 1 is the '->'
+                // Tokens[0] is the rule and Tokens[2] is the LValue variable; index 1 is the '->'
                 // token.
                 case RuleConstants.RULE_STATEMENT_MINUSGT :
-                    // <Statement> ::= <LValue> '->' <LogicRule>
+                    // <Statement> ::= <Statement> '->' <LValue>
                     return new BinaryExpression( BinaryExpression.EOperation.eAssign, this.CreateExpression( token.Tokens[0] ) , this.CreateExpression( token.Tokens[2] ) );
                 case RuleConstants.RULE_STATEMENT :
                     // <Statement> ::= <LogicRule>
@@ -304,7 +304,7 @@ namespace MK73CellLogicRule.Compiler
                     return this.CreateExpression( token.Tokens[0] );
                 // Parentheses only group the tree and create no node of their own.
                 case RuleConstants.RULE_OPERAND_LPARAN_RPARAN :
-                    // <Operand> ::= '(' <LogicRule> ')'
+                    // <Operand> ::= '(' <Statement> ')'
                     return this.CreateExpression(token.Tokens[1]);
                 case RuleConstants.RULE_VARIABLE_DOT_BITNUMBER :
                     // <Variable> ::= <Identifier> '.' BitNumber

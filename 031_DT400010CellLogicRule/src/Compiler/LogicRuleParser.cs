@@ -84,7 +84,7 @@ namespace DT400_010_CellLogicRule.Compiler
         /// </summary>
         private enum RuleConstants : int
         {
-            RULE_STATEMENT_MINUSGT                       = 0, // <Statement> ::= <LValue> '->' <Statement>
+            RULE_STATEMENT_MINUSGT                       = 0, // <Statement> ::= <Statement> '->' <LValue>
             RULE_STATEMENT                               = 1, // <Statement> ::= <LogicRule>
             RULE_LVALUE_GLOBALMEMORY_DOT_BITNUMBER       = 2, // <LValue> ::= MemoryGlobal '.' BitNumber
             RULE_LOGICRULE_PIPE                          = 3, // <LogicRule> ::= <LogicRule> '|' <ConjExpr>
@@ -234,6 +234,7 @@ namespace DT400_010_CellLogicRule.Compiler
                 case SymbolConstants.SYMBOL_MemorySetPC:        	return Variable.EType.eMemorySetPC; // 'MemorySetPC'
                 case SymbolConstants.SYMBOL_MemoryGlobal:        	return Variable.EType.eMemoryGlobal; // 'MemoryGlobal'
                 case SymbolConstants.SYMBOL_MemoryCycle:        	return Variable.EType.eMemoryCycle; // 'MemoryCycle'
+                case SymbolConstants.SYMBOL_MemoryLocal:        	return Variable.EType.eMemoryPort; // 'MemoryLocal'
 				case SymbolConstants.SYMBOL_StatusFrequency:        return Variable.EType.eStatusFrequency; // 'StatusFrequency'
 				case SymbolConstants.SYMBOL_StatusVariable:         return Variable.EType.eStatusVariable; // 'StatusVariable'
                 case SymbolConstants.SYMBOL_cnTestPoint:        	return Variable.EType.ecnTestPoint; // 'cnTestPoint'
@@ -258,9 +259,9 @@ namespace DT400_010_CellLogicRule.Compiler
         {
             switch ((RuleConstants)token.Rule.Id)
             {
-                // Tokens[1] is '->' and is skipped. The grammar recurses to the right, so "a -> b
-                // -> c" assigns b -> c first and then the result to a.
-                case RuleConstants.RULE_STATEMENT_MINUSGT:          // <Statement> ::= <LValue> '->' <Statement>
+                // Tokens[1] is '->' and is skipped. The grammar recurses to the left, so "a -> b
+                // -> c" assigns a to b first and then the result to c.
+                case RuleConstants.RULE_STATEMENT_MINUSGT:          // <Statement> ::= <Statement> '->' <LValue>
                     return new BinaryExpression(BinaryExpression.EOperation.eAssign, CreateExpression(token.Tokens[0]), CreateExpression(token.Tokens[2]));
                 case RuleConstants.RULE_STATEMENT:                  // <Statement> ::= <LogicRule>
                     return CreateExpression(token.Tokens[0]);
@@ -308,6 +309,8 @@ namespace DT400_010_CellLogicRule.Compiler
                 case RuleConstants.RULE_IDENTIFIER_MemoryGlobal:            // <Identifier> ::= MemoryGlobal
                     return CreateObject(token.Tokens[0]);
                 case RuleConstants.RULE_IDENTIFIER_MemoryCycle:         // <Identifier> ::= MemoryCycle
+                    return CreateObject(token.Tokens[0]);
+                case RuleConstants.RULE_IDENTIFIER_MemoryLocal:         // <Identifier> ::= MemoryLocal
                     return CreateObject(token.Tokens[0]);
                 case RuleConstants.RULE_IDENTIFIER_StatusFrequency:         // <Identifier> ::= StatusFrequency
                     return CreateObject(token.Tokens[0]);

@@ -1,0 +1,1 @@
+[assembly: Calvotro.ModuleConfigurator.CustomViewAttributes.CustomCellType("DT400_010_CellLogicRule")]
