@@ -136,5 +136,60 @@ namespace ModuleConfigurator.Tests
                                   "!sysER.3 & cnTP.2 | (stFREQ.1 ^ memCY.4) -> memGL.5",
                                   new ushort[] { 0x0A01, 0x3984, 0x11C0, 0x0883, 0x2000, 0x3282, 0x29C0, 0x1145, 0xF800 });
         }
+
+        [Theory]
+        [InlineData("(1ChO -> Mg.1) & 2SeH -> Mg.2")]   // a store inside parentheses, as the decompiler writes it
+        [InlineData("1ChO -> Mg.1 -> Mg.2")]            // chained stores
+        [InlineData("!(1ChO | 2SeH) ^ LgMD")]           // negated group; Sysadd (LgMD) beside Sys by longest match
+        public void Mk22RulesAreShownBackAsTyped(string text)
+        {
+            XmlParameter rule = Parameter(CoreTests.LoadProfile("MK22", "mlayouts/"), "Logic.Rules.Rule2");
+            Edit(typeof(MK22CellLogicRule.FormulaEditor), rule, text);
+            Assert.Equal(text, Shown(typeof(MK22CellLogicRule.FormulaEditor), rule));
+        }
+
+        [Fact]
+        public void Mk22FormulaIsCompiledToConstantsAndInstructionsAndShownBack()
+        {
+            Type editorType = typeof(Calvotro.ModuleConfigurator.MK22CellFormula.FormulaEditor);
+            XmlParameter formula = Parameter(CoreTests.LoadProfile("MK22", "mlayouts/"), "Calc.Formulas.Formula1");
+
+            Edit(editorType, formula, "(ch1 + i2 * 2.5) / -4.0");
+
+            byte[] value = (byte[])formula.Value;
+            Assert.Equal(96, value.Length);
+            Assert.Equal(new[] { 2.5f, 4.0f, 0, 0, 0, 0, 0, 0 }, Enumerable.Range(0, 8).Select(i => BitConverter.ToSingle(value, 4 * i)));
+            // -c1 saved to memory 0; i2 * c0 + ch1; / memory 0; end
+            Assert.Equal(new ushort[] { 0x1402, 0x0008, 0x0303, 0x1202, 0x0406, 0x0104, 0x0307, 0x0001, 0 },
+                         Enumerable.Range(0, 9).Select(i => BitConverter.ToUInt16(value, 32 + 2 * i)));
+            const string shown = "(((i2) * 2.5) + ch1) / (-(4.0))";
+            Assert.Equal(shown, Shown(editorType, formula));
+            Assert.Equal(shown, Input(Open(editorType, formula)).Text);
+            Edit(editorType, formula, shown);
+            Assert.Equal(value, (byte[])formula.Value);
+        }
+
+        [Theory]
+        [InlineData("cnTP.2 & | sysER.3", 9, 1, "| - Parse error!")]                             // a stray operator
+        [InlineData("cnTP.2 & cnXY.3", 9, 1, "Tokenizer Error: The Symbol 'c' is invalid!")]    // an unknown name
+        public void RuleWithASyntaxErrorIsRefusedWithTheErrorMarkedAndTheValueKept(string text, int position, int length, string message)
+        {
+            Type editorType = typeof(DT400_010_CellLogicRule.FormulaEditor);
+            XmlParameter rule = Parameter(CoreTests.LoadProfile("DT400-010", "mlayouts/"), "Logic.Rules.Rule1");
+            Edit(editorType, rule, "cnTP.2 -> memGL.1");
+            byte[] before = (byte[])rule.Value;
+
+            Control editor = Edit(editorType, rule, text);
+
+            Assert.Same(before, rule.Value);
+            Assert.False(((IDataGridViewEditingControl)editor).EditingControlValueChanged);
+            RichTextBox input = Input(editor);
+            ErrorProvider mark = (ErrorProvider)editorType.GetField("errorMsgProvider", Private).GetValue(editor);
+            Assert.Equal(message, mark.GetError(input));
+            input.Select(position, length);
+            Assert.Equal(System.Drawing.Color.Red, input.SelectionColor);
+            input.Select(0, position);
+            Assert.Equal(System.Drawing.Color.ForestGreen, input.SelectionColor);
+        }
     }
 }
