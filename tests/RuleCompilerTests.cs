@@ -62,12 +62,20 @@ namespace ModuleConfigurator.Tests
             return (RichTextBox)editor.GetType().GetField("richTextBoxInput", Private).GetValue(editor);
         }
 
-        /// <summary>The cell's editor opened on the parameter, as InitializeEditingControl hands it over.</summary>
+        /// <summary>The cell's editor as the grid opens it: the parameter's cell in a grid, BeginEdit
+        /// (InitializeEditingControl hands the parameter over).</summary>
         private static Control Open(Type editorType, XmlParameter parameter)
         {
-            Control editor = (Control)Activator.CreateInstance(editorType);
-            ((IDataGridViewEditingControl)editor).EditingControlFormattedValue = parameter;
-            return editor;
+            DataGridView grid = new DataGridView { AllowUserToAddRows = false };
+            grid.Columns.Add("Value", "Value");
+            grid.Rows.Add();
+            grid.Rows[0].Cells[0] = CreateCell(editorType, parameter);
+            grid.Rows[0].Cells[0].Value = parameter;
+            new Form { ShowInTaskbar = false, Controls = { grid } }.Show();
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Assert.True(grid.BeginEdit(true));
+            Assert.IsType(editorType, grid.EditingControl);
+            return grid.EditingControl;
         }
 
         /// <summary>Opens the cell's editor on the parameter, types the text and leaves the cell.</summary>

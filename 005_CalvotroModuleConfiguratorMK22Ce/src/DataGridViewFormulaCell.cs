@@ -26,7 +26,10 @@ namespace Calvotro.ModuleConfigurator.MK22CellFormula
 		public override void InitializeEditingControl(int rowIndex,
 		                                              object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
 		{
-			base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+			// Mono's DataGridViewTextBoxCell puts a text box of its own in place of EditType's control (its
+			// DataGridViewCell part only checks), so there the text box part is left out.
+			if (null == Type.GetType("Mono.Runtime"))
+				base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
 			FormulaEditor control = DataGridView.EditingControl as FormulaEditor;
 
 			// The cell value is passed whole so the editor can write the compiled code back into

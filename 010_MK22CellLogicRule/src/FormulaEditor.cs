@@ -317,7 +317,10 @@ namespace MK22CellLogicRule
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's DataGridViewTextBoxCell puts a text box of its own in place of EditType's control (its
+            // DataGridViewCell part only checks), so there the text box part is left out.
+            if (null == Type.GetType("Mono.Runtime"))
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             FormulaEditor cell = this.DataGridView.EditingControl as FormulaEditor;
             // Passes the whole XmlParameter because the editor reads and writes its byte array
             // directly.

@@ -16,7 +16,10 @@ namespace MK73CellLogicRule
     {
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's DataGridViewTextBoxCell puts a text box of its own in place of EditType's control (its
+            // DataGridViewCell part only checks), so there the text box part is left out.
+            if (null == Type.GetType("Mono.Runtime"))
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             // The cast to FormulaEditor relies on EditType. ctl is null if the grid hosts a
             // different editing control.
             FormulaEditor ctl = DataGridView.EditingControl as FormulaEditor;

@@ -24,7 +24,10 @@ namespace DT400_010_CellLogicRule
            DataGridViewCellStyle dataGridViewCellStyle)
         {
             // Set the value of the editing control to the current cell value.
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's DataGridViewTextBoxCell puts a text box of its own in place of EditType's control (its
+            // DataGridViewCell part only checks), so there the text box part is left out.
+            if (null == Type.GetType("Mono.Runtime"))
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             // EditType makes the grid host a FormulaEditor, so the cast is expected to succeed.
             FormulaEditor ctl = DataGridView.EditingControl as FormulaEditor;
 
