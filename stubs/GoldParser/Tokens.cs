@@ -13,7 +13,7 @@ namespace com.calitha.goldparser
         }
 
         public int Id { get; private set; }
-        public string Name { get; private set; }
+        internal string Name { get; private set; }
 
         public override string ToString()
         {
