@@ -703,11 +703,10 @@ namespace MK20MK30Calibration
                     if (currentModule == TypeOfModule.MK30)
                     {
                         // The MK30 peak boxes hold text that validate_changed_values fills with
-                        // RMS times 2*sqrt(2). The decimal point is turned into a comma before
-                        // parsing. That parses as a decimal mark only under a culture that uses a
-                        // comma.
-                        B = (Single)(((float.Parse(lcd_peak_max.Text.Replace('.', ',')) - float.Parse(lcd_peak_min.Text.Replace('.', ','))) / (int.Parse(textBox2.Text) - int.Parse(textBox1.Text))));
-                        A = (Single)(float.Parse(lcd_peak_min.Text.Replace('.', ',')) - int.Parse(textBox1.Text) * B);
+                        // RMS times 2*sqrt(2). That text is written with the current culture, so it
+                        // is parsed with the current culture too.
+                        B = (Single)(((float.Parse(lcd_peak_max.Text) - float.Parse(lcd_peak_min.Text)) / (int.Parse(textBox2.Text) - int.Parse(textBox1.Text))));
+                        A = (Single)(float.Parse(lcd_peak_min.Text) - int.Parse(textBox1.Text) * B);
                     }
 
                     B = B / 4;

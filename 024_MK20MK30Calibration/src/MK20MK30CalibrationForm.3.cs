@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.InterfacesForPlugins;
-using RemoteRegsControl = Calvotro.ModuleConfigurator.InterfacesForPlugins.RemoteRegsControl;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;
 using Calvotro.ModuleConfigurator;
@@ -13,7 +12,6 @@ namespace MK20MK30Calibration
     {
         #region Поля
 
-        enum TypeOfModule { MK20, MK30 };
         delegate void ZOffsetDel(bool b);
 
         #endregion Поля
@@ -39,10 +37,9 @@ namespace MK20MK30Calibration
                 if (coeff != null && coeff.Tag != null)
                 {
                     XmlParameter param = parameters[(string)coeff.Tag];
-                    // The profile value is parsed with the current culture after '.' is turned
-                    // into ',', so "1.5" becomes "1,5"; this only parses as intended where ',' is
-                    // the decimal separator.
-                    param.Value = Convert.ChangeType(coeff.Text.Replace('.', ','), param.RegType.GetBaseType());
+                    // The boxes always show '.' as the decimal mark, so the text is parsed with
+                    // the invariant culture, whatever the current culture is.
+                    param.Value = Convert.ChangeType(coeff.Text, param.RegType.GetBaseType(), System.Globalization.CultureInfo.InvariantCulture);
                     SetDownloadedValues();                    
                 }
             }

@@ -5,7 +5,6 @@ namespace MK20MK30Calibration
     using Calvotro.ModuleConfigurator.InterfacesForPlugins;
     using Calvotro.ModuleConfigurator.Supervisor;
     using Calvotro.ModuleConfigurator.XmlProfileProvider;
-    using Calvotro.ModuleConfigurator.InterfacesForPlugins.Common;
     using Calvotro.ModuleConfigurator.CustomViewAttributes;
     
     /// <summary>
