@@ -96,5 +96,51 @@ namespace ModuleConfigurator.Tests
             Assert.Equal("800", Find<TextBox>(form, "ch1_curr_min").Text);
             Assert.Equal("800", Find<TextBox>(form, "ch1_peak_peak_coff_min").Text);
         }
+
+        /// <summary>Closes the message box that the next click opens (it runs modally on this thread).</summary>
+        internal static void CloseNextMessageBox()
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    timer.Stop();
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        private static void Click(Control editor, string button)
+        {
+            CloseNextMessageBox();
+            Find<Button>(editor, button).PerformClick();
+        }
+
+        [Fact]
+        public void MK22DcButtonsSetInAdcMinAndMaxOfTheChosenChannelFromTheAdcReading()
+        {
+            ModuleSupervisor supervisor; XmlStructConfig node;
+            var form = Host<Calvotro.ModuleConfigurator.MK22CalibrationDC.CalibrationDcForm>("MK22", "MK22CalibrationDC", out supervisor, out node);
+            Assert.False(Find<Button>(form, "buttonBottomCh2").Enabled);
+            XmlParameter logicOff = supervisor.GetGlobalParameter("LogicOffUser");
+            PropertyRegister answer = new PropertyRegister(logicOff.UnderlyingRegister.Address, 2, ERegisterAccessMode.ReadOnly, 0);
+            answer.GetContent()[0] = 1;
+            logicOff.UnderlyingRegister.PushResultReading(answer, new PropertyRegister.ContentChangedEventArgs(true));
+
+            Reading(form, Param(node, "Channel2_Constant_ADC"), (ushort)1234);
+            Assert.Equal("1234", Find<TextBox>(form, "textBoxCh2").Text);
+            Assert.True(Find<Button>(form, "buttonBottomCh2").Enabled);   // logic off: calibration allowed
+            Click(form, "buttonBottomCh2");
+            Reading(form, Param(node, "Channel2_Constant_ADC"), (ushort)3456);
+            Click(form, "buttonTopCh2");
+
+            Assert.Equal((ushort)1234, supervisor.FindParameterByTagAndAddress("InAdcMin0728").Value);
+            Assert.Equal((ushort)3456, supervisor.FindParameterByTagAndAddress("InAdcMax072A").Value);
+            Assert.Null(supervisor.FindParameterByTagAndAddress("InAdcMin0628").Value);
+            Click(form, "buttonBottomCh1");                                // channel 1 has no reading: nothing set
+            Assert.Null(supervisor.FindParameterByTagAndAddress("InAdcMin0628").Value);
+        }
     }
 }

@@ -1,1 +1,1 @@
-[assembly: Calvotro.ModuleConfigurator.CustomViewAttributes.CustomNodeType("MK20MK30Calibration")]
+[assembly: Calvotro.ModuleConfigurator.CustomViewAttributes.CustomNodeType("MK20MK30")]
