@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;
-using Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister;
+using static Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister;
 using Calvotro.ModuleConfigurator.MK22CalibrationAC.Properties;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
