@@ -182,6 +182,44 @@ namespace ModuleConfigurator.Tests
         }
 
         [Fact]
+        public void MK22AcWizardSetsTheSpansTakenAtBottomAndTopAndSwitchesTheSensorTestOffAndOnInTheModule()
+        {
+            _module.Poke(0x002C, Words(1));
+            _module.Poke(0x0608, Words(1));                  // ValidCurrMinEna: sensor test on
+            _module.Poke(0x1A18, Words(3000));               // FreqValidMax
+            _module.Poke(0x1A30, Words(0, 0, 0, 0));         // AdcVar1fMin/Max, AdcVarPolyMin/Max
+            _module.Poke(0x1A38, Words(500, 700));           // Adc1F, AdcPoly
+            ModuleSupervisor supervisor; XmlStructConfig node;
+            var form = Connect<Calvotro.ModuleConfigurator.MK22CalibrationAC.CalibrationAcForm>("MK22", "MK22CalibrationAC", out supervisor, out node);
+            var next = CalibrationTests.Find<Button>(form, "btnNext");
+            var span1F = CalibrationTests.Find<TextBox>(form, "textBoxAdc1FCh3");
+            var spanPoly = CalibrationTests.Find<TextBox>(form, "textBoxAdcPolyCh3");
+            Until(() => form.Enabled && next.Enabled && span1F.Text == "500", "no spans from the module\n" + _module.Log);
+
+            next.PerformClick();                                                      // "Начать"
+            Until(() => _module.Peek(0x0608, 2).SequenceEqual(Words(0)), "the sensor test was not switched off");
+            Assert.Contains("3000", CalibrationTests.Find<Label>(form, "lblMax").Text);
+            next.PerformClick();                                                      // jumpers set: "Далее"
+            CalibrationTests.Click(form, "buttonBottomAmp");
+            _module.Poke(0x1A38, Words(2500, 3500));
+            Until(() => span1F.Text == "2500" && spanPoly.Text == "3500", "the spans were not refreshed");
+            CalibrationTests.Click(form, "buttonTopAmp");
+            CalibrationTests.CloseNextMessageBox();
+            next.PerformClick();                                                      // "Готово"
+            Until(() => _module.Peek(0x0608, 2).SequenceEqual(Words(1)), "the sensor test was not switched on again");
+            supervisor.StopRefreshing();
+
+            Assert.Equal(0, CalibrationTests.Find<TabControl>(form, "tabControl").SelectedIndex);
+            Assert.Equal((ushort)500, supervisor.FindParameterByTagAndAddress("AdcVar1fMin1A30").Value);
+            Assert.Equal((ushort)2500, supervisor.FindParameterByTagAndAddress("AdcVar1fMax1A32").Value);
+            Assert.Equal((ushort)700, supervisor.FindParameterByTagAndAddress("AdcVarPolyMin1A34").Value);
+            Assert.Equal((ushort)3500, supervisor.FindParameterByTagAndAddress("AdcVarPolyMax1A36").Value);
+            XmlStructConfig calibration = supervisor.Profile.Config.SubStructs.Single(s => s.Tag == "AcCalibration");
+            Upload(supervisor, calibration, 0x1A30, Words(500, 2500, 700, 3500));
+            supervisor.Unplug();
+        }
+
+        [Fact]
         public void MK30BottomAndTopReadingsGiveCoefficientsThatAreShownSetAndUploaded()
         {
             _module.Poke(0x002C, Words(1));

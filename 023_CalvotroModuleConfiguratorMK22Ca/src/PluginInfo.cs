@@ -1,0 +1,1 @@
+[assembly: Calvotro.ModuleConfigurator.CustomViewAttributes.CustomNodeType("MK22")]
