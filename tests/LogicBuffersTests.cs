@@ -2,11 +2,13 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.ModuleCommunicator;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using MK20MK30LogicBuffersConfig;
+using ModbusRTU;
 using Xunit;
 
 namespace ModuleConfigurator.Tests
@@ -98,6 +100,59 @@ namespace ModuleConfigurator.Tests
                 Find<ComboBox>(form, "out11_group6").SelectedIndex = 32;
                 Assert.Equal((ushort)32, Param(node, "Out_11.Group_6").Value);
             }
+        }
+    }
+
+    /// <summary>The logic buffers node connected to the simulated module over RS485 (Modbus RTU), as the program
+    /// reads a node (toolbar "read structure") and uploads it ("write structure").</summary>
+    public class LogicBuffersModuleTests : IClassFixture<SimulatedModule>
+    {
+        private const int Wait = 10000;
+        private readonly SimulatedModule _module;
+
+        public LogicBuffersModuleTests(SimulatedModule module)
+        {
+            _module = module;
+        }
+
+        [Fact]
+        public void LedsShowTheModulesBuffersAndUploadWritesTheEditedAssignment()
+        {
+            _module.Poke(0x20A4, new byte[] { 1, 0 });     // Channel_2.alarm3
+            _module.Poke(0x220E, new byte[] { 1, 0 });     // buffers_system.war25
+            _module.Poke(0x2046, new byte[] { 9, 0 });     // Channel_1.group4_1
+            ModuleProfile profile = CoreTests.LoadProfile("MK30", "mlayouts/");
+            var supervisor = new ModuleSupervisor(profile, new ModbusRTUCommunicator(SimulatedModule.RtuAddress, (int)profile.RequestTimeout));
+            var connected = new ManualResetEventSlim();
+            supervisor.ConnectStatusEvent += (s, e) => { if (e.ConnectStatus) connected.Set(); };
+            supervisor.Plug(_module.Port, 19200);
+            Assert.True(connected.Wait(Wait), "no link with the simulated module\n" + _module.Log);
+
+            XmlStructConfig node;
+            using (var form = LogicBuffersTests.Open(profile, supervisor, out node))
+            {
+                // The host's "read structure" (the node's parameters are ReadWrite, so selecting it reads none)
+                // and its UpdateAll when the last register has come.
+                int registers = int.MaxValue, read = 0;
+                var done = new ManualResetEventSlim();
+                supervisor.ReadingProgressEvent += (s, e) => { if (Interlocked.Increment(ref read) >= registers) done.Set(); };
+                supervisor.DownloadParameters(node, true, false, (max, message) => registers = max);
+                Assert.True(done.Wait(Wait), "the node was not read\n" + _module.Log);
+                form.UpdateAll();
+                Assert.Equal(Color.FromArgb(220, 30, 30), ((Bitmap)LogicBuffersTests.Find<PictureBox>(form, "ch2_alarm_3").Image).GetPixel(8, 8));
+                Assert.Equal(Color.FromArgb(255, 150, 20), ((Bitmap)LogicBuffersTests.Find<PictureBox>(form, "war_25").Image).GetPixel(8, 8));
+                Assert.Equal(9, LogicBuffersTests.Find<ComboBox>(form, "ch1_group4_1").SelectedIndex);
+
+                LogicBuffersTests.Find<ComboBox>(form, "ch3_group5_2").SelectedIndex = 12;
+                LogicBuffersTests.Click(LogicBuffersTests.Find<PictureBox>(form, "ch2_alarm_3"));
+                supervisor.UploadParameters(node, null);
+                for (int i = 0; i < 100 && _module.Peek(0x2168, 1)[0] != 12; i++)
+                    Thread.Sleep(50);
+                Assert.Equal(new byte[] { 12, 0 }, _module.Peek(0x2168, 2));   // Channel_3.group5_2
+                Assert.Equal(new byte[] { 0, 0 }, _module.Peek(0x20A4, 2));    // Channel_2.alarm3
+                Assert.Equal(new byte[] { 9, 0 }, _module.Peek(0x2046, 2));
+            }
+            supervisor.Unplug();
         }
     }
 }
