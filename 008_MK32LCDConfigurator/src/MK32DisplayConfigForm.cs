@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using MK32LCDConfigurator.Model;
 using MK32LCDConfigurator.Implementation;
 using MK32LCDConfigurator.ModifiedControls;
-using Calvotro.ModuleConfigurator.ModuleProfiles.Interfaces;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.InterfacesForPlugins;

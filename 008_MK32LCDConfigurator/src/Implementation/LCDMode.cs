@@ -4,8 +4,6 @@ using System.Linq;
 using MK32LCDConfigurator.Model;
 using System.IO;
 using MK32LCDConfigurator.Implementation.Page;
-using MK32LCDConfigurator.Implementation.Symbol;
-using MK32LCDConfigurator.Implementation.Common;
 using MK32LCDConfigurator.ModifiedControls;
 using System.Windows.Forms;
 

@@ -37,4 +37,12 @@ namespace MK32LCDConfigurator.Model
         /// </summary>
         event PropertyValueChangedEventHandler PropertyChanged;
     }
+    /// <summary>
+    /// Values are ushort. A new LCDBufferOfMainSettings holds Empty (0).
+    /// </summary>
+    public enum EIndicatorType : ushort
+    { 
+        Empty = 0,
+        MI20 = 1
+    }
 }

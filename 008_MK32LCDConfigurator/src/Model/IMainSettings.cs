@@ -8,12 +8,4 @@ namespace MK32LCDConfigurator.Model
         ushort DefaultScreenMode { get; set; }
         EIndicatorType IndicatorType { get; set; }
     }
-    /// <summary>
-    /// Values are ushort. A new LCDBufferOfMainSettings holds Empty (0).
-    /// </summary>
-    public enum EIndicatorType : ushort
-    { 
-        Empty = 0,
-        MI20 = 1
-    }
 }

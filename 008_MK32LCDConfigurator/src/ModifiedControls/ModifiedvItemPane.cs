@@ -37,7 +37,9 @@ namespace MK32LCDConfigurator.ModifiedControls
             {
                 // EventSize is a static key on Control, so the instance passed to GetValue is
                 // ignored.
-                FieldInfo info = typeof(Control).GetField("EventSize", BindingFlags.Static | BindingFlags.NonPublic);
+                // Mono's System.Windows.Forms names the key SizeChangedEvent.
+                FieldInfo info = typeof(Control).GetField("EventSize", BindingFlags.Static | BindingFlags.NonPublic)
+                    ?? typeof(Control).GetField("SizeChangedEvent", BindingFlags.Static | BindingFlags.NonPublic);
                 EventSizeID = info.GetValue(item);
                 EventHandlerList eventHandlers = (EventHandlerList)item.GetType().GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item, null);
                 Delegate eventHandler = eventHandlers[EventSizeID];
@@ -54,7 +56,8 @@ namespace MK32LCDConfigurator.ModifiedControls
                     }
                 }
 
-                info = typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic);
+                info = typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic)
+                    ?? typeof(Control).GetField("ClickEvent", BindingFlags.Static | BindingFlags.NonPublic);
                 EventClickID = info.GetValue(item.HeaderControl);
                 eventHandlers = (EventHandlerList)item.HeaderControl.GetType().GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item.HeaderControl, null);
                 eventHandler = eventHandlers[EventClickID];

@@ -11,11 +11,8 @@ using Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using MK32LCDConfigurator.Model;
 using System.ComponentModel.Design;
-using MK32LCDConfigurator.Implementation.EditorDigitPageItem;
 using MK32LCDConfigurator.Implementation.DigitPageItem;
 using MK32LCDConfigurator.Implementation.Page;
-using MK32LCDConfigurator.Implementation.BarTestPoint;
-using MK32LCDConfigurator.Implementation.EditorBarPageItem;
 
 namespace MK32LCDConfigurator.Implementation.BarPageItem
 {
@@ -228,6 +225,11 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
         public System.Drawing.Bitmap Logo
         {
             get { return Properties.Resources.column; }
+        }
+
+        public bool Validate(IDisplayValidationMessages msg)
+        {
+            return false;
         }
 
         public IDisplayDigitPageItem DigitItem

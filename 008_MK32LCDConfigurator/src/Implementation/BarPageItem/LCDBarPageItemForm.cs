@@ -109,7 +109,7 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
             barPageItem.Parameter = new XmlParameter(string.Empty, new PropertyRegister(
               barPageItem.MemoryAddress,
               (uint)((ushort)barPageItem.MemoryAddressType == 0 ? 4 : 2),
-              ERegisterAccessMode.RegisterRead,
+              ERegisterAccessMode.ReadOnly,
               0), new DataType((ushort)barPageItem.MemoryAddressType == 0 ? DataType.EBaseType.Float : DataType.EBaseType.Int16), (XmlFormatMeasure)null, (string)null); 
         }
 

@@ -69,8 +69,8 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
 		{
 			testPoint.Parameter = new XmlParameter(string.Empty,
 				new PropertyRegister(testPoint.MemoryAddress, (uint)(testPoint.MemoryAddressType == EMemoryAddressType.Float ?
-					4 : 2), ERegisterAccessMode.RO, 0), new DataType(testPoint.MemoryAddressType == EMemoryAddressType.Float ?
-					DataType.EBaseType.Float : DataType.EBaseType.UInt), null, null);
+					4 : 2), ERegisterAccessMode.ReadOnly, 0), new DataType(testPoint.MemoryAddressType == EMemoryAddressType.Float ?
+					DataType.EBaseType.Float : DataType.EBaseType.UInt16), null, null);
 		}
 
         private void typeData_SelectedIndexChanged(object sender, EventArgs e)

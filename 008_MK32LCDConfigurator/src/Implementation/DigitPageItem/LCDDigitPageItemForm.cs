@@ -72,8 +72,8 @@ namespace MK32LCDConfigurator.Implementation.DigitPageItem
         {
             digitPageItem.Parameter = new XmlParameter(String.Empty, 
                 new PropertyRegister(digitPageItem.MemoryAddress, 
-                    (UInt32)((ushort)digitPageItem.MemoryAddressType == 0 ? 4 : 2), ERegisterAccessMode.ReadAndWriteAccess, 0), 
-                    new DataType((ushort)digitPageItem.MemoryAddressType == 0 ? EBaseType.Float : EBaseType.Int32), (XmlFormatMeasure)null, null);
+                    (UInt32)((ushort)digitPageItem.MemoryAddressType == 0 ? 4 : 2), ERegisterAccessMode.ReadWrite, 0), 
+                    new DataType((ushort)digitPageItem.MemoryAddressType == 0 ? EBaseType.Float : EBaseType.Int16), (XmlFormatMeasure)null, null);
         }
 
         private void errorAddress_TextChanged(object sender, EventArgs e)

@@ -8,7 +8,6 @@ using MK32LCDConfigurator.Model;
 using Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer;
 using Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes;
 using Calvotro.ModuleConfigurator.ModuleProfiles.TransferLayer;
-using MK32LCDConfigurator.Implementation.GaugeType;
 
 namespace MK32LCDConfigurator.Implementation.MessagePageItem
 {
@@ -150,18 +149,18 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
         /// </summary>
         private void SetParameter()
         {
-            // An Int16 type takes a 2-byte register and anything else takes 4 bytes. The base type
+            // A UInt type takes a 2-byte register and anything else takes 4 bytes. The base type
             // below follows the same split.
             PropertyRegister reg = new PropertyRegister(
                     messagePageItem.MemoryAddress,
-                    messagePageItem.MemoryAddressType == EMemoryAddressType.Int16 ? 2u : 4u,
+                    messagePageItem.MemoryAddressType == EMemoryAddressType.UInt ? 2u : 4u,
                     ERegisterAccessMode.ReadWrite,
                     0);
 
-            DataType dataType = new DataType(messagePageItem.MemoryAddressType == EMemoryAddressType.Int16 ? DataType.EBaseType.UInteger : DataType.EBaseType.Float);
+            DataType dataType = new DataType(messagePageItem.MemoryAddressType == EMemoryAddressType.UInt ? DataType.EBaseType.UInt16 : DataType.EBaseType.Float);
 
             // The parameter has an empty name, because only the address and type are known here.
-            messagePageItem.Parameter = new XmlParameter(string.Empty, reg, dataType);
+            messagePageItem.Parameter = new XmlParameter(string.Empty, reg, dataType, null, null);
         }
         /// <summary>
         /// Событие когда ввели новый адрес ошибки

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
-using MK32LCDConfigurator.Model.ErrorMessage;
 using VIBlend.WinForms.Controls;
 using MK32LCDConfigurator.ModifiedControls;
 
