@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using Calvotro.ModuleConfigurator.CustomViewAttributes;
+using Calvotro.ModuleConfigurator.InterfacesForPlugins;
+using Calvotro.ModuleConfigurator.Supervisor;
+using Calvotro.ModuleConfigurator.XmlProfileProvider;
+using MK32LCDConfigurator;
+using MK32LCDConfigurator.Model;
+using ModbusRTU;
+using ModulePrototype;
+using VIBlend.WinForms.Controls;
+using Xunit;
+
+namespace ModuleConfigurator.Tests
+{
+    /// <summary>The MK32 display editor (008) on the shipped MK32 profile's indicator node, hosted as the
+    /// program hosts a node editor.</summary>
+    public class LcdConfiguratorTests
+    {
+        /// <summary>The editor of the node "MK32Indicator" in a shown window, given the node's data.</summary>
+        internal sealed class Host : IDisposable
+        {
+            public readonly ModuleProfile Profile;
+            public readonly XmlStructConfig Node;
+            public readonly ModuleSupervisor Supervisor;
+            public readonly UserControl Editor;
+            private readonly Form _window;
+
+            public Host(ModbusRTUCommunicator communicator = null, Action<ModuleProfile> beforeData = null)
+            {
+                Profile = CoreTests.LoadProfile("MK32", "mlayouts/");
+                Node = Find(Profile.Config);
+                Assert.NotNull(Node);
+                // offline the program's supervisor still has its (unplugged) communicator
+                Supervisor = new ModuleSupervisor(Profile, communicator ?? new ModbusRTUCommunicator(1, (int)Profile.RequestTimeout));
+                if (beforeData != null)
+                    beforeData(Profile);
+                Type type = typeof(MK32DisplayConfigForm).Assembly.GetTypes().Single(t =>
+                    t.GetCustomAttributes(typeof(NodeTypeNameAttribute), false).Cast<NodeTypeNameAttribute>().Any(a => a.NodeTypeName == Node.NodeTypeName));
+                Editor = (UserControl)Activator.CreateInstance(type);
+                _window = new Form { Size = new Size(960, 760) };
+                Editor.Dock = DockStyle.Fill;
+                _window.Controls.Add(Editor);
+                _window.Show();
+                ((IConfigEditor)Editor).SetSupervisor(Supervisor);
+                SetData();
+            }
+
+            private static XmlStructConfig Find(XmlStructConfig config)
+            {
+                if (config.NodeTypeName == "MK32Indicator")
+                    return config;
+                return config.SubStructs.Select(Find).FirstOrDefault(c => c != null);
+            }
+
+            public void SetData()
+            {
+                ((IConfigEditor)Editor).SetData(ModuleProfile.GetAllParameters(Node, null, true), Node.Commands);
+                Application.DoEvents();
+            }
+
+            public XmlParameter this[string tag]
+            {
+                get { return Node.SubStructs.Concat(new[] { Node }).SelectMany(s => s.Parameters).Single(p => p.GetLastTagOfPath() == tag); }
+            }
+
+            /// <summary>The 2048-byte display image the Buffer_N parameters hold.</summary>
+            public byte[] Image
+            {
+                get { return Enumerable.Range(0, 32).SelectMany(i => (byte[])this["Buffer_" + i * 64].Value ?? new byte[64]).ToArray(); }
+            }
+
+            public T Get<T>(string field)
+            {
+                return LcdConfiguratorTests.Get<T>(Editor, field);
+            }
+
+            public vNavPane Modes
+            {
+                get { return Get<vNavPane>("modesControl"); }
+            }
+
+            public List<Label> PageLabels(int mode)
+            {
+                return Modes.Items[mode].ItemPanel.Controls.OfType<Label>().Where(l => l.Tag is IDisplayPage).ToList();
+            }
+
+            /// <summary>The editor shown for the chosen page (PageConfig).</summary>
+            public Control PageEditor
+            {
+                get { return Get<Panel>("pagePanel").Controls.Cast<Control>().Single(); }
+            }
+
+            /// <summary>What the preview panel shows now, taken from the screen.</summary>
+            public Bitmap Preview()
+            {
+                Control view = Get<Control>("viewPanel");
+                Application.DoEvents();
+                typeof(MK32DisplayConfigForm).GetMethod("DrawPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Editor, null);
+                var shot = new Bitmap(view.Width, view.Height);
+                using (Graphics g = Graphics.FromImage(shot))
+                    g.CopyFromScreen(view.PointToScreen(Point.Empty), Point.Empty, view.Size);
+                return shot;
+            }
+
+            public void Dispose()
+            {
+                ((IConfigEditor)Editor).Reset();
+                _window.Close();
+                _window.Dispose();
+            }
+        }
+
+        internal static T Get<T>(object owner, string field)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            return default(T);
+        }
+
+        internal static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First(c => c is T);
+        }
+
+        internal static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        private static void Word(byte[] image, int address, int value)
+        {
+            BitConverter.GetBytes((ushort)value).CopyTo(image, address);
+        }
+
+        /// <summary>A module's display image: mode 1 with a parameter page (title "P1", a value at row 1
+        /// showing TimeSetDefaultPage) and an empty list page "P2", mode 2 with a list page "P3".</summary>
+        private static void LoadImage(ModuleProfile profile, XmlStructConfig node)
+        {
+            byte[] image = new byte[2048];
+            Word(image, 0, 1);                                   // MI20
+            int[] pages = { 2, 30, 46 }, titles = { 62, 68, 72 };
+            int[] counts = { 1, 0, 0 };
+            for (int i = 0; i < 3; i++)
+            {
+                Word(image, pages[i], 0x0001);                   // page record of a parameter list page
+                Word(image, pages[i] + 2, counts[i]);
+                Word(image, pages[i] + 4, titles[i]);
+                Word(image, pages[i] + 6, 66);                   // error text ""
+            }
+            // the value: float address type, format "###.#", data address 0x6846, row 1, no error flag
+            new[] { 0x1011, 0x6846, 1, 0, 0xFFFF, 0 }.Select((w, i) => { Word(image, 18 + 2 * i, w); return 0; }).ToList();
+            System.Text.Encoding.ASCII.GetBytes("P1").CopyTo(image, 62);
+            System.Text.Encoding.ASCII.GetBytes("P2").CopyTo(image, 68);
+            System.Text.Encoding.ASCII.GetBytes("P3").CopyTo(image, 72);
+            byte[] table = new byte[64];
+            Word(table, 0, 2); Word(table, 2, 30); Word(table, 16, 46);
+            var p = ModuleProfile.GetAllParameters(node, null, true).ToDictionary(x => x.GetLastTagOfPath());
+            for (int i = 0; i < 2048; i += 64)
+                p["Buffer_" + i].Value = image.Skip(i).Take(64).ToArray();
+            p["TableOut"].Value = table;
+            p["IndicatorType"].Value = (ushort)1;
+            p["DefaultScreenMode"].Value = (ushort)0;
+            p["DefaultPageNumber"].Value = (ushort)1;
+            p["TimeSetDefaultPage"].Value = (ushort)1234;
+        }
+
+        private static int DarkPixels(Bitmap shot)
+        {
+            int count = 0;
+            for (int x = 0; x < shot.Width; x++)
+                for (int y = 0; y < shot.Height; y++)
+                {
+                    Color c = shot.GetPixel(x, y);
+                    if (c.R + c.G + c.B < 200)
+                        count++;
+                }
+            return count;
+        }
+
+        [Fact]
+        public void ModesAndPagesOfTheModuleShowAndThePreviewDrawsTheChosenPage()
+        {
+            using (var host = new Host())
+            {
+                LoadImage(host.Profile, host.Node);
+                host.SetData();
+
+                Assert.Equal(new[] { "Режим 1", "Режим 2" }, host.Modes.Items.Select(i => i.HeaderText));
+                Assert.Equal(new[] { "1", "2" }, host.PageLabels(0).Select(l => l.Text));
+                Assert.Equal(new[] { "1" }, host.PageLabels(1).Select(l => l.Text));
+                // the start page (mode 1, page 2) is chosen
+                Assert.Equal("Режим 1, страница 2", Find<GroupBox>(host.PageEditor, "vGroupBoxConfig").Text);
+                Bitmap emptyPage = host.Preview();
+
+                Click(host.PageLabels(0)[0]);
+                Assert.Equal("Режим 1, страница 1", Find<GroupBox>(host.PageEditor, "vGroupBoxConfig").Text);
+                Assert.Equal("P1", Find<TextBox>(host.PageEditor, "headerText").Text);
+                Bitmap valuePage = host.Preview();
+                Assert.True(DarkPixels(valuePage) > DarkPixels(emptyPage) + 50);
+            }
+        }
+
+        /// <summary>The modes, pages and items the editor holds, as text.</summary>
+        internal static string Describe(Host host)
+        {
+            var text = new System.Text.StringBuilder();
+            foreach (IDisplayMode mode in host.Get<IDisplaySettingsConfiguration>("configuration").Modes)
+            {
+                text.Append("mode:");
+                foreach (IDisplayPage page in mode.Pages)
+                {
+                    text.AppendFormat(" page {0} '{1}' start={2} [", page.TypePage, page.TitleString.Message, page.StartPage);
+                    foreach (IDisplayPageItem item in page.Items)
+                    {
+                        text.AppendFormat(" {0}@{1} {2:X4} {3} {4}", item.TypeItem, item.Position, item.MemoryAddress, item.MemoryAddressType, item.OutputFormat);
+                        var bar = item as IDisplayBarPageItem;
+                        if (bar != null)
+                            text.AppendFormat(" range {0} points {1}", bar.HistRange, string.Join(",", bar.TestPoints.Select(t => t.Number + ":" + t.MemoryAddress.ToString("X4"))));
+                    }
+                    text.Append(" ]");
+                }
+                text.AppendLine();
+            }
+            return text.ToString();
+        }
+
+        /// <summary>Adds a list page and a bar page to a new mode through the editor's controls and edits
+        /// a value item and a bar on them.</summary>
+        internal static void BuildPages(Host host)
+        {
+            Find<vButton>(host.Editor, "newModeBtn").PerformClick();
+            Application.DoEvents();
+            Find<ComboBox>(host.PageEditor, "comboBoxTypePage").SelectedIndex = 1;          // parameter list
+            Find<TextBox>(host.PageEditor, "headerText").Text = "ВХОД";
+            Find<vButton>(host.PageEditor, "addDigitBtn").PerformClick();
+            Application.DoEvents();
+            Control digit = host.PageEditor.Controls.Find("dataAddress", true).Single().Parent;
+            Find<MaskedTextBox>(digit, "dataAddress").Text = "6846";
+            Find<ComboBox>(digit, "format").SelectedIndex = 2;
+
+            Label addPage = host.Modes.Items[0].ItemPanel.Controls.OfType<Label>().Single(l => !(l.Tag is IDisplayPage));
+            Click(addPage);
+            Find<ComboBox>(host.PageEditor, "comboBoxTypePage").SelectedIndex = 2;          // bars
+            Find<vButton>(host.PageEditor, "addItemBar").PerformClick();
+            Application.DoEvents();
+            Control bar = host.PageEditor.Controls.Find("columnRange", true).Single().Parent;
+            Find<MaskedTextBox>(bar, "dataAddress").Text = "6842";
+            Find<NumericUpDown>(bar, "columnRange").Value = 250;
+            Find<vButton>(bar, "addTestPoint").PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void ItemsAddedAndEditedChangeTheBuffersAndComeBackFromASettingsFile()
+        {
+            string saved, pages;
+            byte[] image;
+            using (var host = new Host())
+            {
+                Assert.True(host.Image.All(b => b == 0));
+                BuildPages(host);
+                pages = Describe(host);
+                Assert.Equal("mode: page Parameters 'ВХОД' start=True [ ItemDigit@1 6846 Float FF_FF ]" +
+                    " page Hist0to4 '' start=False [ ItemBar@1 6842 Float FFFF range 250 points 1:0000 ]" + Environment.NewLine, pages);
+                image = host.Image;
+                byte[] table = (byte[])host["TableOut"].Value;
+                Assert.Equal(new ushort[] { 2, 30 }, new[] { BitConverter.ToUInt16(table, 0), BitConverter.ToUInt16(table, 2) });
+                Assert.Equal(new byte[] { 0x11, 0x20, 0x46, 0x68, 1, 0 }, image.Skip(18).Take(6));   // the value record after the page header
+
+                var container = new SavingContainer("MK32");
+                host.Supervisor.SaveToContainer(container, new string[0]);
+                var writer = new StringWriter();
+                new XmlSerializer(typeof(SavingContainer)).Serialize(writer, container);
+                saved = writer.ToString();
+            }
+            using (var host = new Host())
+            {
+                var container = (SavingContainer)new XmlSerializer(typeof(SavingContainer)).Deserialize(new StringReader(saved));
+                host.Supervisor.LoadFromContainerByTag(container, new string[0]);
+                host.SetData();
+                Assert.Equal(pages, Describe(host));
+                Assert.Equal(image, host.Image);
+            }
+        }
+    }
+}
