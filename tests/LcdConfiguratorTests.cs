@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;
@@ -292,6 +293,67 @@ namespace ModuleConfigurator.Tests
                 host.SetData();
                 Assert.Equal(pages, Describe(host));
                 Assert.Equal(image, host.Image);
+            }
+        }
+    }
+
+    /// <summary>The MK32 display editor connected to the simulated module.</summary>
+    public class LcdConfiguratorConnectedTests : IClassFixture<SimulatedModule>
+    {
+        private readonly SimulatedModule _module;
+
+        public LcdConfiguratorConnectedTests(SimulatedModule module)
+        {
+            _module = module;
+        }
+
+        private void Plug(LcdConfiguratorTests.Host host)
+        {
+            var connected = new ManualResetEventSlim();
+            host.Supervisor.ConnectStatusEvent += (s, e) => { if (e.ConnectStatus) connected.Set(); };
+            host.Supervisor.Plug(_module.Port, 19200);
+            Assert.True(connected.Wait(5000), "no link with the simulated module\n" + _module.Log);
+        }
+
+        private static bool WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(25);
+            }
+            return done();
+        }
+
+        [Fact]
+        public void DisplaySettingsAreUploadedToTheModuleAndReadBack()
+        {
+            const int image = 0x6000, table = 0x6800;
+            _module.Poke(image, new byte[0x848]);
+            string pages;
+            byte[] written;
+            using (var host = new LcdConfiguratorTests.Host(new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0)))
+            {
+                LcdConfiguratorTests.BuildPages(host);
+                pages = LcdConfiguratorTests.Describe(host);
+                written = host.Image;
+                Plug(host);
+                host.Supervisor.UploadParameters(host.Node, null);
+                byte[] pageTable = (byte[])host["TableOut"].Value;
+                Assert.True(WaitFor(() => _module.Peek(image, 2048).SequenceEqual(written) && _module.Peek(table, 64).SequenceEqual(pageTable)),
+                    "the display image did not reach the module\n" + _module.Log);
+                host.Supervisor.Unplug();
+            }
+            using (var host = new LcdConfiguratorTests.Host(new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0)))
+            {
+                Assert.Equal("", LcdConfiguratorTests.Describe(host));
+                Plug(host);
+                host.SetData();
+                host.Supervisor.DownloadParameters(host.Node, true, false, null);
+                Assert.True(WaitFor(() => host.Image.SequenceEqual(written)), "the display image was not read\n" + _module.Log);
+                ((IConfigEditor)host.Editor).UpdateAll();
+                Assert.Equal(pages, LcdConfiguratorTests.Describe(host));
+                host.Supervisor.Unplug();
             }
         }
     }
