@@ -82,6 +82,18 @@ namespace VIBlend.WinForms.Controls
     public class vRadioButton : RadioButton
     {
         public Color CheckMarkColor { get; set; }
+
+        /// <summary>An auto-sized button takes its preferred size at once (callers place it by its size).</summary>
+        public override bool AutoSize
+        {
+            get { return base.AutoSize; }
+            set
+            {
+                base.AutoSize = value;
+                if (value)
+                    Size = PreferredSize;
+            }
+        }
         public VIBLEND_THEME VIBlendTheme { get; set; }
     }
 
