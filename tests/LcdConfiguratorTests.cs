@@ -226,6 +226,9 @@ namespace ModuleConfigurator.Tests
                     foreach (IDisplayPageItem item in page.Items)
                     {
                         text.AppendFormat(" {0}@{1} {2:X4} {3} {4}", item.TypeItem, item.Position, item.MemoryAddress, item.MemoryAddressType, item.OutputFormat);
+                        var message = item as IDisplayMessagePageItem;
+                        if (message != null)
+                            text.AppendFormat(" '{0}' mask {1:X4}", message.MessageString.Message, message.MessageMask);
                         var bar = item as IDisplayBarPageItem;
                         if (bar != null)
                             text.AppendFormat(" range {0} points {1}", bar.HistRange, string.Join(",", bar.TestPoints.Select(t => t.Number + ":" + t.MemoryAddress.ToString("X4"))));
@@ -293,6 +296,32 @@ namespace ModuleConfigurator.Tests
                 host.SetData();
                 Assert.Equal(pages, Describe(host));
                 Assert.Equal(image, host.Image);
+            }
+        }
+
+        /// <summary>A message line keeps its text and masks through the display image; a text used twice
+        /// (here the page title and the message) is stored once.</summary>
+        [Fact]
+        public void MessageLinesKeepTheirTextThroughTheImageAndEqualTextsAreStoredOnce()
+        {
+            using (var host = new Host())
+            {
+                Find<vButton>(host.Editor, "newModeBtn").PerformClick();
+                Application.DoEvents();
+                Find<ComboBox>(host.PageEditor, "comboBoxTypePage").SelectedIndex = 1;
+                Find<TextBox>(host.PageEditor, "headerText").Text = "АВАР";
+                Find<vButton>(host.PageEditor, "addMessageBtn").PerformClick();
+                Application.DoEvents();
+                Find<TextBox>(host.PageEditor, "textMessage").Text = "АВАР";
+                Find<MaskedTextBox>(host.PageEditor, "messageMask").Text = "0x0010";
+                Find<MaskedTextBox>(host.PageEditor, "dataAddress").Text = "6840";
+                string pages = Describe(host);
+                Assert.Contains("ItemMessage@1 6840 Float FFFF 'АВАР' mask 0010", pages);
+
+                host.SetData();
+                Assert.Equal(pages, Describe(host));
+                byte[] text = System.Text.Encoding.GetEncoding(1251).GetBytes("АВАР");
+                Assert.Equal(1, Enumerable.Range(0, 2048 - 4).Count(i => host.Image.Skip(i).Take(4).SequenceEqual(text)));
             }
         }
     }
