@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister;
+using static Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.InterfacesForPlugins;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister;
+using static Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister;
 using Calvotro.ModuleConfigurator.InterfacesForPlugins;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;
 using Calvotro.ModuleConfigurator.Supervisor;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.InterfacesForPlugins;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
-using Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister;
+using static Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;
 
 namespace MK11Browser
@@ -218,7 +218,7 @@ namespace MK11Browser
                         }
                         else if (this._controls[key].Tag == "Green")
                         {
-                            img = Properties.Resources.reen;
+                            img = Properties.Resources.Green;
                         }
                         else
                         {

@@ -7,7 +7,7 @@ using Calvotro.ModuleConfigurator.InterfacesForPlugins;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;
 using Calvotro.ModuleConfigurator.Supervisor;
-using Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister;
+using Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer;
 
 
 namespace MK30Browser
@@ -318,7 +318,7 @@ namespace MK30Browser
                     toDownLoad.Add(xmlParam);
                 }
                 // Скачаем тихо
-                m_Supervisor.DownloadParameters(toDownLoad, false, false);
+                m_Supervisor.DownloadParameters(toDownLoad, false, false, null);
             }
             catch
             {
