@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;
 using Calvotro.ModuleConfigurator.InterfacesForPlugins;
@@ -92,6 +93,59 @@ namespace ModuleConfigurator.Tests
             refresh();
             Assert.Equal(read, browser.Controls.Find(field, true).Single().Text);
             Assert.NotEqual(grey, Lamp(browser, lamp));
+        }
+    }
+
+    /// <summary>The MK10 browser connected to the simulated module (stubs/ModuleSimulator) over Modbus RTU.</summary>
+    public class BrowserModuleTests : IClassFixture<SimulatedModule>
+    {
+        private readonly SimulatedModule _module;
+
+        public BrowserModuleTests(SimulatedModule module)
+        {
+            _module = module;
+        }
+
+        private static void WaitFor(Func<bool> shown, string what, SimulatedModule module)
+        {
+            for (int i = 0; i < 200 && !shown(); i++)
+                Thread.Sleep(50);
+            Assert.True(shown(), what + " is not shown\n" + module.Log);
+        }
+
+        /// <summary>Selected while connected, the browser reads its settings (set point, unit, reading format) by tag and
+        /// address and shows the live values the refresh reads, following them as they change in the module.</summary>
+        [Fact]
+        public void ValuesInTheModulesMemoryShowInTheBrowserAndFollowTheirChanges()
+        {
+            _module.Poke(0x0000, BitConverter.GetBytes(12.5f));          // channel 1: ParamData
+            _module.Poke(0x0004, new byte[] { 0x10 });                   // OutPoint_1 (bit 4)
+            _module.Poke(0x0005, BitConverter.GetBytes(7.25f));          // Current
+            _module.Poke(0x0A09, new byte[] { 0xEC, 0xC0, 0 });          // MeasurUnit "мА" (cp1251)
+            _module.Poke(0x0A19, new byte[] { 2 });                      // FormatOut "##.##"
+            _module.Poke(0x0A20, BitConverter.GetBytes(3.5f));           // TestPointData_1
+            var supervisor = new ModuleSupervisor(CoreTests.LoadProfile("MK10", "mlayouts/"), new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0));
+            var connected = new ManualResetEventSlim();
+            supervisor.ConnectStatusEvent += (s, e) => { if (e.ConnectStatus) connected.Set(); };
+            supervisor.Plug(_module.Port, 19200);
+            Assert.True(connected.Wait(5000), "no link with the simulated module\n" + _module.Log);
+
+            List<XmlParameter> parameters;
+            IConfigEditor editor = BrowserTests.Open(supervisor, out parameters);
+            var browser = (Control)editor;
+            Func<string, string> text = name => browser.Controls.Find(name, true).Single().Text;
+            supervisor.ParameterValueRefreshedEvent += (s, e) => editor.UpdateParameter(e.Tag);
+            supervisor.RefreshingParameters = parameters;
+            supervisor.StartRefreshing();
+
+            WaitFor(() => text("ch1ValueP1") == "3.5" && text("labelParamCh1") == "Параметр, мА", "the channel 1 settings", _module);
+            WaitFor(() => text("lblCurrentCh1") == "7.25" && text("lblParamCh1") == "12.50", "the channel 1 values", _module);
+            Color lit = ((Bitmap)((PictureBox)browser.Controls.Find("Ch1Pnt1", true).Single()).Image).GetPixel(8, 8);
+            _module.Poke(0x0004, new byte[] { 0 });
+            _module.Poke(0x0005, BitConverter.GetBytes(9.5f));
+            WaitFor(() => text("lblCurrentCh1") == "9.50", "the changed current", _module);
+            Assert.NotEqual(lit, ((Bitmap)((PictureBox)browser.Controls.Find("Ch1Pnt1", true).Single()).Image).GetPixel(8, 8));
+            supervisor.Unplug();
         }
     }
 }
