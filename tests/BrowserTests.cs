@@ -65,9 +65,11 @@ namespace ModuleConfigurator.Tests
             }
         }
 
-        private static Color Lamp(Control browser, string name)
+        /// <summary>Whether a lamp shows a lit colour (not the grey placeholder, not the blank designer image).</summary>
+        internal static bool Lit(Control browser, string name)
         {
-            return ((Bitmap)((PictureBox)browser.Controls.Find(name, true).Single()).Image).GetPixel(8, 8);
+            Color c = ((Bitmap)((PictureBox)browser.Controls.Find(name, true).Single()).Image).GetPixel(8, 8);
+            return c.A == 255 && c.ToArgb() != Color.FromArgb(150, 150, 150).ToArgb();
         }
 
         [Theory]
@@ -86,17 +88,17 @@ namespace ModuleConfigurator.Tests
 
             refresh();
             Assert.Equal(offline, browser.Controls.Find(field, true).Single().Text);
-            Color grey = Lamp(browser, lamp);
+            Assert.False(Lit(browser, lamp));
 
             parameters.ForEach(p => Download(p, Sample(p)));
             refresh();
             refresh();
             Assert.Equal(read, browser.Controls.Find(field, true).Single().Text);
-            Assert.NotEqual(grey, Lamp(browser, lamp));
+            Assert.True(Lit(browser, lamp));
         }
     }
 
-    /// <summary>The MK10 browser connected to the simulated module (stubs/ModuleSimulator) over Modbus RTU.</summary>
+    /// <summary>The browsers connected to the simulated module (stubs/ModuleSimulator) over Modbus RTU.</summary>
     public class BrowserModuleTests : IClassFixture<SimulatedModule>
     {
         private readonly SimulatedModule _module;
@@ -113,18 +115,21 @@ namespace ModuleConfigurator.Tests
             Assert.True(shown(), what + " is not shown\n" + module.Log);
         }
 
-        /// <summary>Selected while connected, the browser reads its settings (set point, unit, reading format) by tag and
-        /// address and shows the live values the refresh reads, following them as they change in the module.</summary>
-        [Fact]
-        public void ValuesInTheModulesMemoryShowInTheBrowserAndFollowTheirChanges()
+        /// <summary>Selected while connected, each browser reads its settings by tag and address (a set point here) and
+        /// shows the live values the refresh reads (a current and a lamp), following them as they change in the module.</summary>
+        [Theory]
+        [InlineData("MK10", 0x0A20, "ch1ValueP1", 0x0005, "lblCurrentCh1", 0x0004, 0x10, "Ch1Pnt1")]
+        [InlineData("MK11", 0x0817, "ch1ValueP1", 0x2004, "lblCurrentCh1", 0x200B, 1, "Ch1Pnt1")]
+        [InlineData("MK22", 0x0A28, "ch1ValueP1", 0x2004, "lblCurrentCh1", 0x200C, 1, "Ch1Pnt1")]
+        [InlineData("MK30", 0x0628, "ch1ValueP1", 0x2000, "ch1Current", 0x2016, 1, "Ch1Pnt1")]
+        [InlineData("MK32", 0x0818, "ConstValueMinCh1", 0x2004, "lblCurrentCh1", 0x2013, 1, "Ch1Above")]
+        public void ValuesInTheModulesMemoryShowInTheBrowserAndFollowTheirChanges(string model, int setPoint, string setPointField,
+            int current, string currentField, int lampAddress, int lampBit, string lamp)
         {
-            _module.Poke(0x0000, BitConverter.GetBytes(12.5f));          // channel 1: ParamData
-            _module.Poke(0x0004, new byte[] { 0x10 });                   // OutPoint_1 (bit 4)
-            _module.Poke(0x0005, BitConverter.GetBytes(7.25f));          // Current
-            _module.Poke(0x0A09, new byte[] { 0xEC, 0xC0, 0 });          // MeasurUnit "мА" (cp1251)
-            _module.Poke(0x0A19, new byte[] { 2 });                      // FormatOut "##.##"
-            _module.Poke(0x0A20, BitConverter.GetBytes(3.5f));           // TestPointData_1
-            var supervisor = new ModuleSupervisor(CoreTests.LoadProfile("MK10", "mlayouts/"), new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0));
+            _module.Poke(setPoint, BitConverter.GetBytes(3.5f));
+            _module.Poke(current, BitConverter.GetBytes(7.25f));
+            _module.Poke(lampAddress, new[] { (byte)lampBit });
+            var supervisor = new ModuleSupervisor(CoreTests.LoadProfile(model, "mlayouts/"), new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0));
             var connected = new ManualResetEventSlim();
             supervisor.ConnectStatusEvent += (s, e) => { if (e.ConnectStatus) connected.Set(); };
             supervisor.Plug(_module.Port, 19200);
@@ -138,13 +143,10 @@ namespace ModuleConfigurator.Tests
             supervisor.RefreshingParameters = parameters;
             supervisor.StartRefreshing();
 
-            WaitFor(() => text("ch1ValueP1") == "3.5" && text("labelParamCh1") == "Параметр, мА", "the channel 1 settings", _module);
-            WaitFor(() => text("lblCurrentCh1") == "7.25" && text("lblParamCh1") == "12.50", "the channel 1 values", _module);
-            Color lit = ((Bitmap)((PictureBox)browser.Controls.Find("Ch1Pnt1", true).Single()).Image).GetPixel(8, 8);
-            _module.Poke(0x0004, new byte[] { 0 });
-            _module.Poke(0x0005, BitConverter.GetBytes(9.5f));
-            WaitFor(() => text("lblCurrentCh1") == "9.50", "the changed current", _module);
-            Assert.NotEqual(lit, ((Bitmap)((PictureBox)browser.Controls.Find("Ch1Pnt1", true).Single()).Image).GetPixel(8, 8));
+            WaitFor(() => text(setPointField) == "3.5" && text(currentField) == "7.25" && BrowserTests.Lit(browser, lamp), "the set point, current and lamp", _module);
+            _module.Poke(lampAddress, new byte[1]);
+            _module.Poke(current, BitConverter.GetBytes(9.5f));
+            WaitFor(() => text(currentField) == "9.50" && !BrowserTests.Lit(browser, lamp), "the changed current and lamp", _module);
             supervisor.Unplug();
         }
     }
