@@ -72,13 +72,15 @@ namespace ModuleConfigurator.Tests
             return c.A == 255 && c.ToArgb() != Color.FromArgb(150, 150, 150).ToArgb();
         }
 
+        /// <summary>Offline (a communicator not plugged) the browser takes the node without error and shows the values
+        /// as they are (none yet: "--:--", grey lamps); values then read into the parameters show after the refreshes.</summary>
         [Theory]
-        [InlineData("MK10", "valueACPCh1", "--:--", "1234", "Ch1Pnt1")]
-        [InlineData("MK11", "lblParamCh1", "--:--", "12.5", "Ch1Pnt1")]
-        [InlineData("MK22", "lblParamCh1", "--:--", "12.5", "Ch1Pnt1")]
-        [InlineData("MK30", "ch1CommonVibrovelocity", "--:--", "12.5", "Ch1Pnt1")]
-        [InlineData("MK32", "lblMainValue_1", "--:--", "12.5", "Ch1Above")]
-        public void BrowserShowsTheProfileOfflineAndFollowsValuesReadFromTheModule(string model, string field, string offline, string read, string lamp)
+        [InlineData("MK10", "valueACPCh1", "1234", "Ch1Pnt1")]
+        [InlineData("MK11", "lblParamCh1", "12.5", "Ch1Pnt1")]
+        [InlineData("MK22", "lblParamCh1", "12.5", "Ch1Pnt1")]
+        [InlineData("MK30", "ch1CommonVibrovelocity", "12.5", "Ch1Pnt1")]
+        [InlineData("MK32", "lblMainValue_1", "12.5", "Ch1Above")]
+        public void BrowserShowsTheProfileOfflineAndFollowsValuesReadFromTheModule(string model, string field, string read, string lamp)
         {
             ModuleProfile profile = CoreTests.LoadProfile(model, "mlayouts/");
             List<XmlParameter> parameters;
@@ -87,7 +89,7 @@ namespace ModuleConfigurator.Tests
             Action refresh = () => { parameters.ForEach(p => editor.UpdateParameter(p.Tag)); editor.UpdateAll(); };
 
             refresh();
-            Assert.Equal(offline, browser.Controls.Find(field, true).Single().Text);
+            Assert.Equal("--:--", browser.Controls.Find(field, true).Single().Text);
             Assert.False(Lit(browser, lamp));
 
             parameters.ForEach(p => Download(p, Sample(p)));
@@ -143,11 +145,17 @@ namespace ModuleConfigurator.Tests
             supervisor.RefreshingParameters = parameters;
             supervisor.StartRefreshing();
 
-            WaitFor(() => text(setPointField) == "3.5" && text(currentField) == "7.25" && BrowserTests.Lit(browser, lamp), "the set point, current and lamp", _module);
-            _module.Poke(lampAddress, new byte[1]);
-            _module.Poke(current, BitConverter.GetBytes(9.5f));
-            WaitFor(() => text(currentField) == "9.50" && !BrowserTests.Lit(browser, lamp), "the changed current and lamp", _module);
-            supervisor.Unplug();
+            try
+            {
+                WaitFor(() => text(setPointField) == "3.5" && text(currentField) == "7.25" && BrowserTests.Lit(browser, lamp), "the set point, current and lamp", _module);
+                _module.Poke(lampAddress, new byte[1]);
+                _module.Poke(current, BitConverter.GetBytes(9.5f));
+                WaitFor(() => text(currentField) == "9.50" && !BrowserTests.Lit(browser, lamp), "the changed current and lamp", _module);
+            }
+            finally
+            {
+                supervisor.Unplug();
+            }
         }
     }
 }
