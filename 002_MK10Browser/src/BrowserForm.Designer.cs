@@ -1176,7 +1176,7 @@ namespace MK10Browser
             this.Out9.Size = new System.Drawing.Size(18, 18);
             this.Out9.TabIndex = 57;
             this.Out9.TabStop = false;
-            this.Out9.Tag = "";
+            this.Out9.Tag = "Red";
             this.toolTip1.SetToolTip(this.Out9, "Состояние логического выхода 9");
             // 
             // label28
