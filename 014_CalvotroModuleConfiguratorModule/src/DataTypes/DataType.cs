@@ -55,6 +55,7 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
             /// </summary>
             e64byte,
 
+            ISint8 = eShort, UInt8 = eUshort, ISint4 = eLong, UInt4 = eUlong, // the data reader's names (001)
             // The same types under the names the settings-file code uses
             Float = eFloat, UInt32 = eUlong, Int32 = eLong, UInt16 = eUshort, Int16 = eShort, Byte = eByte, String = eChar
         }

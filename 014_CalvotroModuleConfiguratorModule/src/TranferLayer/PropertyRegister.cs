@@ -110,6 +110,14 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer
         }
 
         /// <summary>
+        /// Конструктор без таймаута после отправки (0 мс).
+        /// </summary>
+        public PropertyRegister(ushort address, uint regCount, ERegisterAccessMode access_mode)
+            : this(address, regCount, access_mode, 0)
+        {
+        }
+
+        /// <summary>
         /// Конструктор.
         /// </summary>
         /// <param name="arBuffer">
