@@ -11,6 +11,7 @@ using Calvotro.ModuleConfigurator.ModuleProfiles.TransferLayer;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 namespace MK20МК30МК32AnalysisAndSpectrum
 {
@@ -359,11 +360,11 @@ namespace MK20МК30МК32AnalysisAndSpectrum
         //создаем объект Команда с адресом comond и записью 1 регистра
         CommandRegister cr = new CommandRegister
           (
-          address: comond,
-          regCount: 1,
-          content: new byte[] { bits },
-          content_as_file: false,
-          сheckSum: 0
+          comond,
+          1,
+          new byte[] { bits },
+          false,
+          0
           );
         //с помощью метода XMLCommand которому передается имя команды, комментарий ... создаем команду
         XmlCommand xc = new XmlCommand("Запрос сигнала", "", cr, false, 0, "");
@@ -418,11 +419,11 @@ namespace MK20МК30МК32AnalysisAndSpectrum
         {
           XmlParameter param = new XmlParameter
             (
-            tag: "Результат",
-            reg: new PropertyRegister(address: i, regCount: 64, access_mode: (ERegisterAccessMode.ReadOnly)),
-            regType: new DataType(type: DataType.EBaseType.None),
-            format: null,
-            units: null
+            "Результат",
+            new PropertyRegister(address: i, regCount: 64, access_mode: (ERegisterAccessMode.ReadOnly)),
+            new DataType(DataType.EBaseType.eByte), // raw bytes: FillChart decodes the floats itself
+            null,
+            null
             );
           // Key = currentX / kDeg * 16 * (block number + 1), so the last key equals currentX.
           // Example: a 500 ms signal with kDeg 2048 gives 3.90625 per block, and block 128 gives
@@ -549,19 +550,19 @@ namespace MK20МК30МК32AnalysisAndSpectrum
       byte[] bytes = new byte[8];
       bitArray.CopyTo(bytes, 0);
       CommandRegister cr = new CommandRegister(
-         address: 65295,
-         regCount: 1,
-         content: new byte[] { bytes[0] },
-         content_as_file: false,
-         сheckSum: 0);
+         65295,
+         1,
+         new byte[] { bytes[0] },
+         false,
+         0);
       XmlCommand xc = new XmlCommand
         (
-        name: "Отмена задания",
-        comment: "",
-        reg: cr,
-        startAfterWrite: false,
-        timeoutSpan: 0,
-        progressAddress: "");
+        "Отмена задания",
+        "",
+        cr,
+        false,
+        0,
+        "");
       _Supervisor.DoCommand(xc, false);
       EnabledButtons(false);
       progressBarDownload.Value = 0;
