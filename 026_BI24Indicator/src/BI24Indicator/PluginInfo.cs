@@ -1,0 +1,3 @@
+using Calvotro.ModuleConfigurator.CustomViewAttributes;
+
+[assembly: CustomNodeType("BI24")]
