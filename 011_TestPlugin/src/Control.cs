@@ -77,13 +77,18 @@ namespace TestPlugin
                 _supervisor.DownloadParameters(parametersForRead, false, false,
                     (int downloadedParamsCount, string mess) =>
                     {
-                        // The list holds the extra calibration constant when found, so the count
-                        // to reach is one more than the parameter list; the label is only
-                        // refreshed once every requested parameter has arrived.
-                        if (downloadedParamsCount >= parametersForRead.Count)
+                        // 015 calls this once, before the read, with the number of registers to
+                        // read; the label is refreshed once that many registers have arrived.
+                        EventHandler<ModuleSupervisor.ReadingProgressEventArgs> arrived = null;
+                        arrived = (s, a) =>
                         {
-                            _updateParameterInfosOnFrom();
-                        }
+                            if (--downloadedParamsCount == 0)
+                            {
+                                _supervisor.ReadingProgressEvent -= arrived;
+                                BeginInvoke(new System.Windows.Forms.MethodInvoker(_updateParameterInfosOnFrom));
+                            }
+                        };
+                        _supervisor.ReadingProgressEvent += arrived;
                     });
         }
 

@@ -409,7 +409,6 @@ namespace MK20МК30МК32AnalysisAndSpectrum
         // The connection is checked again here because the posted UI block runs asynchronously and
         // does not stop this thread.
         if (!_Supervisor.IsConnected()) return;
-        _Supervisor.ReadingProgressEvent += supervisor_ReadingProgressEvent;
         ushort b = (ushort)(radioBtnSpectrum.Checked ? 20480 : 24575);
         int kDeg = (radioBtnSpectrum.Checked ? 1024 : 2048);
         // For the signal, addresses 16384 to 24512 step 64, which is 128 blocks. After 24512, i
@@ -429,6 +428,9 @@ namespace MK20МК30МК32AnalysisAndSpectrum
           // Example: a 500 ms signal with kDeg 2048 gives 3.90625 per block, and block 128 gives
           // 500. SortedDictionary keeps the blocks in address order for FillChart.
           sortParams.Add((float)currentX / kDeg * 16 * ((i - 16384) / 64 + 1), param);
+          // Each block counts once, when its own content arrives (the refresh timer's reads also
+          // raise the supervisor's ReadingProgressEvent).
+          param.ContentChanged += supervisor_ReadingProgressEvent;
           _Supervisor.Download(param, true, false, 1);
         }
       });
@@ -444,7 +446,7 @@ namespace MK20МК30МК32AnalysisAndSpectrum
       {
         // Progress events are marshalled to the UI thread because PerformStep and FillChart touch
         // controls.
-        this.BeginInvoke(new EventHandler<ModuleSupervisor.ReadingProgressEventArgs>(supervisor_ReadingProgressEvent), sender, e);
+        this.BeginInvoke(new EventHandler(supervisor_ReadingProgressEvent), sender, e);
         return;
       }
 
