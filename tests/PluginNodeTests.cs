@@ -2,13 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.CustomViewAttributes;
 using Calvotro.ModuleConfigurator.InterfacesForPlugins;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
+using ModbusRTU;
 using Xunit;
 
 namespace ModuleConfigurator.Tests
@@ -19,7 +23,7 @@ namespace ModuleConfigurator.Tests
     {
         /// <summary>The profile's node with this GuiNode and the editor whose [NodeTypeName] names it, shown in
         /// a window, given the supervisor and the node's parameters and commands.</summary>
-        private static IConfigEditor Install(ModuleSupervisor supervisor, string guiNode, Assembly plugin, out XmlStructConfig node)
+        internal static IConfigEditor Install(ModuleSupervisor supervisor, string guiNode, Assembly plugin, out XmlStructConfig node)
         {
             node = supervisor.Profile.Config.SubStructs.Single(s => s.NodeTypeName == guiNode);
             Type type = plugin.GetTypes().Single(t => t.GetCustomAttributes(typeof(NodeTypeNameAttribute), false)
@@ -34,12 +38,12 @@ namespace ModuleConfigurator.Tests
             return editor;
         }
 
-        private static T Find<T>(object editor, string name) where T : Control
+        internal static T Find<T>(object editor, string name) where T : Control
         {
             return (T)((Control)editor).Controls.Find(name, true).Single();
         }
 
-        private static void Click(Control control)
+        internal static void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
@@ -80,6 +84,143 @@ namespace ModuleConfigurator.Tests
             Assert.Equal(Color.LightSteelBlue, Find<NumericUpDown>(editor, "numByte1").BackColor);
             Assert.Equal(Color.LightSteelBlue, Find<CheckBox>(editor, "checkBoxMsg").BackColor);
             ((Control)editor).FindForm().Close();
+        }
+    }
+
+    /// <summary>001, 011 and 013 against the simulated module (stubs/ModuleSimulator) over Modbus RTU.</summary>
+    public class PluginNodeModuleTests : IClassFixture<SimulatedModule>
+    {
+        private readonly SimulatedModule _module;
+
+        public PluginNodeModuleTests(SimulatedModule module)
+        {
+            _module = module;
+        }
+
+        /// <summary>Pumps the window messages until the condition holds.</summary>
+        private void WaitFor(Func<bool> condition, string what, int milliseconds = 10000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.ElapsedMilliseconds < milliseconds, what + "\n" + _module.Log);
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        private static byte[] Bytes(IEnumerable<float> values)
+        {
+            return values.SelectMany(BitConverter.GetBytes).ToArray();
+        }
+
+        /// <summary>An editor on its node, its supervisor connected to the module, and the modal windows it opens
+        /// answered while the test pumps messages: a "Save As" dialog gets SaveAs, a message box is noted and closed.</summary>
+        private sealed class Host : IDisposable
+        {
+            public readonly ModuleSupervisor Supervisor;
+            public readonly IConfigEditor Editor;
+            public readonly XmlStructConfig Node;
+            public readonly List<string> Messages = new List<string>();
+            public string SaveAs;
+            private readonly PluginNodeModuleTests _test;
+            private readonly System.Windows.Forms.Timer _dialogs = new System.Windows.Forms.Timer { Interval = 100 };
+            private readonly HashSet<Form> _answered = new HashSet<Form>();
+
+            public Host(PluginNodeModuleTests test, string model, string guiNode, Assembly plugin)
+            {
+                _test = test;
+                ModuleProfile profile = CoreTests.LoadProfile(model, "mlayouts/");
+                Supervisor = new ModuleSupervisor(profile, new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0));
+                Editor = PluginNodeTests.Install(Supervisor, guiNode, plugin, out Node);
+                _dialogs.Tick += Answer;
+                _dialogs.Start();
+                Supervisor.Plug(test._module.Port, 19200);
+                test.WaitFor(Supervisor.IsConnected, "no link with the simulated module");
+            }
+
+            private void Answer(object sender, EventArgs e)
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Modal || !_answered.Add(form)) continue;
+                    if (form.Text == "Save As")
+                    {
+                        form.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = SaveAs;
+                        form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                        continue;
+                    }
+                    // a message box: noted, and answered with its first button (OK, Yes)
+                    Func<string, object> field = name => form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    lock (Messages)
+                        Messages.Add((string)field("msgbox_text"));
+                    form.BeginInvoke(new MethodInvoker(((Button[])field("buttons")).First(b => b != null).PerformClick));
+                }
+            }
+
+            public bool Said(string message)
+            {
+                lock (Messages) return Messages.Contains(message);
+            }
+
+            public void Dispose()
+            {
+                // the editors' connection handlers Invoke on the window thread, which keeps pumping
+                var unplug = new Thread(Supervisor.Unplug);
+                unplug.Start();
+                _test.WaitFor(() => !unplug.IsAlive, "Unplug did not end");
+                _dialogs.Dispose();
+                ((Control)Editor).FindForm().Close();
+            }
+        }
+
+        [Fact]
+        public void DataReaderReadsAMemoryRangeDrawsItAndExportsItToCsv()
+        {
+            float[] values = Enumerable.Range(0, 100).Select(i => (float)(10 * Math.Sin(i / 8.0))).ToArray();
+            _module.Poke(0x4000, Bytes(values));
+            using (var host = new Host(this, "MK22", "ModuleDataReader", typeof(ModuleDataReader.ModuleDataReaderControl).Assembly))
+            {
+                IConfigEditor editor = host.Editor;
+                WaitFor(() => PluginNodeTests.Find<Button>(editor, "readButton").Enabled, "the read button waits for the link");
+                PluginNodeTests.Find<MaskedTextBox>(editor, "dataAddress").Text = "4000";
+                PluginNodeTests.Find<NumericUpDown>(editor, "lengthNumericUpDown").Value = values.Length;
+                var type = PluginNodeTests.Find<ComboBox>(editor, "typeComboBox");
+                type.SelectedItem = type.Items.Cast<object>().Single(i => i.ToString().StartsWith("Float"));
+                PluginNodeTests.Find<Button>(editor, "readButton").PerformClick();
+                WaitFor(() => PluginNodeTests.Find<Button>(editor, "exportToCsvBtn").Enabled, "the range was not read");
+
+                var chart = ((Control)editor).Controls.Find("graphicsPanel", true).Single().Controls.OfType<ZedGraph.ZedGraphControl>().Single();
+                ZedGraph.CurveItem curve = chart.GraphPane.CurveList.Single();
+                Assert.Equal(values.Select(v => (double)v), Enumerable.Range(0, curve.Points.Count).Select(i => curve.Points[i].Y));
+                Assert.Contains("address 0x4004  value " + values[1], PluginNodeTests.Find<RichTextBox>(editor, "resultRichTextBox").Text);
+
+                host.SaveAs = Path.Combine(Path.GetTempPath(), "datareader-" + Guid.NewGuid().ToString("N") + ".csv");
+                PluginNodeTests.Find<Button>(editor, "exportToCsvBtn").PerformClick();
+                string[] lines = File.ReadAllLines(host.SaveAs);
+                File.Delete(host.SaveAs);
+                Assert.Equal("Address,Number,Value", lines[0]);
+                Assert.Equal(values.Select((v, i) => string.Format("0x{0:X},{1},{2}", 0x4000 + 4 * i, i + 1, Convert.ToString((double)v, CultureInfo.InvariantCulture))),
+                    lines.Skip(1));
+            }
+        }
+
+        [Fact]
+        public void TestPluginShowsConstAdcMinFromTheModuleAndRunsResetAll()
+        {
+            _module.Poke(0x0430, BitConverter.GetBytes((ushort)1234));
+            _module.Poke(0x0FF0, new byte[2]);
+            using (var host = new Host(this, "MK22", "TestPlugin", typeof(TestPlugin.Control).Assembly))
+            {
+                var list = PluginNodeTests.Find<System.Windows.Forms.Label>(host.Editor, "parametersInfoLabel");
+                PluginNodeTests.Find<Button>(host.Editor, "readParamsBtn").PerformClick();
+                WaitFor(() => list.Text.Contains("Value"), "the parameters were not shown");
+                Assert.Equal("Parameter name: Минимум АЦП    Value: 1234", list.Text.Trim());
+
+                PluginNodeTests.Find<Button>(host.Editor, "doCommandBtn").PerformClick();
+                WaitFor(() => host.Said("Команда выполнена"), "reset_all was not confirmed: " + string.Join(" | ", host.Messages));
+                Assert.Equal(0xA5, _module.Peek(0x0FF0, 1)[0]);
+            }
         }
     }
 }
