@@ -222,5 +222,51 @@ namespace ModuleConfigurator.Tests
                 Assert.Equal(0xA5, _module.Peek(0x0FF0, 1)[0]);
             }
         }
+
+        [Fact]
+        public void AnalysisDrawsTheSignalAndTheSpectrumFromTheSampleBufferAndShowsTheStatus()
+        {
+            // the module's result buffer at 0x4000 (zero past the data) and its task status: channel 2, task done
+            float[] signal = Enumerable.Range(0, 2048).Select(i => (float)(12 + 4 * Math.Sin(i / 20.0))).ToArray();
+            float[] spectrum = Enumerable.Range(0, 1024).Select(i => (float)(0.5 + 10.0 / (1 + Math.Abs(i - 100)))).ToArray();
+            _module.Poke(0x4000, Bytes(signal));
+            _module.Poke(0xFF3C, BitConverter.GetBytes((ushort)(1 | 1 << 7)));
+            using (var host = new Host(this, "MK20", "MK20MK30MK32AnalysisAndSpectrum", typeof(MK20МК30МК32AnalysisAndSpectrum.AnalysisAndSpectrumForm).Assembly))
+            {
+                IConfigEditor editor = host.Editor;
+                // the program refreshes the node's Refresh parameters and passes each new value to the editor
+                host.Supervisor.ParameterValueRefreshedEvent += (s, e) => editor.UpdateParameter(e.Tag);
+                host.Supervisor.RefreshingParameters = ModuleProfile.GetAllParameters(host.Node, null, true);
+                host.Supervisor.StartRefreshing();
+                WaitFor(() => PluginNodeTests.Find<System.Windows.Forms.Label>(editor, "StatLabelChannel").Text == "канал 2", "the status was not shown");
+                Assert.Equal("сигнал", PluginNodeTests.Find<System.Windows.Forms.Label>(editor, "StatLabelView").Text);
+                Func<string, Color> lamp = name => ((Bitmap)PluginNodeTests.Find<PictureBox>(editor, name).Image).GetPixel(8, 8);
+                Assert.Equal(new[] { 150, 30 }, new int[] { lamp("Stat1").R, lamp("Stat4").R });      // running: grey, done: green
+
+                ZedGraph.GraphPane pane = PluginNodeTests.Find<ZedGraph.ZedGraphControl>(editor, "zedGraph").GraphPane;
+                Func<double[]> drawnY = () =>
+                {
+                    WaitFor(() => pane.CurveList.Count == 1 && PluginNodeTests.Find<Button>(editor, "btnRequest").Enabled, "nothing was drawn", 60000);
+                    return Enumerable.Range(0, pane.CurveList[0].Points.Count).Select(i => pane.CurveList[0].Points[i].Y).ToArray();
+                };
+
+                // signal of channel 2 over the MK20's 1000 ms: command bits channel 1, signal, long period, request
+                PluginNodeTests.Find<ComboBox>(editor, "comboBoxChannel").SelectedIndex = 1;
+                PluginNodeTests.Find<Button>(editor, "btnRequest").PerformClick();
+                Assert.Equal(0x11, _module.Peek(0xFF3F, 1)[0]);
+                Assert.Equal(signal.Select(v => (double)v), drawnY());
+                Assert.Equal(2047 * 1000.0 / 2048, pane.CurveList[0].Points[2047].X);
+                Assert.Equal("Исходный сигнал (1000мс)", pane.Title.Text);
+
+                // spectrum: the first two points are left out, the axis runs to 512 Hz in µm on the MK20
+                _module.Poke(0x4000, new byte[0x2000]);
+                _module.Poke(0x4000, Bytes(spectrum));
+                PluginNodeTests.Find<RadioButton>(editor, "radioBtnSpectrum").Checked = true;
+                PluginNodeTests.Find<Button>(editor, "btnRequest").PerformClick();
+                Assert.Equal(0x15, _module.Peek(0xFF3F, 1)[0]);
+                Assert.Equal(spectrum.Skip(2).Select(v => (double)v), drawnY());
+                Assert.Equal(new object[] { 1.0, 512.0, "мкм" }, new object[] { pane.XAxis.Scale.Min, pane.XAxis.Scale.Max, pane.YAxis.Title.Text });
+            }
+        }
     }
 }

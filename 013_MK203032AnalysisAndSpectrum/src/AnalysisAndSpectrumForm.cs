@@ -149,6 +149,9 @@ namespace MK20МК30МК32AnalysisAndSpectrum
       {
         radioBtn500.Text = "500мс";
       }
+      // The signal's X range follows the module type as well (the constructor's 500 ms holds only
+      // until the type is known).
+      if (radioBtnSignal.Checked) radioBtn500_CheckedChanged(radioBtn500, EventArgs.Empty);
     }
     
     /// <summary>
