@@ -124,7 +124,8 @@ namespace ModuleConfigurator.Tests
             public readonly List<string> Messages = new List<string>();
             public string SaveAs;
             private readonly PluginNodeModuleTests _test;
-            private readonly System.Windows.Forms.Timer _dialogs = new System.Windows.Forms.Timer { Interval = 100 };
+            private readonly Thread _dialogs;
+            private volatile bool _closing;
             private readonly HashSet<Form> _answered = new HashSet<Form>();
 
             public Host(PluginNodeModuleTests test, string model, string guiNode, Assembly plugin)
@@ -133,21 +134,28 @@ namespace ModuleConfigurator.Tests
                 ModuleProfile profile = CoreTests.LoadProfile(model, "mlayouts/");
                 Supervisor = new ModuleSupervisor(profile, new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0));
                 Editor = PluginNodeTests.Install(Supervisor, guiNode, plugin, out Node);
-                _dialogs.Tick += Answer;
+                _dialogs = new Thread(() => { while (!_closing) { Answer(); Thread.Sleep(100); } }) { IsBackground = true };
                 _dialogs.Start();
                 Supervisor.Plug(test._module.Port, 19200);
                 test.WaitFor(Supervisor.IsConnected, "no link with the simulated module");
             }
 
-            private void Answer(object sender, EventArgs e)
+            /// <summary>Looks for new modal windows (on any thread) and answers each on its own thread.</summary>
+            private void Answer()
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                List<Form> forms;
+                try { forms = Application.OpenForms.Cast<Form>().ToList(); }
+                catch (InvalidOperationException) { return; }      // the list changed meanwhile: next round
+                foreach (Form form in forms)
                 {
-                    if (!form.Modal || !_answered.Add(form)) continue;
+                    if (!form.Modal || !form.IsHandleCreated || !_answered.Add(form)) continue;
                     if (form.Text == "Save As")
                     {
-                        form.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = SaveAs;
-                        form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                        form.BeginInvoke(new MethodInvoker(() =>
+                        {
+                            form.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = SaveAs;
+                            form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                        }));
                         continue;
                     }
                     // a message box: noted, and answered with its first button (OK, Yes)
@@ -169,7 +177,7 @@ namespace ModuleConfigurator.Tests
                 var unplug = new Thread(Supervisor.Unplug);
                 unplug.Start();
                 _test.WaitFor(() => !unplug.IsAlive, "Unplug did not end");
-                _dialogs.Dispose();
+                _closing = true;
                 ((Control)Editor).FindForm().Close();
             }
         }
