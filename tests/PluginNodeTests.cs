@@ -128,16 +128,25 @@ namespace ModuleConfigurator.Tests
             private volatile bool _closing;
             private readonly HashSet<Form> _answered = new HashSet<Form>();
 
-            public Host(PluginNodeModuleTests test, string model, string guiNode, Assembly plugin)
+            /// <param name="connectFirst">the link is up before the node is opened (else it comes up with the editor shown)</param>
+            public Host(PluginNodeModuleTests test, string model, string guiNode, Assembly plugin, bool connectFirst = false)
             {
                 _test = test;
                 ModuleProfile profile = CoreTests.LoadProfile(model, "mlayouts/");
                 Supervisor = new ModuleSupervisor(profile, new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0));
-                Editor = PluginNodeTests.Install(Supervisor, guiNode, plugin, out Node);
                 _dialogs = new Thread(() => { while (!_closing) { Answer(); Thread.Sleep(100); } }) { IsBackground = true };
                 _dialogs.Start();
-                Supervisor.Plug(test._module.Port, 19200);
-                test.WaitFor(Supervisor.IsConnected, "no link with the simulated module");
+                if (connectFirst)
+                    Connect();
+                Editor = PluginNodeTests.Install(Supervisor, guiNode, plugin, out Node);
+                if (!connectFirst)
+                    Connect();
+            }
+
+            private void Connect()
+            {
+                Supervisor.Plug(_test._module.Port, 19200);
+                _test.WaitFor(Supervisor.IsConnected, "no link with the simulated module");
             }
 
             /// <summary>Looks for new modal windows (on any thread) and answers each on its own thread.</summary>
@@ -187,10 +196,10 @@ namespace ModuleConfigurator.Tests
         {
             float[] values = Enumerable.Range(0, 100).Select(i => (float)(10 * Math.Sin(i / 8.0))).ToArray();
             _module.Poke(0x4000, Bytes(values));
-            using (var host = new Host(this, "MK22", "ModuleDataReader", typeof(ModuleDataReader.ModuleDataReaderControl).Assembly))
+            using (var host = new Host(this, "MK22", "ModuleDataReader", typeof(ModuleDataReader.ModuleDataReaderControl).Assembly, connectFirst: true))
             {
                 IConfigEditor editor = host.Editor;
-                WaitFor(() => PluginNodeTests.Find<Button>(editor, "readButton").Enabled, "the read button waits for the link");
+                Assert.True(PluginNodeTests.Find<Button>(editor, "readButton").Enabled, "the link is up: reading is possible");
                 PluginNodeTests.Find<MaskedTextBox>(editor, "dataAddress").Text = "4000";
                 PluginNodeTests.Find<NumericUpDown>(editor, "lengthNumericUpDown").Value = values.Length;
                 var type = PluginNodeTests.Find<ComboBox>(editor, "typeComboBox");

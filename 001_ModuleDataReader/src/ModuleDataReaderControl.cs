@@ -515,6 +515,10 @@ namespace ModuleDataReader
                         {
                         }
                     };
+
+            // A link that is already up when the editor is installed enables reading at once (the
+            // events above report only later changes).
+            _isConnected = readButton.Enabled = _supervisor._communicator != null && _supervisor._communicator.IsConnected();
         }
 
         public void Reset()
