@@ -256,7 +256,7 @@ namespace ModuleConfigurator.Tests
                 host.Supervisor.RefreshingParameters = ModuleProfile.GetAllParameters(host.Node, null, true);
                 host.Supervisor.StartRefreshing();
                 WaitFor(() => PluginNodeTests.Find<System.Windows.Forms.Label>(editor, "StatLabelChannel").Text == "канал 2", "the status was not shown");
-                Assert.Equal("сигнал", PluginNodeTests.Find<System.Windows.Forms.Label>(editor, "StatLabelView").Text);
+                Assert.Equal(new[] { "сигнал", "1000мс" }, new[] { "StatLabelView", "StatLabelInterval" }.Select(n => PluginNodeTests.Find<System.Windows.Forms.Label>(editor, n).Text));
                 Func<string, Color> lamp = name => ((Bitmap)PluginNodeTests.Find<PictureBox>(editor, name).Image).GetPixel(8, 8);
                 Assert.Equal(new[] { 150, 30 }, new int[] { lamp("Stat1").R, lamp("Stat4").R });      // running: grey, done: green
 

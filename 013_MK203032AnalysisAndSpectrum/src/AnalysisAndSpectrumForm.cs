@@ -221,8 +221,9 @@ namespace MK20МК30МК32AnalysisAndSpectrum
               // The channel field is zero-based, while the label shows it starting at 1.
               if (key == "номер канала") ((Label)_Controls[key]).Text = string.Format("канал {0}", value + 1);
               if (key == "вид запроса") ((Label)_Controls[key]).Text = (value == 0 ? "сигнал" : "спектр");
-              // A field value of 0 shows 500 ms, and any other value shows 50 ms.
-              if (key == "период запроса") ((Label)_Controls[key]).Text = (value == 0 ? "500мс" : "50мс");
+              // A field value of 0 shows the long period of the module type (1000 ms on MK20, else
+              // 500 ms, as its button says), and any other value shows 50 ms.
+              if (key == "период запроса") ((Label)_Controls[key]).Text = (value == 0 ? radioBtn500.Text : "50мс");
             }
             //здесь работа со светодиодом-флагом
             if (_Controls[key] is PictureBox)
