@@ -11,6 +11,7 @@ using Calvotro.ModuleConfigurator.ModuleProfiles.TransferLayer;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 namespace MK20МК30МК32AnalysisAndSpectrum
 {
@@ -148,6 +149,9 @@ namespace MK20МК30МК32AnalysisAndSpectrum
       {
         radioBtn500.Text = "500мс";
       }
+      // The signal's X range follows the module type as well (the constructor's 500 ms holds only
+      // until the type is known).
+      if (radioBtnSignal.Checked) radioBtn500_CheckedChanged(radioBtn500, EventArgs.Empty);
     }
     
     /// <summary>
@@ -217,8 +221,9 @@ namespace MK20МК30МК32AnalysisAndSpectrum
               // The channel field is zero-based, while the label shows it starting at 1.
               if (key == "номер канала") ((Label)_Controls[key]).Text = string.Format("канал {0}", value + 1);
               if (key == "вид запроса") ((Label)_Controls[key]).Text = (value == 0 ? "сигнал" : "спектр");
-              // A field value of 0 shows 500 ms, and any other value shows 50 ms.
-              if (key == "период запроса") ((Label)_Controls[key]).Text = (value == 0 ? "500мс" : "50мс");
+              // A field value of 0 shows the long period of the module type (1000 ms on MK20, else
+              // 500 ms, as its button says), and any other value shows 50 ms.
+              if (key == "период запроса") ((Label)_Controls[key]).Text = (value == 0 ? radioBtn500.Text : "50мс");
             }
             //здесь работа со светодиодом-флагом
             if (_Controls[key] is PictureBox)
@@ -359,11 +364,11 @@ namespace MK20МК30МК32AnalysisAndSpectrum
         //создаем объект Команда с адресом comond и записью 1 регистра
         CommandRegister cr = new CommandRegister
           (
-          address: comond,
-          regCount: 1,
-          content: new byte[] { bits },
-          content_as_file: false,
-          сheckSum: 0
+          comond,
+          1,
+          new byte[] { bits },
+          false,
+          0
           );
         //с помощью метода XMLCommand которому передается имя команды, комментарий ... создаем команду
         XmlCommand xc = new XmlCommand("Запрос сигнала", "", cr, false, 0, "");
@@ -408,7 +413,6 @@ namespace MK20МК30МК32AnalysisAndSpectrum
         // The connection is checked again here because the posted UI block runs asynchronously and
         // does not stop this thread.
         if (!_Supervisor.IsConnected()) return;
-        _Supervisor.ReadingProgressEvent += supervisor_ReadingProgressEvent;
         ushort b = (ushort)(radioBtnSpectrum.Checked ? 20480 : 24575);
         int kDeg = (radioBtnSpectrum.Checked ? 1024 : 2048);
         // For the signal, addresses 16384 to 24512 step 64, which is 128 blocks. After 24512, i
@@ -418,16 +422,19 @@ namespace MK20МК30МК32AnalysisAndSpectrum
         {
           XmlParameter param = new XmlParameter
             (
-            tag: "Результат",
-            reg: new PropertyRegister(address: i, regCount: 64, access_mode: (ERegisterAccessMode.ReadOnly)),
-            regType: new DataType(type: DataType.EBaseType.None),
-            format: null,
-            units: null
+            "Результат",
+            new PropertyRegister(address: i, regCount: 64, access_mode: (ERegisterAccessMode.ReadOnly)),
+            new DataType(DataType.EBaseType.eByte), // raw bytes: FillChart decodes the floats itself
+            null,
+            null
             );
           // Key = currentX / kDeg * 16 * (block number + 1), so the last key equals currentX.
           // Example: a 500 ms signal with kDeg 2048 gives 3.90625 per block, and block 128 gives
           // 500. SortedDictionary keeps the blocks in address order for FillChart.
           sortParams.Add((float)currentX / kDeg * 16 * ((i - 16384) / 64 + 1), param);
+          // Each block counts once, when its own content arrives (the refresh timer's reads also
+          // raise the supervisor's ReadingProgressEvent).
+          param.ContentChanged += supervisor_ReadingProgressEvent;
           _Supervisor.Download(param, true, false, 1);
         }
       });
@@ -443,7 +450,7 @@ namespace MK20МК30МК32AnalysisAndSpectrum
       {
         // Progress events are marshalled to the UI thread because PerformStep and FillChart touch
         // controls.
-        this.BeginInvoke(new EventHandler<ModuleSupervisor.ReadingProgressEventArgs>(supervisor_ReadingProgressEvent), sender, e);
+        this.BeginInvoke(new EventHandler(supervisor_ReadingProgressEvent), sender, e);
         return;
       }
 
@@ -549,19 +556,19 @@ namespace MK20МК30МК32AnalysisAndSpectrum
       byte[] bytes = new byte[8];
       bitArray.CopyTo(bytes, 0);
       CommandRegister cr = new CommandRegister(
-         address: 65295,
-         regCount: 1,
-         content: new byte[] { bytes[0] },
-         content_as_file: false,
-         сheckSum: 0);
+         65295,
+         1,
+         new byte[] { bytes[0] },
+         false,
+         0);
       XmlCommand xc = new XmlCommand
         (
-        name: "Отмена задания",
-        comment: "",
-        reg: cr,
-        startAfterWrite: false,
-        timeoutSpan: 0,
-        progressAddress: "");
+        "Отмена задания",
+        "",
+        cr,
+        false,
+        0,
+        "");
       _Supervisor.DoCommand(xc, false);
       EnabledButtons(false);
       progressBarDownload.Value = 0;
