@@ -98,13 +98,13 @@ namespace ModuleConfigurator.Tests
         private static XmlParameter SaveAndReopen(ModuleProfile profile, string model, string tag)
         {
             SavingContainer saved = new SavingContainer(model);
-            new ModuleSupervisor(profile, null).SaveToContainer(saved, new string[0]);
+            new ModuleSupervisor(profile, null).SaveToContainer(saved, profile.SavingGroups);
             XmlSerializer serializer = new XmlSerializer(typeof(SavingContainer));
             StringWriter writer = new StringWriter();
             serializer.Serialize(writer, saved);
             ModuleProfile reopened = CoreTests.LoadProfile(model, "mlayouts/");
             new ModuleSupervisor(reopened, null).LoadFromContainerByTag(
-                (SavingContainer)serializer.Deserialize(new StringReader(writer.ToString())), new string[0]);
+                (SavingContainer)serializer.Deserialize(new StringReader(writer.ToString())), reopened.SavingGroups);
             return Parameter(reopened, tag);
         }
 

@@ -145,8 +145,10 @@ namespace ModuleConfigurator.Tests
 
             private void Connect()
             {
+                bool linked = false;
+                Supervisor.ConnectStatusEvent += (s, e) => linked |= e.ConnectStatus;
                 Supervisor.Plug(_test._module.Port, 19200);
-                _test.WaitFor(Supervisor.IsConnected, "no link with the simulated module");
+                _test.WaitFor(() => linked, "no link with the simulated module");
             }
 
             /// <summary>Looks for new modal windows (on any thread) and answers each on its own thread.</summary>

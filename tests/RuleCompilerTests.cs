@@ -117,9 +117,9 @@ namespace ModuleConfigurator.Tests
             Assert.Equal(text, Shown(editorType, rule));
 
             SavingContainer file = new SavingContainer(model);
-            new ModuleSupervisor(profile, null).SaveToContainer(file, new string[0]);
+            new ModuleSupervisor(profile, null).SaveToContainer(file, profile.SavingGroups);
             ModuleProfile reopened = CoreTests.LoadProfile(model, "mlayouts/");
-            new ModuleSupervisor(reopened, null).LoadFromContainerByTag(RoundTrip(file), new string[0]);
+            new ModuleSupervisor(reopened, null).LoadFromContainerByTag(RoundTrip(file), reopened.SavingGroups);
             XmlParameter loaded = Parameter(reopened, "Logic.Rules.Rule1");
             Assert.Equal(text, Shown(editorType, loaded));
             Assert.Equal(text, Input(Open(editorType, loaded)).Text);

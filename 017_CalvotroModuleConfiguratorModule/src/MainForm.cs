@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
+using Calvotro.ModuleConfigurator.ModuleCommunicator;
 using Calvotro.ModuleConfigurator.ModuleConfiguration.Properties;
 using Calvotro.ModuleConfigurator.ModuleProfiles;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
+using ModbusRTU;
 
 namespace Calvotro.ModuleConfigurator.ModuleConfiguration
 {
@@ -18,6 +22,11 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
         private readonly ModuleProfileProviderHost _providerHost = new ModuleProfileProviderHost();
         private readonly ListView listViewProfiles;
         private readonly ImageList imageListProfiles;
+        private readonly Panel panelScanner;
+        private readonly ComboBox comboBoxScanPort, comboBoxScanBaudRate, comboBoxScanProtocol;
+        private readonly ProgressBar progressBarScan;
+        private readonly ListView listViewFound;
+        private readonly ToolStripStatusLabel statusLabel;
 
         public MainForm(string arg)
         {
@@ -35,6 +44,12 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
             file.DropDownItems.Add(new ToolStripSeparator());
             file.DropDownItems.Add("Выход", null, (s, e) => Close());
             menu.Items.Add(file);
+            ToolStripMenuItem module = new ToolStripMenuItem("Модуль");
+            ToolStripMenuItem scanner = new ToolStripMenuItem("Поиск модулей RS485") { CheckOnClick = true, Checked = Settings.Default.RsScannerIsVisible };
+            scanner.CheckedChanged += (s, e) => panelScanner.Visible = Settings.Default.RsScannerIsVisible = scanner.Checked;
+            module.DropDownItems.Add(scanner);
+            module.DropDownItems.Add("Автоопределение модулей (MC)", null, (s, e) => AutoDetect());
+            menu.Items.Add(module);
             menu.MdiWindowListItem = (ToolStripMenuItem)menu.Items.Add("Окна");
             MainMenuStrip = menu;
 
@@ -56,9 +71,39 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                 panelProfiles.Controls.Add(new Label { Text = provider.Name, Dock = DockStyle.Top });
                 provider.PropertyChanged += Provider_PropertyChanged;
             }
+
+            // поиск модулей на шине RS485
+            panelScanner = new Panel { Dock = DockStyle.Bottom, Height = 230, Visible = Settings.Default.RsScannerIsVisible };
+            comboBoxScanPort = new ComboBox { Location = new System.Drawing.Point(3, 3), Width = 130 };
+            comboBoxScanPort.Items.AddRange(AutoDetectModule.FilterPortsName());
+            comboBoxScanPort.Text = Settings.Default.RsScannerComPort;
+            comboBoxScanBaudRate = new ComboBox { Location = new System.Drawing.Point(138, 3), Width = 70 };
+            comboBoxScanBaudRate.Items.AddRange(new object[] { "9600", "19200", "38400", "57600", "115200" });
+            comboBoxScanBaudRate.Text = Settings.Default.RsScannerBaudRate;
+            comboBoxScanProtocol = new ComboBox { Location = new System.Drawing.Point(213, 3), Width = 95, DropDownStyle = ComboBoxStyle.DropDownList };
+            comboBoxScanProtocol.Items.AddRange(new object[] { ETypeOfTransmission.ModbusRTU.ToString(), ETypeOfTransmission.CalvotroRTU.ToString() });
+            comboBoxScanProtocol.SelectedIndex = Settings.Default.RTUScannerProtocol == ETypeOfTransmission.CalvotroRTU.ToString() ? 1 : 0;
+            Button buttonScan = new Button { Text = "Поиск", Location = new System.Drawing.Point(312, 2), Width = 60 };
+            buttonScan.Click += (s, e) => ScanStart(buttonScan);
+            progressBarScan = new ProgressBar { Dock = DockStyle.Bottom, Height = 14 };
+            listViewFound = new ListView { Location = new System.Drawing.Point(0, 30), Size = new System.Drawing.Size(380, 180), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom,
+                                           View = View.Details, FullRowSelect = true, MultiSelect = false };
+            foreach (string column in new[] { "Адрес", "Модуль", "Версия ПО", "Номер", "Год" })
+                listViewFound.Columns.Add(column, 70);
+            listViewFound.ItemActivate += (s, e) => OpenFoundModule((ModuleRS485ScanInfo)listViewFound.SelectedItems[0].Tag);
+            panelScanner.Controls.AddRange(new Control[] { comboBoxScanPort, comboBoxScanBaudRate, comboBoxScanProtocol, buttonScan, listViewFound, progressBarScan });
+            panelProfiles.Controls.Add(panelScanner);
+            panelScanner.BringToFront();
+
+            StatusStrip status = new StatusStrip();
+            statusLabel = new ToolStripStatusLabel();
+            status.Items.Add(statusLabel);
+
             Controls.Add(new Splitter { Dock = DockStyle.Left });
             Controls.Add(panelProfiles);
+            Controls.Add(status);
             Controls.Add(menu);
+            FormClosed += (s, e) => Settings.Default.Save();
 
             FillProfiles();
 
@@ -87,6 +132,91 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                     ListViewItem item = new ListViewItem(new[] { info.Model, info.Version, info.Description }, strIconName) { Tag = info };
                     listViewProfiles.Items.Add(item);
                 }
+        }
+
+        private IModuleProfileInfo FindProfileInfo(string strModel)
+        {
+            return _providerHost.Providers.SelectMany(provider => provider.Infos(strModel)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Опрос адресов шины RS485 в фоне; found modules are listed as they answer.
+        /// </summary>
+        private void ScanStart(Button buttonScan)
+        {
+            Settings.Default.RsScannerComPort = comboBoxScanPort.Text;
+            Settings.Default.RsScannerBaudRate = comboBoxScanBaudRate.Text;
+            Settings.Default.RTUScannerProtocol = comboBoxScanProtocol.Text;
+            string strPort = comboBoxScanPort.Text;
+            int baudRate = Int32.Parse(comboBoxScanBaudRate.Text);
+            bool isCalvotroRTU = comboBoxScanProtocol.SelectedIndex == 1;
+
+            RTUModuleScanner scanner = new RTUModuleScanner();
+            listViewFound.Items.Clear();
+            progressBarScan.Value = 0;
+            progressBarScan.Maximum = scanner.RegistersCount;
+            buttonScan.Enabled = false;
+            scanner.RegisterScanProgressEvent += (s, e) => BeginInvoke(new Action(() => progressBarScan.Increment(1)));
+            scanner.ModuleFoundEvent += (s, e) => BeginInvoke(new Action<ModuleRS485ScanInfo>(AddFoundModule),
+                                                             ((RTUModuleScanner.ModuleFoundEventArgs)e).ModuleScanInfo);
+            new Thread(() =>
+            {
+                try
+                {
+                    scanner.ScanModules(strPort, baudRate, isCalvotroRTU);
+                }
+                catch (Exception ex)
+                {
+                    BeginInvoke(new Action(() => MessageBox.Show(this, ex.Message, Resources.MessageError)));
+                }
+                BeginInvoke(new Action(() => buttonScan.Enabled = true));
+            }) { IsBackground = true }.Start();
+        }
+
+        private void AddFoundModule(ModuleRS485ScanInfo info)
+        {
+            listViewFound.Items.Add(new ListViewItem(new[] { info.Address.ToString(), "MK" + info.Identifier, info.FirmwareVersion.ToString(),
+                info.Number == 65535 ? "" : info.Number.ToString(), info.Year == 0 ? "" : info.Year.ToString() }) { Tag = info });
+        }
+
+        private void OpenFoundModule(ModuleRS485ScanInfo info)
+        {
+            IModuleProfileInfo profileInfo = FindProfileInfo("MK" + info.Identifier);
+            if (profileInfo == null)
+            {
+                MessageBox.Show(this, String.Format(Resources.UnknowModuleType, info.Address), Resources.MessageError);
+                return;
+            }
+            ModuleConfigForm form = new ModuleConfigForm(profileInfo.GetModuleProfile(), (byte)info.Address,
+                                                         Int32.Parse(Settings.Default.RsScannerBaudRate), info.IsCalvotroRTUProtocol);
+            ShowConfigForm(form);
+            form.Connect(Settings.Default.RsScannerComPort);
+        }
+
+        /// <summary>
+        /// Автоопределение модулей на адаптерах MC всех портов; each module found opens connected.
+        /// </summary>
+        private void AutoDetect()
+        {
+            List<IModuleConnectionInfo> infos = _providerHost.Providers.SelectMany(provider => provider.Infos(null))
+                                                                       .Cast<IModuleConnectionInfo>().ToList();
+            AutoDetectModule detector = new AutoDetectModule(infos);
+            int nPort = 0;
+            detector.FindByComPorts += (s, e) => BeginInvoke(new Action(() =>
+                statusLabel.Text = String.Format("Автоопределение: порт {0} из {1}", ++nPort, detector.CountPorts)));
+            detector.ModuleFoundEvent += (s, e) => BeginInvoke(new Action(() =>
+            {
+                List<string[]> modulesFound = (List<string[]>)s;
+                statusLabel.Text = String.Format("Найдено модулей: {0}", modulesFound.Count);
+                foreach (string[] found in modulesFound)
+                {
+                    Settings.Default.TypeOfTransmission = ETypeOfTransmission.MC.ToString();
+                    ModuleConfigForm form = new ModuleConfigForm(FindProfileInfo(found[0]).GetModuleProfile());
+                    ShowConfigForm(form);
+                    form.Connect(found[1]);
+                }
+            }));
+            detector.DetectStart();
         }
 
         private void ShowConfigForm(ModuleConfigForm form)

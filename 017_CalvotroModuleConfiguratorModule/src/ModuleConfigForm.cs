@@ -1394,7 +1394,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                     {
                         try
                         {
-                            toolStripStatusOperation.Text += String.Format(Resources.Version, _supervisor.GetGlobalParameter(_profile.FirmWareTagName).ToString().Replace(',', '.'));
+                            toolStripStatusOperation.Text += String.Format(Resources.Version, _supervisor.GetGlobalParameter(_profile.FirmWareTagName).ToString().Replace(',', '.'), _profile.Model);
                             labelFirmWare.Visible = comboBoxFirmWareVersions.Visible = false;
 
 

@@ -1,0 +1,128 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Calvotro.ModuleConfigurator.ModuleConfiguration;
+using Calvotro.ModuleConfigurator.XmlProfileProvider;
+using Xunit;
+
+namespace ModuleConfigurator.Tests
+{
+    /// <summary>The program's windows, offline, on the profiles it ships.</summary>
+    public class ProgramTests
+    {
+        internal static void UseProgramSettings()
+        {
+            CoreTests.UseTestData("mlayouts/");
+            var settings = (System.Configuration.SettingsBase)typeof(MainForm).Assembly
+                .GetType("Calvotro.ModuleConfigurator.ModuleConfiguration.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["DirPlugins"] = "plugins/";
+            Directory.CreateDirectory("plugins");
+            // the managers read the folder once; a configuration window reloads the settings
+            TypeNodeManager.Instance();
+            TypeCellManager.Instance();
+        }
+
+        internal static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        internal static ModuleConfigForm OpenNew(string model)
+        {
+            UseProgramSettings();
+            var form = new ModuleConfigForm(new XmlModuleProfileProvider().Infos(model).Single().GetModuleProfile());
+            form.Show();
+            return form;
+        }
+
+        internal static DataGridView SelectNode(ModuleConfigForm form, params string[] path)
+        {
+            TreeNodeCollection nodes = Field<TreeView>(form, "treeViewConfig").Nodes;
+            TreeNode node = null;
+            foreach (string title in path)
+            {
+                node = nodes.Cast<TreeNode>().Single(n => n.Text == title);
+                nodes = node.Nodes;
+            }
+            node.TreeView.SelectedNode = node;
+            Application.DoEvents();
+            return Field<ParamGridView>(form, "_editor").Controls.OfType<DataGridView>().Single();
+        }
+
+        private static void Type(DataGridView grid, int row, string text)
+        {
+            grid.CurrentCell = grid[1, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void TheMainWindowListsTheProfiles()
+        {
+            UseProgramSettings();
+            using (var main = new MainForm(null))
+            {
+                var list = main.Controls.OfType<Panel>().Single().Controls.OfType<ListView>().Single();
+                Assert.Contains("MK22", list.Items.Cast<ListViewItem>().Select(i => i.Text));
+            }
+        }
+
+        [Fact]
+        public void TheGridEditsNumbersAndEnumsAndRefusesLetters()
+        {
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                DataGridView grid = SelectNode(form, "Inputs", "Input 1");
+                Assert.Equal(new[] { "Input type", "Scale low", "Scale high", "Filter time" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                var low = (XmlParameter)grid[1, 1].Value;
+                Type(grid, 1, "2.5");
+                Assert.Equal(2.5f, low.Value);
+                Type(grid, 1, "abc");
+                Assert.Equal(2.5f, low.Value);
+                Assert.Same(low, grid[1, 1].Value);
+                var type = (XmlParameter)grid[1, 0].Value;
+                Type(grid, 0, "0-10 V");
+                Assert.Equal((ushort)2, type.Value);
+            }
+        }
+
+        [Fact]
+        public void AFirmwareVersionHidesWhatItLacks()
+        {
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                Field<ToolStripComboBox>(form, "comboBoxFirmWareVersions").SelectedIndex = 0;   // 1.0
+                DataGridView grid = SelectNode(form, "Inputs", "Input 1");
+                Assert.DoesNotContain("Filter time", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+            }
+        }
+
+        [Fact]
+        public void SettingsAreSavedAndOpenedAgain()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "mk22-test.modbcf");
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                DataGridView grid = SelectNode(form, "Inputs", "Input 2");
+                Type(grid, 2, "7.25");
+                Assert.True(form.IsConfigurationChangedAfterSaving());
+                form.SaveToFileByAddress(file, form.SavingGroups);
+                Assert.False(form.IsConfigurationChangedAfterSaving());
+            }
+            // the group choice that opening a file asks for is answered with all groups
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => { foreach (var dlg in Application.OpenForms.OfType<SavingGroupsSelectForm>().ToList()) dlg.DialogResult = DialogResult.OK; };
+            timer.Start();
+            using (ModuleConfigForm opened = ModuleConfigForm.CreateFromFileXmlProvider(file))
+            {
+                timer.Stop();
+                opened.Show();
+                DataGridView grid = SelectNode(opened, "Inputs", "Input 2");
+                Assert.Equal(7.25f, ((XmlParameter)grid[1, 2].Value).Value);
+            }
+        }
+    }
+}
