@@ -32,7 +32,8 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
         {
             Text = Resources.WindowName;
             IsMdiContainer = true;
-            Size = new System.Drawing.Size(1200, 800);
+            Size = new System.Drawing.Size(1600, 900);
+            WindowState = FormWindowState.Maximized;
 
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem file = new ToolStripMenuItem("Файл");
