@@ -428,9 +428,10 @@ namespace ModbusRTU
         private void ComPort_ErrorAnswerEvent(object sender, ComPortController.ErrorAnswerEventArgs e)
         {
             // A missing or bad answer from the port drops the link status, which also stops the
-            // timer and releases the port client.
-            ConnectStatus = false;
+            // timer and releases the port client; the error goes out first (a dropped link makes the
+            // supervisor unsubscribe).
             OnErrorDataEvent(new ErrorEventArgs(ErrorEventArgs.EErrorType.ConnectionError, e.Message));
+            ConnectStatus = false;
         }
 
         /// <summary>

@@ -463,9 +463,9 @@ namespace ModbusRTU
 
 		private void ComPort_ErrorAnswerEvent(object sender, ComPortController.ErrorAnswerEventArgs e)
 		{
-			this.ConnectStatus = false;
-
+            // the error goes out before the link drops: a dropped link makes the supervisor unsubscribe
             OnErrorDataEvent(new ErrorEventArgs(ErrorEventArgs.EErrorType.IOPortException, e.Message));
+			this.ConnectStatus = false;
 		}
 		#endregion
 

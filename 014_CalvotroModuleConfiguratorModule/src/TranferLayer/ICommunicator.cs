@@ -89,8 +89,10 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer
                 eRead,
                 eWrite,
                 ErrorRead = eRead, ErrorWrite = eWrite, ErrorAccess,
-                UnknownResponse, IOPortException, CheckSumError, ConnectionError,
-                CommunicateArgumentIncorrect, CommunicatePortDisconnected
+                UnknownResponse, CheckSumError,
+                // the communicators' names for a module that does not answer on the port: the form reports ErrorAccess
+                IOPortException = ErrorAccess, ConnectionError = ErrorAccess,
+                CommunicateArgumentIncorrect = ErrorAccess, CommunicatePortDisconnected = ErrorAccess
             }
 
             #region Constructors

@@ -317,8 +317,8 @@ namespace Calvotro.ModuleConfigurator.SerialPortController
         }
         
         /// <summary>
-        /// Below the limit a retry is scheduled; at the limit the port is closed and
-        /// ErrorAnswerEvent is raised.
+        /// Below the limit a retry is scheduled; at the limit ErrorAnswerEvent is raised and the
+        /// port is closed (in this order: a closed link makes the supervisor drop its error handler).
         /// </summary>
         private bool CheckErrorCount()
         {
@@ -326,12 +326,12 @@ namespace Calvotro.ModuleConfigurator.SerialPortController
             
             if (bResult)
             {
-                Disconnect();
                 if ( m_cErrorCount >= m_cMaxErrorNum )
                 {
                     m_cErrorCount = 0;
                     OnErrorAnswer(new ErrorAnswerEventArgs(Resources.ModuleNotRespond));
                 }
+                Disconnect();
             }
             else
             {

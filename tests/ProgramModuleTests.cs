@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Calvotro.ModuleConfigurator.CommonControls;
+using Calvotro.ModuleConfigurator.ModuleConfiguration;
+using Calvotro.ModuleConfigurator.XmlProfileProvider;
+using ModbusRTU;
+using Xunit;
+
+namespace ModuleConfigurator.Tests
+{
+    /// <summary>The program's own windows (ModuleConfigForm, MainForm) against the simulated module: the
+    /// module's pty is linked as a /dev/ttyUSB6x name so that the program's port list shows it.</summary>
+    public class ProgramModuleTests : IClassFixture<SimulatedModule>, IDisposable
+    {
+        private readonly SimulatedModule _module;
+        private readonly string _port = "/dev/ttyUSB6" + new Random().Next(10);
+        private readonly List<string> _messages = new List<string>();
+        private readonly Thread _dialogs;
+        private volatile bool _closing;
+        private readonly HashSet<Form> _answered = new HashSet<Form>();
+        private readonly List<Form> _forms = new List<Form>();
+        private string _saveAs;
+
+        public ProgramModuleTests(SimulatedModule module)
+        {
+            _module = module;
+            Link(_module.Port, _port);
+            _module.Poke(0x0010, BitConverter.GetBytes((ushort)120));     // firmware 1.2
+            _module.Poke(0x002C, new byte[2]);                             // alarm lock off
+            _dialogs = new Thread(() => { while (!_closing) { Answer(); Thread.Sleep(100); } }) { IsBackground = true };
+            _dialogs.Start();
+        }
+
+        private static void Link(string target, string name)
+        {
+            Assert.True(Process.Start("ln", string.Format("-sfn {0} {1}", new FileInfo(target).FullName, name)).WaitForExit(5000)
+                && File.Exists(name), "cannot make " + name + " (the port list shows /dev/ttyUSB* only)");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in _forms)
+                form.Close();
+            _closing = true;
+            File.Delete(_port);
+        }
+
+        /// <summary>Message boxes are noted and answered with their first button (OK, Yes), except the
+        /// offer to open the report (Cancel); the save dialog gets _saveAs.</summary>
+        private void Answer()
+        {
+            List<Form> forms;
+            try { forms = Application.OpenForms.Cast<Form>().ToList(); }
+            catch (InvalidOperationException) { return; }
+            foreach (Form form in forms)
+            {
+                if (!form.Modal || !form.IsHandleCreated || !_answered.Add(form)) continue;
+                if (form is SavingGroupsSelectForm)
+                    form.BeginInvoke(new MethodInvoker(() => form.DialogResult = DialogResult.OK));
+                else if (form.Text == "Сохранить отчет как")
+                    form.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        form.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = _saveAs;
+                        form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    }));
+                else if (form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null)
+                {
+                    Func<string, object> field = name => form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    string text = (string)field("msgbox_text");
+                    lock (_messages) _messages.Add(text);
+                    Button[] buttons = ((Button[])field("buttons")).Where(b => b != null).ToArray();
+                    form.BeginInvoke(new MethodInvoker((text.StartsWith("Открыть отчет") ? buttons.Last() : buttons.First()).PerformClick));
+                }
+            }
+        }
+
+        private string[] Messages
+        {
+            get { lock (_messages) return _messages.ToArray(); }
+        }
+
+        private void Until(Func<bool> condition, string what, int ms = 10000)
+        {
+            for (var watch = Stopwatch.StartNew(); !condition(); Thread.Sleep(20))
+            {
+                Application.DoEvents();
+                Assert.True(watch.ElapsedMilliseconds < ms, what + "\nmessages: " + string.Join(" | ", Messages) + "\n" + _module.Log);
+            }
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return ProgramTests.Field<T>(owner, name);
+        }
+
+        private static void Invoke(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        private static string Status(ModuleConfigForm form)
+        {
+            return Field<ToolStripStatusLabel>(form, "toolStripStatusOperation").Text;
+        }
+
+        private static bool Connected(ModuleConfigForm form)
+        {
+            return form.ConnectStatus && Field<LightIndicator>(form, "lightIndicatorConnection").Checked;
+        }
+
+        /// <summary>A new MK22 window; the transmission type, RS485 address and baud rate chosen in its combos.</summary>
+        private ModuleConfigForm Open(string transmission)
+        {
+            ModuleConfigForm form = ProgramTests.OpenNew("MK22");
+            _forms.Add(form);
+            Field<ToolStripComboBox>(form, "toolStripComboBoxTypeOfTransmission").SelectedItem = transmission;
+            if (transmission != "MC")
+            {
+                Field<ToolStripComboBox>(form, "toolStripComboBoxRSAddress").SelectedItem = "5 (0x5)";
+                // Calvotro RTU waits only 4 + 80000/baud ms for an answer: 4800 baud leaves the pty some slack
+                Field<ToolStripComboBox>(form, "toolStripComboBoxButeRate").SelectedItem = transmission == "CalvotroRTU" ? "4800" : "19200";
+            }
+            return form;
+        }
+
+        /// <summary>Connected, and the version read that follows the link has set the status.</summary>
+        private ModuleConfigForm OpenConnected(string transmission = "ModbusRTU")
+        {
+            ModuleConfigForm form = Open(transmission);
+            form.Connect(_port);
+            Until(() => Connected(form) && Status(form).Contains("Версия"), "no link through the window");
+            return form;
+        }
+
+        private static void Type(DataGridView grid, int row, string text)
+        {
+            grid.CurrentCell = grid[1, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        private static string Shown(DataGridView grid, int row)
+        {
+            return Convert.ToString(grid[1, row].FormattedValue);
+        }
+
+        private static byte[] Input(ushort type, float low, float high, ushort filter)
+        {
+            return BitConverter.GetBytes(type).Concat(BitConverter.GetBytes(low)).Concat(BitConverter.GetBytes(high))
+                .Concat(BitConverter.GetBytes(filter)).ToArray();
+        }
+
+        [Theory]
+        [InlineData("ModbusRTU")]
+        [InlineData("CalvotroRTU")]
+        [InlineData("MC")]
+        public void ConnectsShowsTheLinkDisconnectsAndReportsAPortWithoutModule(string transmission)
+        {
+            ModuleConfigForm form = OpenConnected(transmission);
+            Assert.StartsWith("Подключен", Status(form));
+            Assert.Contains("120", Status(form));
+            form.Disconnect(null, EventArgs.Empty);
+            Until(() => !form.ConnectStatus && Status(form) == "Отключен", "Disconnect did not end the link");
+            Assert.False(Field<LightIndicator>(form, "lightIndicatorConnection").Checked);
+
+            // a port where nothing answers (a pty pair with no module on its other end)
+            string dir = Path.Combine(Path.GetTempPath(), "nomodule-" + Guid.NewGuid().ToString("N").Substring(0, 8)),
+                   silent = _port.Remove(_port.Length - 1) + (_port[_port.Length - 1] - '0' + 5) % 10;
+            Directory.CreateDirectory(dir);
+            var socat = Process.Start(new ProcessStartInfo("socat", string.Format("pty,raw,echo=0,link={0}/a pty,raw,echo=0,link={0}/b", dir)) { UseShellExecute = false });
+            try
+            {
+                Until(() => File.Exists(dir + "/a"), "socat did not start");
+                Link(dir + "/a", silent);
+                form = Open(transmission);
+                form.Connect(silent);
+                Until(() => Messages.Contains("Модуль не отвечает"), "no message from the window");
+                Assert.False(form.ConnectStatus || Field<LightIndicator>(form, "lightIndicatorConnection").Checked);
+                Assert.Equal("Отключен", Status(form));
+            }
+            finally
+            {
+                socat.Kill();
+                File.Delete(silent);
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
