@@ -192,5 +192,105 @@ namespace ModuleConfigurator.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        private void Loaded(ModuleConfigForm form)
+        {
+            Until(() => !Field<ToolStripProgressBar>(form, "toolStripProgressBarOperation").Visible
+                        && Field<TreeView>(form, "treeViewConfig").Enabled, "the transfer did not end");
+        }
+
+        private static XmlParameter Param(ModuleConfigForm form, string category, string structure, int index)
+        {
+            TreeNode node = Field<TreeView>(form, "treeViewConfig").Nodes[category].Nodes[structure];
+            return ((XmlStructConfig)node.Tag).Parameters[index];
+        }
+
+        [Fact]
+        public void DownloadAllAndAStructureShowTheModulesValuesInTheGrid()
+        {
+            _module.Poke(0x40, Input(1, 1.5f, 20f, 7));
+            _module.Poke(0x50, Input(2, -3f, 10f, 9));
+            ModuleConfigForm form = OpenConnected();
+            DataGridView grid = ProgramTests.SelectNode(form, "Inputs", "Input 1");     // selecting reads the node
+            Loaded(form);
+            Assert.Equal("1.5", Shown(grid, 1));
+
+            _module.Poke(0x40, Input(2, 4.25f, 30f, 11));
+            _module.Poke(0x50, Input(0, 0.5f, 5f, 13));
+            // the values are looked at when the transfer has ended (a parameter's first look after a
+            // download takes the register's content as it is then)
+            Field<ToolStripButton>(form, "toolStripButtonDownloadAll").PerformClick();
+            Loaded(form);
+            Assert.Equal(new[] { "0-10 V", "4.25", "30", "11" }, Enumerable.Range(0, 4).Select(r => Shown(grid, r)));
+            Assert.Equal(new object[] { (ushort)0, 0.5f, 5f, (ushort)13 }, Enumerable.Range(0, 4).Select(i => Param(form, "Inputs", "Input 2", i).Value));
+
+            _module.Poke(0x42, BitConverter.GetBytes(6.5f));
+            Field<ToolStripButton>(form, "toolStripButtonDownloadStruct").PerformClick();
+            Loaded(form);
+            Assert.Equal("6.5", Shown(grid, 1));
+        }
+
+        [Fact]
+        public void EditedValuesUploadedWithTheStructureAndAllLandInTheModule()
+        {
+            _module.Poke(0x40, Input(1, 0f, 20f, 5));
+            _module.Poke(0x002C, new byte[] { 1, 0 });                  // the alarm lock is on: uploads allowed
+            ModuleConfigForm form = OpenConnected();
+            ToolStripButton uploadStruct = Field<ToolStripButton>(form, "toolStripButtonUploadStruct");
+            DataGridView grid = ProgramTests.SelectNode(form, "Inputs", "Input 1");
+            Loaded(form);
+            Until(() => uploadStruct.Enabled, "the alarm lock does not enable the upload");
+
+            Type(grid, 1, "12.5");
+            Type(grid, 3, "250");
+            uploadStruct.PerformClick();
+            Until(() => _module.Peek(0x42, 4).SequenceEqual(BitConverter.GetBytes(12.5f))
+                        && _module.Peek(0x4A, 2).SequenceEqual(BitConverter.GetBytes((ushort)250)), "Upload of the structure did not reach the module");
+            Loaded(form);
+
+            Type(grid, 2, "99.5");
+            Field<ToolStripButton>(form, "toolStripButtonUploadAll").PerformClick();
+            Until(() => _module.Peek(0x46, 4).SequenceEqual(BitConverter.GetBytes(99.5f)), "Upload all did not reach the module");
+        }
+
+        /// <summary>A command that needs the alarm lock is refused (its item disabled) while the lock is off;
+        /// the toolbar's lock button sets the lock in the module, then the command runs after its confirmation.</summary>
+        [Fact]
+        public void ACommandThatNeedsTheAlarmLockRunsOnlyWithTheLockOn()
+        {
+            ModuleConfigForm form = OpenConnected();
+            ProgramTests.SelectNode(form, "Measurements", "Current values");
+            Loaded(form);
+            ToolStripMenuItem reset = Field<ToolStrip>(form, "toolStripStructCommands").Items.OfType<ToolStripDropDownButton>()
+                .SelectMany(b => b.DropDownItems.OfType<ToolStripMenuItem>()).Single(i => i.Text == "Reset alarms");
+            ToolStripButton lockButton = Field<ToolStripButton>(form, "toolStripButtonLock");
+            Until(() => lockButton.Visible, "the alarm lock is not polled");
+            Assert.False(reset.Enabled);
+
+            lockButton.PerformClick();
+            Until(() => reset.Enabled, "the lock did not come on");
+            Assert.Equal(new byte[] { 1, 0 }, _module.Peek(0x002C, 2));
+            reset.PerformClick();
+            Assert.Equal(0xA5, _module.Peek(0x0030, 1)[0]);
+            Assert.Equal(new[] { "Выполнить команду 'Reset alarms'?", "Команда \"Reset alarms\" выполнена." }, Messages);
+        }
+
+        [Fact]
+        public void RefreshedParametersFollowTheModuleWhileConnected()
+        {
+            _module.Poke(0x60, BitConverter.GetBytes(1.25f));
+            ModuleConfigForm form = OpenConnected();
+            DataGridView grid = ProgramTests.SelectNode(form, "Measurements", "Current values");
+            Until(() => Shown(grid, 0) == "1.25", "the refreshed value does not show: " + Shown(grid, 0));
+            _module.Poke(0x60, BitConverter.GetBytes(-7.5f));
+            Until(() => Shown(grid, 0) == "-7.5", "the refreshed value does not follow the module");
+
+            form.Disconnect(null, EventArgs.Empty);
+            Until(() => !form.ConnectStatus, "Disconnect did not end the link");
+            _module.Poke(0x60, BitConverter.GetBytes(3f));
+            for (var watch = Stopwatch.StartNew(); watch.ElapsedMilliseconds < 1500; Thread.Sleep(20))
+                Application.DoEvents();
+            Assert.Equal("-7.5", Shown(grid, 0));
+        }
     }
 }
