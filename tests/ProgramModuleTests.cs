@@ -52,7 +52,8 @@ namespace ModuleConfigurator.Tests
         }
 
         /// <summary>Message boxes are noted and answered with their first button (OK, Yes), except the
-        /// offer to open the report (Cancel); the save dialog gets _saveAs.</summary>
+        /// offers to open the report and to save the settings (Cancel, No); the report's save dialog gets
+        /// _saveAs, the report's group choice OK.</summary>
         private void Answer()
         {
             List<Form> forms;
@@ -75,7 +76,8 @@ namespace ModuleConfigurator.Tests
                     string text = (string)field("msgbox_text");
                     lock (_messages) _messages.Add(text);
                     Button[] buttons = ((Button[])field("buttons")).Where(b => b != null).ToArray();
-                    form.BeginInvoke(new MethodInvoker((text.StartsWith("Открыть отчет") ? buttons.Last() : buttons.First()).PerformClick));
+                    bool no = text.StartsWith("Открыть отчет") || text.StartsWith("Сохранить изменения");
+                    form.BeginInvoke(new MethodInvoker((no ? buttons[1] : buttons[0]).PerformClick));
                 }
             }
         }
@@ -291,6 +293,69 @@ namespace ModuleConfigurator.Tests
             for (var watch = Stopwatch.StartNew(); watch.ElapsedMilliseconds < 1500; Thread.Sleep(20))
                 Application.DoEvents();
             Assert.Equal("-7.5", Shown(grid, 0));
+        }
+
+        [Fact]
+        public void TheBusScanAndTheMcAutoDetectOpenTheModulesWindowConnected()
+        {
+            ProgramTests.UseProgramSettings();
+            var main = new MainForm(null);
+            _forms.Add(main);
+            main.Show();
+            ((ToolStripMenuItem)main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(i => i.Text == "Модуль").DropDownItems[0]).Checked = true;
+            Field<ComboBox>(main, "comboBoxScanPort").Text = _port;
+            Field<ComboBox>(main, "comboBoxScanBaudRate").Text = "115200";
+            Field<ComboBox>(main, "comboBoxScanProtocol").SelectedItem = "ModbusRTU";
+            Button scan = Field<Panel>(main, "panelScanner").Controls.OfType<Button>().Single();
+            ListView found = Field<ListView>(main, "listViewFound");
+            scan.PerformClick();
+            Until(() => scan.Enabled, "the scan did not end", 60000);
+            Assert.Equal(new[] { "5", "MK22", "258", "1234", "25" }, found.Items.Cast<ListViewItem>().Single().SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text));
+
+            found.Items[0].Selected = true;
+            typeof(ListView).GetMethod("OnItemActivate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(found, new object[] { EventArgs.Empty });
+            ModuleConfigForm rtu = main.MdiChildren.OfType<ModuleConfigForm>().Single();
+            Until(() => Connected(rtu), "the window of the found module is not connected");
+            Assert.Equal(new object[] { "ModbusRTU", "5 (0x5)", "115200" }, new[] { "TypeOfTransmission", "RSAddress", "ButeRate" }
+                .Select(c => Field<ToolStripComboBox>(rtu, "toolStripComboBox" + c).SelectedItem));
+            rtu.Disconnect(null, EventArgs.Empty);
+            Until(() => !rtu.ConnectStatus, "Disconnect did not end the link");
+            Thread.Sleep(2500);     // the RTU port's controller is let go 2 s after its last client
+
+            main.GetType().GetMethod("AutoDetect", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+            // (other simulated modules listed as /dev/ttyUSB* at the time open their windows too)
+            Func<ModuleConfigForm> mcWindow = () => main.MdiChildren.OfType<ModuleConfigForm>()
+                .SingleOrDefault(f => f != rtu && f.Supervisor._communicator.GetConnectionString() == _port);
+            Until(() => mcWindow() != null, "auto-detect did not open the module's window", 60000);
+            ModuleConfigForm mc = mcWindow();
+            Until(() => Connected(mc), "the auto-detected module's window is not connected");
+            Assert.Equal("MK22", mc.ModuleName);
+            Assert.Equal("MC", Field<ToolStripComboBox>(mc, "toolStripComboBoxTypeOfTransmission").SelectedItem);
+        }
+
+        [Fact]
+        public void TheReportReadsTheModulesValuesBeforeWritingThePdf()
+        {
+            _module.Poke(0x40, Input(1, 2.75f, 42.5f, 3));
+            _module.Poke(0x50, Input(2, -1.25f, 8f, 4));
+            ModuleConfigForm form = OpenConnected();
+            Loaded(form);
+            _saveAs = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".pdf");
+            try
+            {
+                Field<ToolStripButton>(form, "toolStripBtnReport").PerformClick();     // returns when its dialogs are done
+                Assert.Equal(new object[] { (ushort)1, 2.75f, 42.5f, (ushort)3, (ushort)2, -1.25f, 8f, (ushort)4 },
+                    new[] { "Input 1", "Input 2" }.SelectMany(n => Enumerable.Range(0, 4).Select(i => Param(form, "Inputs", n, i).Value)));
+                Assert.True(File.Exists(_saveAs), "no PDF; messages: " + string.Join(" | ", Messages));
+                var text = Process.Start(new ProcessStartInfo("pdftotext", _saveAs + " -") { UseShellExecute = false, RedirectStandardOutput = true })
+                    .StandardOutput.ReadToEnd();
+                Assert.Contains("42.5", text);
+                Assert.Contains("-1.25", text);
+            }
+            finally
+            {
+                File.Delete(_saveAs);
+            }
         }
     }
 }
