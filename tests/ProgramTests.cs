@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.ModuleConfiguration;
+using Calvotro.ModuleConfigurator.ModuleConfiguration.Report;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using Xunit;
 
@@ -123,6 +126,34 @@ namespace ModuleConfigurator.Tests
                 DataGridView grid = SelectNode(opened, "Inputs", "Input 2");
                 Assert.Equal(7.25f, ((XmlParameter)grid[1, 2].Value).Value);
             }
+        }
+    
+        [Fact]
+        public void TheReportHoldsTheChosenGroupsParameters()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "mk22-report.pdf");
+            File.Delete(file);
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                DataGridView grid = SelectNode(form, "Inputs", "Input 2");
+                Type(grid, 2, "7.25");
+                // offline: "not connected, continue?" is answered Yes, "open the report?" Cancel
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        box.DialogResult = Field<string>(box, "msgbox_text").Contains("не подключен") ? DialogResult.Yes : DialogResult.Cancel;
+                };
+                timer.Start();
+                new FormReportLoadProgress(form, new List<XmlStructConfig> { form.ReportStructs[1] }, form.Supervisor, file).ShowDialog();
+                timer.Stop();
+            }
+            Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", file + " -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string text = pdftotext.StandardOutput.ReadToEnd();
+            pdftotext.WaitForExit();
+            Assert.Contains("Input 2", text);
+            Assert.Contains("7.25", text);
+            Assert.DoesNotContain("Input 1", text);
         }
     }
 }
