@@ -116,9 +116,7 @@ namespace ModuleConfigurator.Tests
                 Assert.False(form.IsConfigurationChangedAfterSaving());
             }
             // the group choice that opening a file asks for is answered with all groups
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) => { foreach (var dlg in Application.OpenForms.OfType<SavingGroupsSelectForm>().ToList()) dlg.DialogResult = DialogResult.OK; };
-            timer.Start();
+            Timer timer = AnswerDialogs();
             using (ModuleConfigForm opened = ModuleConfigForm.CreateFromFileXmlProvider(file))
             {
                 timer.Stop();
@@ -154,6 +152,75 @@ namespace ModuleConfigurator.Tests
             Assert.Contains("Input 2", text);
             Assert.Contains("7.25", text);
             Assert.DoesNotContain("Input 1", text);
+        }
+    
+        private static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Answers every message box and group choice that opens while it runs: Yes/OK, or the answer given.</summary>
+        private static Timer AnswerDialogs(DialogResult messageBoxAnswer = DialogResult.Yes)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    dialog.DialogResult = dialog is SavingGroupsSelectForm ? DialogResult.OK : messageBoxAnswer;
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void FindCopyPasteAndResetWorkOnStructures()
+        {
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                Field<ToolStripTextBox>(form, "toolStripTextBoxFind").Text = "scale high";
+                Click(form, "toolStripButtonFind_Click");
+                DataGridView grid = SelectNode(form, "Inputs", "Input 1");
+                Assert.Equal(new[] { false, false, true, false }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor == System.Drawing.Color.LightSkyBlue));
+
+                foreach (var edit in new[] { "0-10 V", "1.5", "9.5", "30" }.Select((text, row) => new { text, row }))
+                    Type(grid, edit.row, edit.text);
+                Click(form, "CopyNode");
+                grid = SelectNode(form, "Inputs", "Input 2");
+                Click(form, "PasteNode");
+                Assert.Equal(new object[] { (ushort)2, 1.5f, 9.5f, (ushort)30 }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((XmlParameter)r.Cells[1].Value).Value));
+
+                Timer timer = AnswerDialogs();
+                Click(form, "toolStripButtonResetParams_Click");
+                timer.Stop();
+                Assert.All(grid.Rows.Cast<DataGridViewRow>().Select(r => (XmlParameter)r.Cells[1].Value), p => Assert.Equal(p.DefaultValue(), p.Value));
+            }
+        }
+
+        [Fact]
+        public void AFileGivenAtTheStartOpensValuesAreImportedAndAChangedWindowAsksToSave()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "mk22-start.modbcf");
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                Type(SelectNode(form, "Inputs", "Input 1"), 1, "3.5");
+                form.SaveToFileByAddress(file, form.SavingGroups);
+            }
+            Timer timer = AnswerDialogs(DialogResult.Cancel);
+            using (var main = new MainForm(file))
+            {
+                main.Show();
+                Application.DoEvents();
+                var opened = (ModuleConfigForm)main.MdiChildren.Single();
+                DataGridView grid = SelectNode(opened, "Inputs", "Input 1");
+                Assert.Equal(3.5f, ((XmlParameter)grid[1, 1].Value).Value);
+
+                Type(grid, 1, "8");
+                opened.Close();                                   // "save changes?" answered Cancel: it stays open
+                Assert.Single(main.MdiChildren);
+                opened.ImportFromFile(file);
+                Assert.Equal(3.5f, ((XmlParameter)grid[1, 1].Value).Value);
+                timer.Stop();
+            }
         }
     }
 }
