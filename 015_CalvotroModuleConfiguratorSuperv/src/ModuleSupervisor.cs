@@ -809,7 +809,7 @@ namespace Calvotro.ModuleConfigurator.Supervisor
 
             //2. Каждый параметр превратить в регистр, его адрес - ключом в список(сортировка по адресу)
             SortedDictionary<string, PropertyRegister> mapRegisters;
-            mapRegisters = ModuleProfile.GetSortListByAddressAndOffset(downloadingParameter, ERegisterAccessMode.ReadWrite);
+            mapRegisters = ModuleProfile.GetSortListByAddressAndOffset(downloadingParameter, ERegisterAccessMode.READ_ACCESS);
 
             if (initProgressMethod != null && mapRegisters.Count > 0) initProgressMethod(mapRegisters.Count, Resources.ReadingNow);
 
