@@ -34,9 +34,10 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
             dataGridViewParams.Columns.Add(new DataGridViewTextBoxColumn { Name = "columnName", HeaderText = "Параметр", ReadOnly = true, FillWeight = 40 });
             dataGridViewParams.Columns.Add(new DataGridViewColumn(new DataGridViewTextBoxCell()) { Name = "columnValue", HeaderText = "Значение", FillWeight = 25 });
             dataGridViewParams.Columns.Add(new DataGridViewTextBoxColumn { Name = "columnDescription", HeaderText = "Описание", ReadOnly = true, FillWeight = 35 });
-            // a refused value (the cell gives null) leaves the parameter as it was
+            // a refused value (the cell gives null) leaves the parameter as it was; an editor that
+            // changed its parameter in place hands it back, which the grid cannot take as text
             dataGridViewParams.CellEndEdit += (s, e) => dataGridViewParams[e.ColumnIndex, e.RowIndex].Value = _parameters[e.RowIndex];
-            dataGridViewParams.DataError += (s, e) => e.ThrowException = false;
+            dataGridViewParams.DataError += (s, e) => { e.ThrowException = false; dataGridViewParams.CancelEdit(); };
             Controls.Add(dataGridViewParams);
         }
 
