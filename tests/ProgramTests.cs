@@ -100,6 +100,8 @@ namespace ModuleConfigurator.Tests
                 Field<ToolStripComboBox>(form, "comboBoxFirmWareVersions").SelectedIndex = 0;   // 1.0
                 DataGridView grid = SelectNode(form, "Inputs", "Input 1");
                 Assert.DoesNotContain("Filter time", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                // a plug-in node shows its substructures itself, also after the filter
+                Assert.Empty(Field<TreeView>(form, "treeViewConfig").Nodes.Cast<TreeNode>().Single(n => n.Text == "Калибровка DC").Nodes);
             }
         }
 

@@ -790,6 +790,7 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
             structDest.Address = structSrc.Address;
             structDest.AddressSpecified = structSrc.AddressSpecified;
             structDest.CurrentTreeState = structSrc.CurrentTreeState;
+            structDest.DisplayMode = structSrc.DisplayMode;
             structDest.FirmWareVisibility = structSrc.FirmWareVisibility;
             structDest.Length = structSrc.Length;
             structDest.LengthSpecified = structSrc.LengthSpecified;
