@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.ModuleConfiguration;
+using Calvotro.ModuleConfigurator.ModuleConfiguration.Report;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using Xunit;
 
@@ -97,6 +100,8 @@ namespace ModuleConfigurator.Tests
                 Field<ToolStripComboBox>(form, "comboBoxFirmWareVersions").SelectedIndex = 0;   // 1.0
                 DataGridView grid = SelectNode(form, "Inputs", "Input 1");
                 Assert.DoesNotContain("Filter time", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                // a plug-in node shows its substructures itself, also after the filter
+                Assert.Empty(Field<TreeView>(form, "treeViewConfig").Nodes.Cast<TreeNode>().Single(n => n.Text == "Калибровка DC").Nodes);
             }
         }
 
@@ -113,15 +118,110 @@ namespace ModuleConfigurator.Tests
                 Assert.False(form.IsConfigurationChangedAfterSaving());
             }
             // the group choice that opening a file asks for is answered with all groups
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) => { foreach (var dlg in Application.OpenForms.OfType<SavingGroupsSelectForm>().ToList()) dlg.DialogResult = DialogResult.OK; };
-            timer.Start();
+            Timer timer = AnswerDialogs();
             using (ModuleConfigForm opened = ModuleConfigForm.CreateFromFileXmlProvider(file))
             {
                 timer.Stop();
                 opened.Show();
                 DataGridView grid = SelectNode(opened, "Inputs", "Input 2");
                 Assert.Equal(7.25f, ((XmlParameter)grid[1, 2].Value).Value);
+            }
+        }
+    
+        [Fact]
+        public void TheReportHoldsTheChosenGroupsParameters()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "mk22-report.pdf");
+            File.Delete(file);
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                DataGridView grid = SelectNode(form, "Inputs", "Input 2");
+                Type(grid, 2, "7.25");
+                // offline: "not connected, continue?" is answered Yes, "open the report?" Cancel
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        box.DialogResult = Field<string>(box, "msgbox_text").Contains("не подключен") ? DialogResult.Yes : DialogResult.Cancel;
+                };
+                timer.Start();
+                new FormReportLoadProgress(form, new List<XmlStructConfig> { form.ReportStructs[1] }, form.Supervisor, file).ShowDialog();
+                timer.Stop();
+            }
+            Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", file + " -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string text = pdftotext.StandardOutput.ReadToEnd();
+            pdftotext.WaitForExit();
+            Assert.Contains("Input 2", text);
+            Assert.Contains("7.25", text);
+            Assert.DoesNotContain("Input 1", text);
+        }
+    
+        private static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Answers every message box and group choice that opens while it runs: Yes/OK, or the answer given.</summary>
+        private static Timer AnswerDialogs(DialogResult messageBoxAnswer = DialogResult.Yes)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    dialog.DialogResult = dialog is SavingGroupsSelectForm ? DialogResult.OK : messageBoxAnswer;
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void FindCopyPasteAndResetWorkOnStructures()
+        {
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                Field<ToolStripTextBox>(form, "toolStripTextBoxFind").Text = "scale high";
+                Click(form, "toolStripButtonFind_Click");
+                DataGridView grid = SelectNode(form, "Inputs", "Input 1");
+                Assert.Equal(new[] { false, false, true, false }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor == System.Drawing.Color.LightSkyBlue));
+
+                foreach (var edit in new[] { "0-10 V", "1.5", "9.5", "30" }.Select((text, row) => new { text, row }))
+                    Type(grid, edit.row, edit.text);
+                Click(form, "CopyNode");
+                grid = SelectNode(form, "Inputs", "Input 2");
+                Click(form, "PasteNode");
+                Assert.Equal(new object[] { (ushort)2, 1.5f, 9.5f, (ushort)30 }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((XmlParameter)r.Cells[1].Value).Value));
+
+                Timer timer = AnswerDialogs();
+                Click(form, "toolStripButtonResetParams_Click");
+                timer.Stop();
+                Assert.All(grid.Rows.Cast<DataGridViewRow>().Select(r => (XmlParameter)r.Cells[1].Value), p => Assert.Equal(p.DefaultValue(), p.Value));
+            }
+        }
+
+        [Fact]
+        public void AFileGivenAtTheStartOpensValuesAreImportedAndAChangedWindowAsksToSave()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "mk22-start.modbcf");
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                Type(SelectNode(form, "Inputs", "Input 1"), 1, "3.5");
+                form.SaveToFileByAddress(file, form.SavingGroups);
+            }
+            Timer timer = AnswerDialogs(DialogResult.Cancel);
+            using (var main = new MainForm(file))
+            {
+                main.Show();
+                Application.DoEvents();
+                var opened = (ModuleConfigForm)main.MdiChildren.Single();
+                DataGridView grid = SelectNode(opened, "Inputs", "Input 1");
+                Assert.Equal(3.5f, ((XmlParameter)grid[1, 1].Value).Value);
+
+                Type(grid, 1, "8");
+                opened.Close();                                   // "save changes?" answered Cancel: it stays open
+                Assert.Single(main.MdiChildren);
+                opened.ImportFromFile(file);
+                Assert.Equal(3.5f, ((XmlParameter)grid[1, 1].Value).Value);
+                timer.Stop();
             }
         }
     }
