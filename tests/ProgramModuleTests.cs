@@ -137,6 +137,9 @@ namespace ModuleConfigurator.Tests
             ModuleConfigForm form = Open(transmission);
             form.Connect(_port);
             Until(() => Connected(form) && Status(form).Contains("Версия"), "no link through the window");
+            // the version read then posts a rebuild of the selected node; it runs before the test selects one
+            for (int i = 0; i < 5; i++, Thread.Sleep(20))
+                Application.DoEvents();
             return form;
         }
 
