@@ -45,7 +45,7 @@ namespace ModuleConfigurator.Tests
                 Type type = typeof(MK32DisplayConfigForm).Assembly.GetTypes().Single(t =>
                     t.GetCustomAttributes(typeof(NodeTypeNameAttribute), false).Cast<NodeTypeNameAttribute>().Any(a => a.NodeTypeName == Node.NodeTypeName));
                 Editor = (UserControl)Activator.CreateInstance(type);
-                _window = new Form { Size = new Size(960, 760) };
+                _window = new Form { Size = new Size(960, 760), StartPosition = FormStartPosition.Manual, Location = Point.Empty, TopMost = true };   // on screen: the preview is read back from it
                 Editor.Dock = DockStyle.Fill;
                 _window.Controls.Add(Editor);
                 _window.Show();

@@ -214,14 +214,14 @@ namespace ModuleConfigurator.Tests
         public void DownloadAllAndAStructureShowTheModulesValuesInTheGrid()
         {
             _module.Poke(0x40, Input(1, 1.5f, 20f, 7));
-            _module.Poke(0x50, Input(2, -3f, 10f, 9));
+            _module.Poke(0x70, Input(2, -3f, 10f, 9));
             ModuleConfigForm form = OpenConnected();
             DataGridView grid = ProgramTests.SelectNode(form, "Inputs", "Input 1");     // selecting reads the node
             Loaded(form);
             Assert.Equal("1.5", Shown(grid, 1));
 
             _module.Poke(0x40, Input(2, 4.25f, 30f, 11));
-            _module.Poke(0x50, Input(0, 0.5f, 5f, 13));
+            _module.Poke(0x70, Input(0, 0.5f, 5f, 13));
             // the values are looked at when the transfer has ended (a parameter's first look after a
             // download takes the register's content as it is then)
             Field<ToolStripButton>(form, "toolStripButtonDownloadAll").PerformClick();
@@ -340,7 +340,7 @@ namespace ModuleConfigurator.Tests
         public void TheReportReadsTheModulesValuesBeforeWritingThePdf()
         {
             _module.Poke(0x40, Input(1, 2.75f, 42.5f, 3));
-            _module.Poke(0x50, Input(2, -1.25f, 8f, 4));
+            _module.Poke(0x70, Input(2, -1.25f, 8f, 4));
             ModuleConfigForm form = OpenConnected();
             Loaded(form);
             _saveAs = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".pdf");

@@ -207,8 +207,8 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
 			{
 
 				// A pending full download replaces the local value with the register content,
-				// drops any user edit and is consumed by this single read.
-				if (downloadAll)
+				// drops any user edit and is consumed by the first read after the content arrived.
+				if (downloadAll && m_bContentChanged)
 				{
 					m_oValue = FetchValue();
 					m_bValueChanged = false;
@@ -221,6 +221,7 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
 				else
 				{
 					object oldVal = m_oValue;
+					bool bContentArrived = m_bContentChanged;
 					// Register content is re-read only after the register reported a change.
 					if (m_bContentChanged)
 					{
@@ -242,10 +243,10 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
 							if (m_bValueChanged)
 								m_oValue = oldVal;
 						}
-						else
+						else if (bContentArrived)
 						{
 							// A one-shot load from the module accepts the fetched value as
-							// unchanged and then turns itself off.
+							// unchanged and then turns itself off, once the content has arrived.
 							m_bValueChanged = false;
 							loadAllFromModule = false;
 						}
