@@ -226,13 +226,14 @@ namespace ModuleConfigurator.Tests
             // download takes the register's content as it is then)
             Field<ToolStripButton>(form, "toolStripButtonDownloadAll").PerformClick();
             Loaded(form);
-            Assert.Equal(new[] { "0-10 V", "4.25", "30", "11" }, Enumerable.Range(0, 4).Select(r => Shown(grid, r)));
+            Until(() => Enumerable.Range(0, 4).Select(r => Shown(grid, r)).SequenceEqual(new[] { "0-10 V", "4.25", "30", "11" }), "download all did not show the module's values");
             Assert.Equal(new object[] { (ushort)0, 0.5f, 5f, (ushort)13 }, Enumerable.Range(0, 4).Select(i => Param(form, "Inputs", "Input 2", i).Value));
 
             _module.Poke(0x42, BitConverter.GetBytes(6.5f));
             Field<ToolStripButton>(form, "toolStripButtonDownloadStruct").PerformClick();
             Loaded(form);
-            Assert.Equal("6.5", Shown(grid, 1));
+            // the progress also counts the refresh's reads, so the grid may end up a moment after the bar
+            Until(() => Shown(grid, 1) == "6.5", "the structure's read did not show the module's value");
         }
 
         [Fact]
