@@ -177,8 +177,8 @@ namespace ModuleConfigurator.Tests
             ICommunicator communicator = calvotroRtu
                 ? (ICommunicator)new CalvotroRTUCommunicator(SimulatedModule.RtuAddress, 0)
                 : new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0);
-            // Calvotro RTU waits only 4 + 80000/baud ms for an answer: 4800 baud leaves the pty some slack.
-            Connect(communicator, calvotroRtu ? 4800 : 19200);
+            // Calvotro RTU waits only 4 + 80000/baud ms for an answer: 1200 baud leaves the pty some slack.
+            Connect(communicator, calvotroRtu ? 1200 : 19200);
 
             byte[] held = { 0x11, 0x13, 0x0D, 0x03, (byte)seed };    // odd length, bytes a tty could eat
             _module.Poke(area, held);
