@@ -21,7 +21,7 @@ namespace ModuleConfigurator.Tests
     /// communicators open the other end. Mono's SerialPort opens a pty only with stubs/ptyshim loaded
     /// (LD_PRELOAD set for dotnet test). The module's memory is a file shared with the simulator.
     /// </summary>
-    public sealed class SimulatedModule : IDisposable
+    public class SimulatedModule : IDisposable
     {
         public const byte RtuAddress = 5, McAddress = 0x16;
         public readonly string Port, MemoryFile;
@@ -29,7 +29,11 @@ namespace ModuleConfigurator.Tests
         private readonly List<Process> _processes = new List<Process>();
         private readonly StringBuilder _log = new StringBuilder();
 
-        public SimulatedModule()
+        public SimulatedModule() : this(22, "SPI", McAddress)
+        {
+        }
+
+        protected SimulatedModule(int type, string bus, byte mcAddress)
         {
             if (!File.ReadAllText("/proc/self/maps").Contains("ptyshim.so"))
                 throw new InvalidOperationException("stubs/ptyshim/ptyshim.so is not loaded, so Mono's SerialPort cannot open a pty: " +
@@ -43,8 +47,8 @@ namespace ModuleConfigurator.Tests
             var ready = new ManualResetEventSlim();
             for (int i = 0; i < 100 && !File.Exists(Path.Combine(_dir, "ttyB")); i++)
                 Thread.Sleep(50);
-            Start("python3", string.Format("{0} --port {1}/ttyB --address {2} --type 22 --firmware 0x0102 --number 1234 --year 25 " +
-                "--interface SPI --mc-address {3:X} --shared {4} -v", simulator, _dir, RtuAddress, McAddress, MemoryFile), ready);
+            Start("python3", string.Format("{0} --port {1}/ttyB --address {2} --type {5} --firmware 0x0102 --number 1234 --year 25 " +
+                "--interface {6} --mc-address {3:X} --shared {4} -v", simulator, _dir, RtuAddress, mcAddress, MemoryFile, type, bus), ready);
             if (!ready.Wait(10000))
                 throw new InvalidOperationException("the module simulator did not start: " + Log);
         }
@@ -99,6 +103,14 @@ namespace ModuleConfigurator.Tests
                 try { process.Kill(); process.WaitForExit(2000); } catch (InvalidOperationException) { }
             }
             try { Directory.Delete(_dir, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>An MK11 on the MC adapter's I2C2 bus at 0x0B.</summary>
+    public sealed class SimulatedMK11 : SimulatedModule
+    {
+        public SimulatedMK11() : base(11, "I2C2", 0x0B)
+        {
         }
     }
 
@@ -227,6 +239,7 @@ namespace ModuleConfigurator.Tests
                 var expected = communicator == silent ? ICommunicator.ErrorEventArgs.EErrorType.IOPortException
                                                       : ICommunicator.ErrorEventArgs.EErrorType.CommunicateArgumentIncorrect;
                 Assert.Equal(expected, errors[0].Error);
+                Assert.Equal(communicator == silent ? "Модуль не отвечает" : "Модуль не обнаружен", errors[0].Message);
                 Assert.False(linked);
                 for (int i = 0; i < 50 && communicator.IsConnected(); i++)
                     Thread.Sleep(20);

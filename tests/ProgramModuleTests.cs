@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.CommonControls;
+using Calvotro.ModuleConfigurator.CustomViewAttributes;
 using Calvotro.ModuleConfigurator.ModuleConfiguration;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using ModbusRTU;
@@ -37,7 +38,7 @@ namespace ModuleConfigurator.Tests
             _dialogs.Start();
         }
 
-        private static void Link(string target, string name)
+        internal static void Link(string target, string name)
         {
             Assert.True(Process.Start("ln", string.Format("-sfn {0} {1}", new FileInfo(target).FullName, name)).WaitForExit(5000)
                 && File.Exists(name), "cannot make " + name + " (the port list shows /dev/ttyUSB* only)");
@@ -255,8 +256,25 @@ namespace ModuleConfigurator.Tests
             Loaded(form);
 
             Type(grid, 2, "99.5");
+            _module.Poke(0x0010, BitConverter.GetBytes((ushort)121));     // the module's firmware, read as 120 at Connect
             Field<ToolStripButton>(form, "toolStripButtonUploadAll").PerformClick();
             Until(() => _module.Peek(0x46, 4).SequenceEqual(BitConverter.GetBytes(99.5f)), "Upload all did not reach the module");
+            Assert.Equal(BitConverter.GetBytes((ushort)121), _module.Peek(0x0010, 2));    // a read-only register is not written
+        }
+
+        /// <summary>The version read at Connect rebuilds the tree; then each node shows its own editor, alone in the panel.</summary>
+        [Fact]
+        public void AfterConnectEachNodeShowsItsOwnEditor()
+        {
+            ModuleConfigForm form = OpenConnected();
+            foreach (TreeNode node in Field<TreeView>(form, "treeViewConfig").Nodes)
+            {
+                node.TreeView.SelectedNode = node;
+                Loaded(form);
+                Control editor = Field<Panel>(form, "editorPanel").Controls.Cast<Control>().Single();
+                Assert.Same(Field<object>(form, "_editor"), editor);
+                Assert.Equal(((XmlStructConfig)node.Tag).NodeTypeName, ((NodeTypeNameAttribute)Attribute.GetCustomAttribute(editor.GetType(), typeof(NodeTypeNameAttribute))).NodeTypeName);
+            }
         }
 
         /// <summary>A command that needs the alarm lock is refused (its item disabled) while the lock is off;
@@ -360,6 +378,55 @@ namespace ModuleConfigurator.Tests
             {
                 File.Delete(_saveAs);
             }
+        }
+    }
+
+    /// <summary>An MK11 window connected over the MC adapter to the simulated MK11 (its registers need two address bytes).</summary>
+    public class ProgramMK11Tests : IClassFixture<SimulatedMK11>
+    {
+        private readonly SimulatedMK11 _module;
+
+        public ProgramMK11Tests(SimulatedMK11 module)
+        {
+            _module = module;
+        }
+
+        private void Until(Func<bool> condition, string what)
+        {
+            for (var watch = Stopwatch.StartNew(); !condition(); Thread.Sleep(20))
+            {
+                Application.DoEvents();
+                Assert.True(watch.ElapsedMilliseconds < 10000, what + "\n" + _module.Log);
+            }
+        }
+
+        [Fact]
+        public void AnMK11OverMcReadsAndWritesItsValues()
+        {
+            _module.Poke(0x0817, BitConverter.GetBytes(12.5f));
+            string port = "/dev/ttyUSB5" + new Random().Next(10);
+            ProgramModuleTests.Link(_module.Port, port);
+            System.Windows.Forms.Timer answer = ProgramTests.AnswerDialogs(DialogResult.OK);
+            using (ModuleConfigForm form = ProgramTests.OpenNew("MK11"))
+            {
+                ProgramTests.Field<ToolStripComboBox>(form, "toolStripComboBoxTypeOfTransmission").SelectedItem = "MC";
+                form.Connect(port);
+                Until(() => form.ConnectStatus, "no link through the window");
+                DataGridView grid = ProgramTests.SelectNode(form, "Настройки каналов", "Канал 1");
+                Until(() => Convert.ToString(grid[1, 0].FormattedValue) == "12.5", "the module's value is not shown");
+
+                grid.CurrentCell = grid[1, 1];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "7.5";
+                grid.EndEdit();
+                ToolStripButton upload = ProgramTests.Field<ToolStripButton>(form, "toolStripButtonUploadStruct");
+                Until(() => upload.Enabled, "the upload is not enabled");
+                upload.PerformClick();
+                Until(() => _module.Peek(0x081B, 4).SequenceEqual(BitConverter.GetBytes(7.5f)), "the edited value did not reach the module");
+                form.Disconnect(null, EventArgs.Empty);
+            }
+            answer.Stop();
+            File.Delete(port);
         }
     }
 }

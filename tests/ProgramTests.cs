@@ -20,8 +20,8 @@ namespace ModuleConfigurator.Tests
             CoreTests.UseTestData("mlayouts/");
             var settings = (System.Configuration.SettingsBase)typeof(MainForm).Assembly
                 .GetType("Calvotro.ModuleConfigurator.ModuleConfiguration.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["DirPlugins"] = "plugins/";
-            Directory.CreateDirectory("plugins");
+            // the plug-ins as the build puts them beside the program
+            settings["DirPlugins"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../out/plugins/");
             // the managers read the folder once; a configuration window reloads the settings
             TypeNodeManager.Instance();
             TypeCellManager.Instance();
@@ -113,6 +113,7 @@ namespace ModuleConfigurator.Tests
             {
                 DataGridView grid = SelectNode(form, "Inputs", "Input 2");
                 Type(grid, 2, "7.25");
+                Type(SelectNode(form, "Настройки каналов", "Канал 1"), 0, "42.5");
                 Assert.True(form.IsConfigurationChangedAfterSaving());
                 form.SaveToFileByAddress(file, form.SavingGroups);
                 Assert.False(form.IsConfigurationChangedAfterSaving());
@@ -125,6 +126,8 @@ namespace ModuleConfigurator.Tests
                 opened.Show();
                 DataGridView grid = SelectNode(opened, "Inputs", "Input 2");
                 Assert.Equal(7.25f, ((XmlParameter)grid[1, 2].Value).Value);
+                grid = SelectNode(opened, "Настройки каналов", "Канал 1");
+                Assert.Equal(42.5f, ((XmlParameter)grid[1, 0].Value).Value);
             }
         }
     
@@ -162,7 +165,7 @@ namespace ModuleConfigurator.Tests
         }
 
         /// <summary>Answers every message box and group choice that opens while it runs: Yes/OK, or the answer given.</summary>
-        private static Timer AnswerDialogs(DialogResult messageBoxAnswer = DialogResult.Yes)
+        internal static Timer AnswerDialogs(DialogResult messageBoxAnswer = DialogResult.Yes)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -184,12 +187,13 @@ namespace ModuleConfigurator.Tests
                 DataGridView grid = SelectNode(form, "Inputs", "Input 1");
                 Assert.Equal(new[] { false, false, true, false }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor == System.Drawing.Color.LightSkyBlue));
 
-                foreach (var edit in new[] { "0-10 V", "1.5", "9.5", "30" }.Select((text, row) => new { text, row }))
-                    Type(grid, edit.row, edit.text);
+                // a structure partly set: the unset values are pasted as unset
+                Type(grid, 0, "0-10 V");
+                Type(grid, 2, "9.5");
                 Click(form, "CopyNode");
                 grid = SelectNode(form, "Inputs", "Input 2");
                 Click(form, "PasteNode");
-                Assert.Equal(new object[] { (ushort)2, 1.5f, 9.5f, (ushort)30 }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((XmlParameter)r.Cells[1].Value).Value));
+                Assert.Equal(new object[] { (ushort)2, null, 9.5f, null }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((XmlParameter)r.Cells[1].Value).Value));
 
                 Timer timer = AnswerDialogs();
                 Click(form, "toolStripButtonResetParams_Click");
@@ -222,6 +226,25 @@ namespace ModuleConfigurator.Tests
                 opened.ImportFromFile(file);
                 Assert.Equal(3.5f, ((XmlParameter)grid[1, 1].Value).Value);
                 timer.Stop();
+            }
+
+            // another model's file is refused with both models named
+            using (ModuleConfigForm mk10 = OpenNew("MK10"))
+            {
+                string refusal = null;
+                var watch = new Timer { Interval = 100 };
+                watch.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        refusal = Field<string>(box, "msgbox_text");
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                watch.Start();
+                mk10.ImportFromFile(file);
+                watch.Stop();
+                Assert.Equal("Тип модуля MK22 не совместим с типами модулей в исходном профиле MK10.", refusal);
             }
         }
     }

@@ -514,7 +514,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                     {
                         MessageBox.Show(
                             String.Format(global::Calvotro.ModuleConfigurator.ModuleConfiguration.Properties.Resources.ModuleTypeNotCompliant,
-                                          container.Model), global::Calvotro.ModuleConfigurator.ModuleConfiguration.Properties.Resources.MessageError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                          container.Model, _supervisor.Profile.Model), global::Calvotro.ModuleConfigurator.ModuleConfiguration.Properties.Resources.MessageError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 // The snapshot is also taken when the model did not match or the dialog was
@@ -880,8 +880,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
             {
                 for (int i = 0; i < _listParameterClipboard.Count; i++)
                 {
-                    _configCurrent.Parameters[i].Value =
-                        Convert.ChangeType(_listParameterClipboard[i].Value, _listParameterClipboard[i].Value.GetType());
+                    _configCurrent.Parameters[i].Value = _listParameterClipboard[i].Value;
                 }
                 _editor.UpdateAll();
             }
@@ -1590,10 +1589,12 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
         {
             SaveTreeState(treeViewConfig.Nodes);
             _profile.FilterByVersion(version);
-            // BeforeSelect is detached while the nodes are cleared, so clearing does not run the
-            // editor teardown for nodes that are being removed.
+            // BeforeSelect and AfterSelect (which Mono raises for the removed nodes) are detached
+            // while the nodes are cleared, so clearing neither tears down nor installs editors.
             treeViewConfig.BeforeSelect -= treeViewConfig_BeforeSelect;
+            treeViewConfig.AfterSelect -= treeViewConfig_AfterSelect;
             treeViewConfig.Nodes.Clear();
+            treeViewConfig.AfterSelect += treeViewConfig_AfterSelect;
             treeViewConfig.BeforeSelect += treeViewConfig_BeforeSelect;
             FillTreeConfig(_profile.Config, treeViewConfig.Nodes);
             LoadTreeState(treeViewConfig.Nodes);

@@ -149,14 +149,15 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
             List<XmlParameter> parameters = new List<XmlParameter>();
             ERegisterAccessMode? em;
             // The mode passed in names the access to keep, so the switch picks the opposite mode
-            // to exclude: ReadOnly excludes ReadWrite parameters and ReadWrite excludes ReadOnly
-            // ones. Any other value, including null, filters nothing by access.
+            // to exclude: ReadOnly excludes ReadWrite parameters, ReadWrite and WriteOnly (what is
+            // written) exclude ReadOnly ones. Any other value, including null, filters nothing by access.
             switch (registerAccess)
             {
                 case ERegisterAccessMode.ReadOnly:
                     em = ERegisterAccessMode.ReadWrite;
                     break;
                 case ERegisterAccessMode.ReadWrite:
+                case ERegisterAccessMode.WriteOnly:
                     em = ERegisterAccessMode.ReadOnly;
                     break;
                 default:
