@@ -199,5 +199,48 @@ namespace ModuleConfigurator.Tests
             input.Select(0, position);
             Assert.Equal(System.Drawing.Color.ForestGreen, input.SelectionColor);
         }
+
+        /// <summary>A key as the display hands it to the text box (WM_KEYDOWN for BackSpace, WM_CHAR), then a repaint.</summary>
+        private static void Key(RichTextBox input, char key)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", Private);
+            if (key == '\b')
+                wndProc.Invoke(input, new object[] { Message.Create(input.Handle, 0x100, (IntPtr)Keys.Back, IntPtr.Zero) });
+            wndProc.Invoke(input, new object[] { Message.Create(input.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
+            input.Refresh();
+        }
+
+        /// <summary>The formula (005) and DT400-010 rule (031) editors: text typed, deleted to empty with BackSpace and
+        /// typed anew repaints each time (an error at the end of the text marked red), and the new text compiles.</summary>
+        [Theory]
+        [InlineData(typeof(Calvotro.ModuleConfigurator.MK22CellFormula.FormulaEditor), "MK22", "Calc.Formulas.Formula1",
+                    "(ch1 + 2.5) * i2", "(ch1 + i2 * 2.5) / -4.0", "(((i2) * 2.5) + ch1) / (-(4.0))")]
+        [InlineData(typeof(DT400_010_CellLogicRule.FormulaEditor), "DT400-010", "Logic.Rules.Rule1",
+                    "!sysER.3 & cnTP.2 | (stFREQ.1 ^ memCY.4) -> memGL.5", "cnTP.2 -> memGL.1", "cnTP.2 -> memGL.1")]
+        public void TextDeletedWithBackSpaceAndTypedAgainRepaintsAndCompiles(Type editorType, string model, string tag, string first, string second, string shown)
+        {
+            XmlParameter parameter = Parameter(CoreTests.LoadProfile(model, "mlayouts/"), tag);
+            Control editor = Open(editorType, parameter);
+            RichTextBox input = Input(editor);
+            input.Focus();
+            var painted = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler caught = (s, e) => painted.Add(e.Exception);
+            Application.ThreadException += caught;
+            try
+            {
+                foreach (char key in first + new string('\b', first.Length) + second)
+                    Key(input, key);
+            }
+            finally
+            {
+                Application.ThreadException -= caught;
+            }
+            Assert.Empty(painted);
+            Assert.Equal(second, input.Text);
+            input.SelectAll();
+            Assert.Equal(System.Drawing.Color.ForestGreen, input.SelectionColor);
+            typeof(Control).GetMethod("OnValidated", Private).Invoke(editor, new object[] { EventArgs.Empty });
+            Assert.Equal(shown, Shown(editorType, parameter));
+        }
     }
 }

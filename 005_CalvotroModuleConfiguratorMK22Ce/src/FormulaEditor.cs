@@ -242,13 +242,13 @@ namespace Calvotro.ModuleConfigurator.MK22CellFormula
 		private void HighlightError(TerminalToken token)
 		{
 			ClearError();
-			// The caret is restored after colouring so typing continues at the same position, and
-			// new text is typed green.
+			// The caret is restored after colouring so typing continues at the same position; new
+			// text turns green by ClearError on the next change (colouring the caret right after a
+			// red range at the end of the text breaks the repaint of the next BackSpace under Mono).
 			int oldSelection = richTextBoxInput.SelectionStart;
 			richTextBoxInput.Select(token.Location.Position, token.Text.Length);
 			richTextBoxInput.SelectionColor = Color.Red;
 			richTextBoxInput.Select(oldSelection, 0);
-			richTextBoxInput.SelectionColor = Color.ForestGreen;
 		}
 		
 		

@@ -253,7 +253,9 @@ namespace DT400_010_CellLogicRule
 
 		/// <summary>
 		/// ClearError comes first so that only the latest error is shown in red. The caret is then
-		/// restored and the typing colour set back to green.
+		/// restored; new text turns green by ClearError on the next change (colouring the caret
+		/// right after a red range at the end of the text breaks the repaint of the next BackSpace
+		/// under Mono).
 		/// </summary>
 		private void HighlightError(TerminalToken token)
 		{
@@ -263,7 +265,6 @@ namespace DT400_010_CellLogicRule
 			richTextBoxInput.Select(token.Location.Position, token.Text.Length);
 			richTextBoxInput.SelectionColor = Color.Red;
 			richTextBoxInput.Select(nSel, 0);
-			richTextBoxInput.SelectionColor = Color.ForestGreen;
 		}
 
 		/// <summary>
