@@ -1,10 +1,12 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.ModuleCommunicator;
+using Calvotro.ModuleConfigurator.ModuleConfiguration;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using MK20MK30LogicBuffersConfig;
@@ -103,11 +105,10 @@ namespace ModuleConfigurator.Tests
         }
     }
 
-    /// <summary>The logic buffers node connected to the simulated module over RS485 (Modbus RTU), as the program
-    /// reads a node (toolbar "read structure") and uploads it ("write structure").</summary>
+    /// <summary>The logic buffers node in the program's window connected to the simulated module over RS485 (Modbus RTU):
+    /// selecting the node reads the module's buffers, and the toolbar's "write structure" uploads what is edited.</summary>
     public class LogicBuffersModuleTests : IClassFixture<SimulatedModule>
     {
-        private const int Wait = 10000;
         private readonly SimulatedModule _module;
 
         public LogicBuffersModuleTests(SimulatedModule module)
@@ -115,44 +116,64 @@ namespace ModuleConfigurator.Tests
             _module = module;
         }
 
-        [Fact]
-        public void LedsShowTheModulesBuffersAndUploadWritesTheEditedAssignment()
+        private void Until(Func<bool> condition, string what)
         {
+            for (int i = 0; i < 500 && !condition(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(condition(), what + "\n" + _module.Log);
+        }
+
+        [Theory]
+        [InlineData("MK30")]
+        [InlineData("MK20")]
+        public void SelectingTheNodeShowsTheModulesBuffersAndUploadWritesTheEdits(string model)
+        {
+            _module.Poke(0x002C, new byte[] { 1, 0 });     // the alarm lock is on: uploads allowed
             _module.Poke(0x20A4, new byte[] { 1, 0 });     // Channel_2.alarm3
             _module.Poke(0x220E, new byte[] { 1, 0 });     // buffers_system.war25
             _module.Poke(0x2046, new byte[] { 9, 0 });     // Channel_1.group4_1
-            ModuleProfile profile = CoreTests.LoadProfile("MK30", "mlayouts/");
-            var supervisor = new ModuleSupervisor(profile, new ModbusRTUCommunicator(SimulatedModule.RtuAddress, (int)profile.RequestTimeout));
-            var connected = new ManualResetEventSlim();
-            supervisor.ConnectStatusEvent += (s, e) => { if (e.ConnectStatus) connected.Set(); };
-            supervisor.Plug(_module.Port, 19200);
-            Assert.True(connected.Wait(Wait), "no link with the simulated module\n" + _module.Log);
-
-            XmlStructConfig node;
-            using (var form = LogicBuffersTests.Open(profile, supervisor, out node))
+            _module.Poke(0x2168, new byte[2]);             // Channel_3.group5_2
+            string port = "/dev/ttyUSB7" + new Random().Next(10);
+            ProgramModuleTests.Link(_module.Port, port);
+            System.Windows.Forms.Timer answer = ProgramTests.AnswerDialogs(DialogResult.OK);
+            try
             {
-                // The host's "read structure" (the node's parameters are ReadWrite, so selecting it reads none)
-                // and its UpdateAll when the last register has come.
-                int registers = int.MaxValue, read = 0;
-                var done = new ManualResetEventSlim();
-                supervisor.ReadingProgressEvent += (s, e) => { if (Interlocked.Increment(ref read) >= registers) done.Set(); };
-                supervisor.DownloadParameters(node, true, false, (max, message) => registers = max);
-                Assert.True(done.Wait(Wait), "the node was not read\n" + _module.Log);
-                form.UpdateAll();
-                Assert.Equal(Color.FromArgb(220, 30, 30), ((Bitmap)LogicBuffersTests.Find<PictureBox>(form, "ch2_alarm_3").Image).GetPixel(8, 8));
-                Assert.Equal(Color.FromArgb(255, 150, 20), ((Bitmap)LogicBuffersTests.Find<PictureBox>(form, "war_25").Image).GetPixel(8, 8));
-                Assert.Equal(9, LogicBuffersTests.Find<ComboBox>(form, "ch1_group4_1").SelectedIndex);
+                using (ModuleConfigForm window = ProgramTests.OpenNew(model))
+                {
+                    ProgramTests.Field<ToolStripComboBox>(window, "toolStripComboBoxTypeOfTransmission").SelectedItem = "ModbusRTU";
+                    ProgramTests.Field<ToolStripComboBox>(window, "toolStripComboBoxRSAddress").SelectedItem = "5 (0x5)";
+                    ProgramTests.Field<ToolStripComboBox>(window, "toolStripComboBoxButeRate").SelectedItem = "19200";
+                    window.Connect(port);
+                    Until(() => window.ConnectStatus, "no link through the window");
+                    TreeView tree = ProgramTests.Field<TreeView>(window, "treeViewConfig");
+                    tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Логические буферы");
+                    var form = ProgramTests.Field<MK20MK30LogicBuffersConfigForm>(window, "_editor");
+                    Func<string, Color> led = name => ((Bitmap)LogicBuffersTests.Find<PictureBox>(form, name).Image).GetPixel(8, 8);
+                    Until(() => LogicBuffersTests.Find<PictureBox>(form, "war_25").Image != null && led("war_25") == Color.FromArgb(255, 150, 20),
+                          "the module's buffers are not shown");
+                    Assert.Equal(Color.FromArgb(220, 30, 30), led("ch2_alarm_3"));
+                    Assert.Equal(9, LogicBuffersTests.Find<ComboBox>(form, "ch1_group4_1").SelectedIndex);
 
-                LogicBuffersTests.Find<ComboBox>(form, "ch3_group5_2").SelectedIndex = 12;
-                LogicBuffersTests.Click(LogicBuffersTests.Find<PictureBox>(form, "ch2_alarm_3"));
-                supervisor.UploadParameters(node, null);
-                for (int i = 0; i < 100 && _module.Peek(0x2168, 1)[0] != 12; i++)
-                    Thread.Sleep(50);
-                Assert.Equal(new byte[] { 12, 0 }, _module.Peek(0x2168, 2));   // Channel_3.group5_2
-                Assert.Equal(new byte[] { 0, 0 }, _module.Peek(0x20A4, 2));    // Channel_2.alarm3
-                Assert.Equal(new byte[] { 9, 0 }, _module.Peek(0x2046, 2));
+                    LogicBuffersTests.Find<ComboBox>(form, "ch3_group5_2").SelectedIndex = 12;
+                    LogicBuffersTests.Click(LogicBuffersTests.Find<PictureBox>(form, "ch2_alarm_3"));
+                    Assert.Equal(Color.FromArgb(150, 150, 150), led("ch2_alarm_3"));
+                    ToolStripButton upload = ProgramTests.Field<ToolStripButton>(window, "toolStripButtonUploadStruct");
+                    Until(() => upload.Enabled, "the alarm lock does not enable the upload");
+                    upload.PerformClick();
+                    Until(() => _module.Peek(0x2168, 2).SequenceEqual(new byte[] { 12, 0 }) && _module.Peek(0x20A4, 2).SequenceEqual(new byte[2]),
+                          "the edits did not reach the module");
+                    Assert.Equal(new byte[] { 9, 0 }, _module.Peek(0x2046, 2));
+                    window.Disconnect(null, EventArgs.Empty);
+                }
             }
-            supervisor.Unplug();
+            finally
+            {
+                answer.Stop();
+                File.Delete(port);
+            }
         }
     }
 }

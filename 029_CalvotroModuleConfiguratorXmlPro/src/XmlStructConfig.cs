@@ -185,9 +185,9 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
 		public List<XmlParameter> ParametersForRead
 		{
 			// For "GridView" nodes only this struct's own parameters are taken, dropping
-			// write-only ones; any other node type gathers parameters through
-			// ModuleProfile.GetAllParameters with read-only access and the flag true.
-			get { return (NodeTypeName != "GridView") ? ModuleProfile.GetAllParameters(this, ERegisterAccessMode.ReadOnly, true) : m_listParameters.FindAll(x => ((IRegister)x.UnderlyingRegister).AccessMode != ERegisterAccessMode.WriteOnly); }
+			// write-only ones; any other node type (a plug-in, which shows the values read on
+			// selection by UpdateAll) gathers every readable parameter of its subtree.
+			get { return (NodeTypeName != "GridView") ? ModuleProfile.GetAllParameters(this, ERegisterAccessMode.READ_ACCESS, true) : m_listParameters.FindAll(x => ((IRegister)x.UnderlyingRegister).AccessMode != ERegisterAccessMode.WriteOnly); }
 		}
 
 		/// <summary>
