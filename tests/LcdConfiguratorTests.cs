@@ -140,6 +140,29 @@ namespace ModuleConfigurator.Tests
             Application.DoEvents();
         }
 
+        /// <summary>A click where the user sees the control: it lies inside its parent and is the topmost visible control
+        /// at its centre.</summary>
+        private static void ClickOnScreen(Control control)
+        {
+            Assert.True(control.Parent.ClientRectangle.Contains(control.Bounds), control.Bounds + " outside " + control.Parent.ClientRectangle);
+            Point centre = control.PointToScreen(new Point(control.Width / 2, control.Height / 2));
+            Control top = control.FindForm();
+            for (Control child; (child = top.GetChildAtPoint(top.PointToClient(centre), GetChildAtPointSkip.Invisible)) != null; )
+                top = child;
+            Assert.Same(control, top);
+            Click(control);
+        }
+
+        /// <summary>Selects the box's text and types the keys into it as the display hands them over (WM_CHAR).</summary>
+        private static void TypeOver(MaskedTextBox box, string keys)
+        {
+            box.Focus();
+            box.SelectAll();
+            foreach (char key in keys)
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(box, new object[] { Message.Create(box.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
+        }
+
         private static void Word(byte[] image, int address, int value)
         {
             BitConverter.GetBytes((ushort)value).CopyTo(image, address);
@@ -205,11 +228,19 @@ namespace ModuleConfigurator.Tests
                 Assert.Equal("Режим 1, страница 2", Find<GroupBox>(host.PageEditor, "vGroupBoxConfig").Text);
                 Bitmap emptyPage = host.Preview();
 
-                Click(host.PageLabels(0)[0]);
+                ClickOnScreen(host.PageLabels(0)[0]);
                 Assert.Equal("Режим 1, страница 1", Find<GroupBox>(host.PageEditor, "vGroupBoxConfig").Text);
                 Assert.Equal("P1", Find<TextBox>(host.PageEditor, "headerText").Text);
                 Bitmap valuePage = host.Preview();
                 Assert.True(DarkPixels(valuePage) > DarkPixels(emptyPage) + 50);
+
+                // the other mode's header is not covered: it expands and its page is chosen
+                ClickOnScreen(host.Modes.Items[1].HeaderControl);
+                Assert.True(host.Modes.Items[1].IsExpanded && !host.Modes.Items[0].ItemPanel.Visible);
+                ClickOnScreen(host.PageLabels(1)[0]);
+                Assert.Equal("Режим 2, страница 1", Find<GroupBox>(host.PageEditor, "vGroupBoxConfig").Text);
+                Assert.Equal("P3", Find<TextBox>(host.PageEditor, "headerText").Text);
+                Assert.True(DarkPixels(host.Preview()) < DarkPixels(valuePage));
             }
         }
 
@@ -251,7 +282,7 @@ namespace ModuleConfigurator.Tests
             Find<vButton>(host.PageEditor, "addDigitBtn").PerformClick();
             Application.DoEvents();
             Control digit = host.PageEditor.Controls.Find("dataAddress", true).Single().Parent;
-            Find<MaskedTextBox>(digit, "dataAddress").Text = "6846";
+            TypeOver(Find<MaskedTextBox>(digit, "dataAddress"), "6846");
             Find<ComboBox>(digit, "format").SelectedIndex = 2;
 
             Label addPage = host.Modes.Items[0].ItemPanel.Controls.OfType<Label>().Single(l => !(l.Tag is IDisplayPage));
@@ -260,7 +291,7 @@ namespace ModuleConfigurator.Tests
             Find<vButton>(host.PageEditor, "addItemBar").PerformClick();
             Application.DoEvents();
             Control bar = host.PageEditor.Controls.Find("columnRange", true).Single().Parent;
-            Find<MaskedTextBox>(bar, "dataAddress").Text = "6842";
+            TypeOver(Find<MaskedTextBox>(bar, "dataAddress"), "6842");
             Find<NumericUpDown>(bar, "columnRange").Value = 250;
             Find<vButton>(bar, "addTestPoint").PerformClick();
             Application.DoEvents();

@@ -91,6 +91,8 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
 
         private void dataAddress_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!dataAddress.MaskCompleted) return;
             // The mask "\0xAAAA" makes Text begin with the literal "0x", so Substring(2) leaves
             // only the four editable characters. Unfilled positions come through as spaces and
             // become '0', so "0x1A 3" parses as 0x1A03.
@@ -115,11 +117,15 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
 
         private void errorAddress_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!errorAddress.MaskCompleted) return;
             barPageItem.ErrorAddress = ushort.Parse(errorAddress.Text.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier);
         }
 
         private void errorMask_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!errorMask.MaskCompleted) return;
             barPageItem.ErrorMask = ushort.Parse(errorMask.Text.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier);
             // This keeps an open mask editor in step with mask text typed by hand.
             if (errorMaskEditor != null) errorMaskEditor.SetMask(barPageItem.ErrorMask); 

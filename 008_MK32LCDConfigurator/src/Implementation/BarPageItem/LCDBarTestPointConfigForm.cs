@@ -51,6 +51,8 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
 
         private void dataAddress_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!dataAddress.MaskCompleted) return;
             // Substring(2) drops the literal "0x" of the mask. Unfilled mask positions come back
             // as spaces and are turned into '0' before the hex parse.
             testPoint.MemoryAddress = ushort.Parse(dataAddress.Text.Substring(2).Replace(' ', '0'), NumberStyles.AllowHexSpecifier);

@@ -64,6 +64,8 @@ namespace MK32LCDConfigurator.Implementation.DigitPageItem
 
         private void dataAddress_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!dataAddress.MaskCompleted) return;
             digitPageItem.MemoryAddress = UInt16.Parse(dataAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
             if (!settingFoundedParamNow) SetParameter();
         }
@@ -78,11 +80,15 @@ namespace MK32LCDConfigurator.Implementation.DigitPageItem
 
         private void errorAddress_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!errorAddress.MaskCompleted) return;
             digitPageItem.ErrorAddress = UInt16.Parse(errorAddress.Text.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier);
         }
         
         private void errorMask_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!errorMask.MaskCompleted) return;
             digitPageItem.ErrorMask = UInt16.Parse(errorMask.Text.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier);
             if (errorMaskEditor != null) errorMaskEditor.SetMask(digitPageItem.ErrorMask);
         }

@@ -134,6 +134,8 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
         /// <param name="e"></param>
         private void dataAddress_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!dataAddress.MaskCompleted) return;
             // The mask adds a literal "0x" prefix, so Substring(2) leaves only the hex digits, and
             // empty positions come back as spaces that are read as zeros. For example, "0x1A  "
             // parses as 0x1A00.
@@ -169,6 +171,8 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
         /// <param name="e"></param>
         private void errorAddress_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!errorAddress.MaskCompleted) return;
             messagePageItem.ErrorAddress = UInt16.Parse(errorAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
         }
 
@@ -179,6 +183,8 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
         /// <param name="e"></param>
         private void errorMask_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!errorMask.MaskCompleted) return;
             messagePageItem.ErrorMask = UInt16.Parse(errorMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
 
             // An open bit editor is kept in step with hand-typed changes to the mask.
@@ -205,6 +211,8 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
         /// <param name="e"></param>
         private void messageMask_TextChanged(object sender, EventArgs e)
         {
+            // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
+            if (!messageMask.MaskCompleted) return;
             messagePageItem.MessageMask = UInt16.Parse(messageMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
         }
 
