@@ -153,14 +153,13 @@ namespace ModuleConfigurator.Tests
             Click(control);
         }
 
-        /// <summary>Selects the box's text and types the keys into it as the display hands them over (WM_CHAR).</summary>
+        /// <summary>Selects the box's text and types the keys into it as the display hands them over.</summary>
         private static void TypeOver(MaskedTextBox box, string keys)
         {
             box.Focus();
             box.SelectAll();
             foreach (char key in keys)
-                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(box, new object[] { Message.Create(box.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
+                RuleCompilerTests.Key(box, key);
         }
 
         private static void Word(byte[] image, int address, int value)

@@ -3,14 +3,12 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Calvotro.ModuleConfigurator.ModuleCommunicator;
 using Calvotro.ModuleConfigurator.ModuleConfiguration;
 using Calvotro.ModuleConfigurator.Supervisor;
 using Calvotro.ModuleConfigurator.XmlProfileProvider;
 using MK20MK30LogicBuffersConfig;
-using ModbusRTU;
 using Xunit;
 
 namespace ModuleConfigurator.Tests
@@ -118,12 +116,7 @@ namespace ModuleConfigurator.Tests
 
         private void Until(Func<bool> condition, string what)
         {
-            for (int i = 0; i < 500 && !condition(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(condition(), what + "\n" + _module.Log);
+            ProgramModuleTests.Until(condition, () => what + "\n" + _module.Log);
         }
 
         [Theory]

@@ -90,10 +90,17 @@ namespace ModuleConfigurator.Tests
 
         private void Until(Func<bool> condition, string what, int ms = 10000)
         {
+            Until(condition, () => what + "\nmessages: " + string.Join(" | ", Messages) + "\n" + _module.Log, ms);
+        }
+
+        /// <summary>Pumps the windows' events until the condition holds, else fails with the failure's text.</summary>
+        internal static void Until(Func<bool> condition, Func<string> failure, int ms = 10000)
+        {
             for (var watch = Stopwatch.StartNew(); !condition(); Thread.Sleep(20))
             {
                 Application.DoEvents();
-                Assert.True(watch.ElapsedMilliseconds < ms, what + "\nmessages: " + string.Join(" | ", Messages) + "\n" + _module.Log);
+                if (watch.ElapsedMilliseconds >= ms)
+                    Assert.Fail(failure());
             }
         }
 
@@ -393,11 +400,7 @@ namespace ModuleConfigurator.Tests
 
         private void Until(Func<bool> condition, string what)
         {
-            for (var watch = Stopwatch.StartNew(); !condition(); Thread.Sleep(20))
-            {
-                Application.DoEvents();
-                Assert.True(watch.ElapsedMilliseconds < 10000, what + "\n" + _module.Log);
-            }
+            ProgramModuleTests.Until(condition, () => what + "\n" + _module.Log);
         }
 
         [Fact]

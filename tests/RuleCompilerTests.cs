@@ -201,7 +201,7 @@ namespace ModuleConfigurator.Tests
         }
 
         /// <summary>A key as the display hands it to the text box (WM_KEYDOWN for BackSpace, WM_CHAR), then a repaint.</summary>
-        private static void Key(RichTextBox input, char key)
+        internal static void Key(Control input, char key)
         {
             MethodInfo wndProc = typeof(Control).GetMethod("WndProc", Private);
             if (key == '\b')
