@@ -153,13 +153,19 @@ namespace ModuleConfigurator.Tests
             Click(control);
         }
 
-        /// <summary>Selects the box's text and types the keys into it as the display hands them over.</summary>
+        /// <summary>Clicks the box as the display hands a click over, then selects the text of the control that has
+        /// the keyboard focus and types the keys into it.</summary>
         private static void TypeOver(MaskedTextBox box, string keys)
         {
-            box.Focus();
-            box.SelectAll();
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int message in new[] { 0x201, 0x202 })     // WM_LBUTTONDOWN, WM_LBUTTONUP at (5, 5)
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)0x50005) });
+            Application.DoEvents();
+            var focus = (TextBoxBase)Control.FromHandle((IntPtr)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI")
+                .GetMethod("GetFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
+            focus.SelectAll();
             foreach (char key in keys)
-                RuleCompilerTests.Key(box, key);
+                RuleCompilerTests.Key(focus, key);
         }
 
         private static void Word(byte[] image, int address, int value)

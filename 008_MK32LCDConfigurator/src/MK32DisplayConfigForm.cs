@@ -224,6 +224,9 @@ namespace MK32LCDConfigurator
         private void labelPage_Click(object sender, EventArgs e)
         {
             mainSettingsBtn.Toggle = CheckState.Unchecked;
+            // The focus leaves the page's boxes before they are removed: under Mono a removed box
+            // keeps it, and a click in the next page's boxes does not take it.
+            pagePanel.Focus();
             pagePanel.Controls.Clear();
             Label labelPage = (Label)sender;
             // Получает выбранную страницу дисплея по номеру в tag
