@@ -123,7 +123,7 @@ namespace ModuleConfigurator.Tests
         [InlineData("MK10", 0x0A20, "ch1ValueP1", 0x0005, "lblCurrentCh1", 0x0004, 0x10, "Ch1Pnt1")]
         [InlineData("MK11", 0x0817, "ch1ValueP1", 0x2004, "lblCurrentCh1", 0x200B, 1, "Ch1Pnt1")]
         [InlineData("MK22", 0x0A28, "ch1ValueP1", 0x2004, "lblCurrentCh1", 0x200C, 1, "Ch1Pnt1")]
-        [InlineData("MK30", 0x0628, "ch1ValueP1", 0x2000, "ch1Current", 0x2016, 1, "Ch1Pnt1")]
+        [InlineData("MK30", 0x0628, "ch1ValueP1", 0x2800, "ch1Current", 0x2816, 1, "Ch1Pnt1")]
         [InlineData("MK32", 0x0818, "ConstValueMinCh1", 0x2004, "lblCurrentCh1", 0x2013, 1, "Ch1Above")]
         public void ValuesInTheModulesMemoryShowInTheBrowserAndFollowTheirChanges(string model, int setPoint, string setPointField,
             int current, string currentField, int lampAddress, int lampBit, string lamp)

@@ -155,7 +155,7 @@ namespace ModuleConfigurator.Tests
 
         /// <summary>Clicks the box as the display hands a click over, then selects the text of the control that has
         /// the keyboard focus and types the keys into it.</summary>
-        private static void TypeOver(MaskedTextBox box, string keys)
+        internal static void TypeOver(TextBoxBase box, string keys)
         {
             MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (int message in new[] { 0x201, 0x202 })     // WM_LBUTTONDOWN, WM_LBUTTONUP at (5, 5)

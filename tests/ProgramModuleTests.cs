@@ -269,6 +269,28 @@ namespace ModuleConfigurator.Tests
             Assert.Equal(BitConverter.GetBytes((ushort)121), _module.Peek(0x0010, 2));    // a read-only register is not written
         }
 
+        /// <summary>Upload all gives each parameter its own bytes in the module: set points, a logic rule and a formula
+        /// come back with Download all as they were uploaded.</summary>
+        [Fact]
+        public void SetPointsRulesAndFormulasComeBackAsUploaded()
+        {
+            _module.Poke(0x002C, new byte[] { 1, 0 });                  // the alarm lock is on: uploads allowed
+            ModuleConfigForm form = OpenConnected();
+            XmlParameter[] parameters = { Param(form, "Настройки каналов", "Канал 1", 1), Param(form, "Настройки каналов", "Канал 2", 3),
+                                          Param(form, "Logic rules", "Rules", 1), Param(form, "Formulas", "Formulas", 0) };
+            object[] uploaded = { 3.5f, 7.25f, Enumerable.Repeat((byte)0x5A, 32).ToArray(), Enumerable.Repeat((byte)0xA5, 96).ToArray() },
+                     other = { 0f, 0f, new byte[32], new byte[96] };
+            for (int i = 0; i < parameters.Length; i++)
+                parameters[i].Value = uploaded[i];
+            Field<ToolStripButton>(form, "toolStripButtonUploadAll").PerformClick();
+            Loaded(form);
+            for (int i = 0; i < parameters.Length; i++)
+                parameters[i].Value = other[i];
+            Field<ToolStripButton>(form, "toolStripButtonDownloadAll").PerformClick();
+            Loaded(form);
+            Assert.Equal(uploaded, parameters.Select(p => p.Value).ToArray());
+        }
+
         /// <summary>The version read at Connect rebuilds the tree; then each node shows its own editor, alone in the panel.</summary>
         [Fact]
         public void AfterConnectEachNodeShowsItsOwnEditor()

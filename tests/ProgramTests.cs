@@ -92,6 +92,32 @@ namespace ModuleConfigurator.Tests
             }
         }
 
+        /// <summary>Begins an edit of the row's value, clicks the editor's input box, types into it and ends the edit.</summary>
+        private static void TypeInEditor(DataGridView grid, int row, string text)
+        {
+            grid.CurrentCell = grid[1, row];
+            grid.BeginEdit(true);
+            Application.DoEvents();
+            LcdConfiguratorTests.TypeOver(RuleCompilerTests.Input(grid.EditingControl), text);
+            grid.EndEdit();
+        }
+
+        /// <summary>A rule and then a formula typed into their cells' editors are both kept: the grid takes the first
+        /// editor away with the focus in it, and the next editor's box must still take the keys.</summary>
+        [Fact]
+        public void ARuleAndThenAFormulaTypedIntoTheirEditorsAreBothKept()
+        {
+            using (ModuleConfigForm form = OpenNew("MK22"))
+            {
+                DataGridView grid = SelectNode(form, "Logic rules", "Rules");
+                TypeInEditor(grid, 1, "1ChO -> Mg.1");
+                Assert.Equal("1ChO -> Mg.1", grid[1, 1].FormattedValue);
+                grid = SelectNode(form, "Formulas", "Formulas");
+                TypeInEditor(grid, 0, "(ch1 + i2 * 2.5) / -4.0");
+                Assert.Equal("(((i2) * 2.5) + ch1) / (-(4.0))", grid[1, 0].FormattedValue);
+            }
+        }
+
         [Fact]
         public void AFirmwareVersionHidesWhatItLacks()
         {

@@ -57,7 +57,7 @@ namespace ModuleConfigurator.Tests
             return ((IParameterEditor)CreateCell(pluginType, parameter)).GetText();
         }
 
-        private static RichTextBox Input(Control editor)
+        internal static RichTextBox Input(Control editor)
         {
             return (RichTextBox)editor.GetType().GetField("richTextBoxInput", Private).GetValue(editor);
         }

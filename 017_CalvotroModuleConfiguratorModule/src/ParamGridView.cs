@@ -37,7 +37,9 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
             // a refused value (the cell gives null) leaves the parameter as it was; an editor that
             // changed its parameter in place hands it back, which the grid cannot take as text
             dataGridViewParams.CellEndEdit += (s, e) => dataGridViewParams[e.ColumnIndex, e.RowIndex].Value = _parameters[e.RowIndex];
-            dataGridViewParams.DataError += (s, e) => { e.ThrowException = false; dataGridViewParams.CancelEdit(); };
+            // the focus leaves the editor before CancelEdit disposes it: under Mono a disposed editor's box keeps it,
+            // and a click in the next editor does not take it
+            dataGridViewParams.DataError += (s, e) => { e.ThrowException = false; dataGridViewParams.Focus(); dataGridViewParams.CancelEdit(); };
             Controls.Add(dataGridViewParams);
         }
 
