@@ -190,14 +190,19 @@ namespace ModuleConfigurator.Tests
             owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
         }
 
-        /// <summary>Answers every message box and group choice that opens while it runs: Yes/OK, or the answer given.</summary>
-        internal static Timer AnswerDialogs(DialogResult messageBoxAnswer = DialogResult.Yes)
+        /// <summary>Answers every message box and group choice that opens while it runs: Yes/OK, or the answer given;
+        /// the message boxes' texts are added to the list given.</summary>
+        internal static Timer AnswerDialogs(DialogResult messageBoxAnswer = DialogResult.Yes, List<string> texts = null)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (texts != null && !(dialog is SavingGroupsSelectForm))
+                        texts.Add(Field<string>(dialog, "msgbox_text"));
                     dialog.DialogResult = dialog is SavingGroupsSelectForm ? DialogResult.OK : messageBoxAnswer;
+                }
             };
             timer.Start();
             return timer;
@@ -257,20 +262,11 @@ namespace ModuleConfigurator.Tests
             // another model's file is refused with both models named
             using (ModuleConfigForm mk10 = OpenNew("MK10"))
             {
-                string refusal = null;
-                var watch = new Timer { Interval = 100 };
-                watch.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        refusal = Field<string>(box, "msgbox_text");
-                        box.DialogResult = DialogResult.OK;
-                    }
-                };
-                watch.Start();
+                var texts = new List<string>();
+                Timer watch = AnswerDialogs(DialogResult.OK, texts);
                 mk10.ImportFromFile(file);
                 watch.Stop();
-                Assert.Equal("Тип модуля MK22 не совместим с типами модулей в исходном профиле MK10.", refusal);
+                Assert.Equal("Тип модуля MK22 не совместим с типами модулей в исходном профиле MK10.", texts.Last());
             }
         }
     }
