@@ -215,7 +215,7 @@ namespace ModuleConfigurator.Tests
             byte[] held = Pattern(150, seed);                          // three 64-byte requests
             _module.Poke(0x0C00, held);
             Assert.Equal(held, Read(communicator, 0x0C00, held.Length));
-            Write(communicator, 0x0D00, Pattern(6, seed + 1));
+            Write(communicator, 0x0D00, Pattern(150, seed + 1));                // three 64-byte writes
             RunCommand(communicator, 0x0E00, new byte[] { 0x5A, (byte)seed });
             Disconnect(communicator);
         }

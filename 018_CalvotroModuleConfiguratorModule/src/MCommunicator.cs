@@ -225,6 +225,8 @@ namespace Calvotro.ModuleConfigurator.ModuleCommunicator {
 
             int lLength = (int)register.Length;
             byte cL = (byte)(m_eInterface == ECommunicatorProtocol.I2C ? 5 : 6);
+            long lAddress = register.Address;
+            int nOffset = Convert.ToInt32(register.GetOffset());
             while(lLength > c_usMaxContentLength) {
                 // The payload sits between the length byte and the trailing 1, so the buffer is
                 // the header size plus 64.
@@ -234,18 +236,20 @@ namespace Calvotro.ModuleConfigurator.ModuleCommunicator {
 
                 arData[i++] = m_cAddress;
                 if(m_eInterface != ECommunicatorProtocol.I2C) {
-                    arData[i++] = (byte)(register.Address >> 8);
+                    arData[i++] = (byte)(lAddress >> 8);
                 }
-                arData[i++] = (byte)(register.Address & 0xFF);
+                arData[i++] = (byte)(lAddress & 0xFF);
 
                 arData[i++] = (byte)c_usMaxContentLength;
-                Array.ConstrainedCopy(register.GetContent(), Convert.ToInt32(register.GetOffset()), arData, i,
+                Array.ConstrainedCopy(register.GetContent(), nOffset, arData, i,
                                       c_usMaxContentLength);
 
                 arData[i + c_usMaxContentLength] = 1;
                 ++m_uPacketCount;
                 var packet = new AwarePacket(m_uPacketCount, cPriority, arData, (byte)(cL + 2), register.CollectResultMCWriting);
                 lLength -= c_usMaxContentLength;
+                lAddress += c_usMaxContentLength;
+                nOffset += c_usMaxContentLength;
 
                 m_ComPort.Send(packet);
             }
@@ -258,12 +262,12 @@ namespace Calvotro.ModuleConfigurator.ModuleCommunicator {
 
             data[j++] = m_cAddress;
             if(m_eInterface != ECommunicatorProtocol.I2C) {
-                data[j++] = (byte)(register.Address >> 8);
+                data[j++] = (byte)(lAddress >> 8);
             }
-            data[j++] = (byte)(register.Address & 0xFF);
+            data[j++] = (byte)(lAddress & 0xFF);
 
             data[j++] = (byte)lLength;
-            Array.ConstrainedCopy(register.GetContent(), Convert.ToInt32(register.GetOffset()), data, j, lLength);
+            Array.ConstrainedCopy(register.GetContent(), nOffset, data, j, lLength);
             data[j + lLength] = 1;
             ++m_uPacketCount;
             var oPacket = new AwarePacket(m_uPacketCount, cPriority, data, (byte)(cL + 2), register.CollectResultMCWriting);
