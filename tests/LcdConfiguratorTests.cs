@@ -153,6 +153,15 @@ namespace ModuleConfigurator.Tests
             Click(control);
         }
 
+        /// <summary>The pointer enters the control and rests there past its tool tip's delays while the message loop
+        /// runs (where the tip is shown).</summary>
+        private static void RestPointerOn(Control control)
+        {
+            typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            for (DateTime until = DateTime.Now.AddSeconds(1.5); DateTime.Now < until; Thread.Sleep(20))
+                Application.DoEvents();
+        }
+
         /// <summary>Clicks the box as the display hands a click over, then selects the text of the control that has
         /// the keyboard focus and types the keys into it.</summary>
         internal static void TypeOver(TextBoxBase box, string keys)
@@ -291,6 +300,7 @@ namespace ModuleConfigurator.Tests
             Find<ComboBox>(digit, "format").SelectedIndex = 2;
 
             Label addPage = host.Modes.Items[0].ItemPanel.Controls.OfType<Label>().Single(l => !(l.Tag is IDisplayPage));
+            RestPointerOn(addPage);
             Click(addPage);
             Find<ComboBox>(host.PageEditor, "comboBoxTypePage").SelectedIndex = 2;          // bars
             Find<vButton>(host.PageEditor, "addItemBar").PerformClick();

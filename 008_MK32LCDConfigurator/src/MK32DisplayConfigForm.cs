@@ -1208,6 +1208,7 @@ namespace MK32LCDConfigurator
             // toolTip
             // 
             this.toolTip.AutomaticDelay = 0;
+            this.toolTip.AutoPopDelay = 5000;
             this.toolTip.IsBalloon = true;
             this.toolTip.ShowAlways = true;
             // 
