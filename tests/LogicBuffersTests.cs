@@ -105,18 +105,10 @@ namespace ModuleConfigurator.Tests
 
     /// <summary>The logic buffers node in the program's window connected to the simulated module over RS485 (Modbus RTU):
     /// selecting the node reads the module's buffers, and the toolbar's "write structure" uploads what is edited.</summary>
-    public class LogicBuffersModuleTests : IClassFixture<SimulatedModule>
+    public class LogicBuffersModuleTests : SimulatedModuleTests<SimulatedModule>
     {
-        private readonly SimulatedModule _module;
-
-        public LogicBuffersModuleTests(SimulatedModule module)
+        public LogicBuffersModuleTests(SimulatedModule module) : base(module)
         {
-            _module = module;
-        }
-
-        private void Until(Func<bool> condition, string what)
-        {
-            ProgramModuleTests.Until(condition, () => what + "\n" + _module.Log);
         }
 
         [Theory]

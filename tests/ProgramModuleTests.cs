@@ -410,19 +410,27 @@ namespace ModuleConfigurator.Tests
         }
     }
 
-    /// <summary>An MK11 window connected over the MC adapter to the simulated MK11 (its registers need two address bytes).</summary>
-    public class ProgramMK11Tests : IClassFixture<SimulatedMK11>
+    /// <summary>Tests on a simulated module fixture, whose waits fail with the module's log.</summary>
+    public abstract class SimulatedModuleTests<TModule> : IClassFixture<TModule> where TModule : SimulatedModule
     {
-        private readonly SimulatedMK11 _module;
+        protected readonly TModule _module;
 
-        public ProgramMK11Tests(SimulatedMK11 module)
+        protected SimulatedModuleTests(TModule module)
         {
             _module = module;
         }
 
-        private void Until(Func<bool> condition, string what)
+        protected void Until(Func<bool> condition, string what)
         {
             ProgramModuleTests.Until(condition, () => what + "\n" + _module.Log);
+        }
+    }
+
+    /// <summary>An MK11 window connected over the MC adapter to the simulated MK11 (its registers need two address bytes).</summary>
+    public class ProgramMK11Tests : SimulatedModuleTests<SimulatedMK11>
+    {
+        public ProgramMK11Tests(SimulatedMK11 module) : base(module)
+        {
         }
 
         [Fact]
