@@ -56,6 +56,7 @@ namespace ModuleDataReader
         private double[] _yValuesArray;
         private System.Threading.Timer _timer;
         private bool _isConnected;
+        private int _cyclicBusy;
 
         private IContainer components = null;
         private readonly ZedGraphControl _zedGraphControl = new ZedGraphControl();
@@ -71,6 +72,12 @@ namespace ModuleDataReader
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && _timer != null)
+            {
+                _timer.Dispose();
+                _timer = null;
+                _isCanceled = true;
             }
             base.Dispose(disposing);
         }
@@ -560,10 +567,12 @@ namespace ModuleDataReader
 
             _timer = new System.Threading.Timer(o =>
                                    {
+                                       if (Interlocked.CompareExchange(ref _cyclicBusy, 1, 0) != 0)
+                                           return;
                                        try
                                        {
                                            var list = new List<IRegister>();
-                                           for (ushort address = startAddress; address <= endAddress; address += step)
+                                           for (uint address = startAddress; address <= endAddress && address <= ushort.MaxValue; address += step)
                                            {
                                                long length;
                                                // Full chunks are used while one more step stays
@@ -584,7 +593,7 @@ namespace ModuleDataReader
                                                        break;
                                                }
 
-                                               var register = new PropertyRegister(address, (uint)length,
+                                               var register = new PropertyRegister((ushort)address, (uint)length,
                                              ERegisterAccessMode.ReadWrite);
 
                                                list.Add(register);
@@ -625,6 +634,10 @@ namespace ModuleDataReader
                                                MessageBox.Show(ex.Message);
                                            }));
                                        }
+                                       finally
+                                       {
+                                           Interlocked.Exchange(ref _cyclicBusy, 0);
+                                       }
                                    }, null, 0, (int)ciclicPeriodNumericUpDown.Value);
         }
 
@@ -654,7 +667,7 @@ namespace ModuleDataReader
                                                  // Chunk lengths follow the same rule as the cyclic
                                                  // read: full steps, then the remainder, stopping on
                                                  // a zero remainder.
-                                                 for (ushort address = startAddress; address <= endAddress; address += step)
+                                                 for (uint address = startAddress; address <= endAddress && address <= ushort.MaxValue; address += step)
                                                  {
                                                      long length;
                                                      if (address + step < endAddress)
@@ -668,7 +681,7 @@ namespace ModuleDataReader
                                                              break;
                                                      }
 
-                                                     var register = new PropertyRegister(address, (uint) length,
+                                                     var register = new PropertyRegister((ushort) address, (uint) length,
                                                                                            ERegisterAccessMode.ReadWrite);
 
                                                      list.Add(register);
@@ -689,7 +702,7 @@ namespace ModuleDataReader
                                                      // Progress shows the offset of the chunk just read,
                                                      // so the bar reaches the start of the last chunk
                                                      // rather than its end.
-                                                     Invoke(new SimpleDel(() => { progressBar.Value = address - startAddress; }));
+                                                     Invoke(new SimpleDel(() => { progressBar.Value = (int) (address - startAddress); }));
                                                  }
                                                  _graphicsView(list, dataType);
                                                  _valueAndAddressView(list, dataType);
@@ -1037,7 +1050,7 @@ namespace ModuleDataReader
         /// </summary>
         private void lengthNumericUpDown_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && readButton.Enabled)
             {
                 readButton_Click(null, null);
             }
@@ -1048,7 +1061,7 @@ namespace ModuleDataReader
         /// </summary>
         private void dataAddress_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && readButton.Enabled)
             {
                 readButton_Click(null, null);
             }
