@@ -141,7 +141,7 @@ namespace MK71TestSignal_Gen
                         }
                         break;
                     case '-':
-                        if (n == 0)
+                        if (n == 0 && (i == 0 || (S[i - 1] != '*' && S[i - 1] != '/')))
                         {
                             // A leading minus gives an empty left side, which parses to Value(0).
                             // So "-3" is evaluated as 0-3.
