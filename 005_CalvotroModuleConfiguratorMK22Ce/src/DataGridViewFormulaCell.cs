@@ -44,6 +44,9 @@ namespace Calvotro.ModuleConfigurator.MK22CellFormula
 		                                            DataGridViewDataErrorContexts context)
 		{
 			XmlParameter parameter = value as XmlParameter;
+			if (ReferenceEquals(null, parameter)) {
+				return String.Empty;
+			}
 			// Changed parameters are tinted so that unsaved edits stand out in the grid.
 			cellStyle.BackColor = parameter.IsValueChanged ? Color.LightSteelBlue : SystemColors.Window;
 			return GetFormula(parameter);
