@@ -342,6 +342,9 @@ namespace MK22Browser
             try
             {
                 m_mapParameters.Clear();
+                foreach (XmlParameter p in globalParameters.Values)
+                    if (p != null)
+                        p.ContentChanged -= new EventHandler<Calvotro.ModuleConfigurator.ModuleProfiles.TranferLayer.PropertyRegister.ContentChangedEventArgs>(param_ContentChanged);
                 globalParameters.Clear();
                 _parameters.Clear();
 
