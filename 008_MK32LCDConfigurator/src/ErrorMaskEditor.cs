@@ -62,8 +62,9 @@ namespace MK32LCDConfigurator
 
         private void maskCheckedListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // ItemCheck fires before the new state is applied, so raise the event afterwards.
             if (!isSettingMaskNow)
-                OnMaskChangedEvent();
+                BeginInvoke((MethodInvoker)OnMaskChangedEvent);
         }
 
         /// <summary>
@@ -115,7 +116,7 @@ namespace MK32LCDConfigurator
             this.maskCheckedListBox.Name = "maskCheckedListBox";
             this.maskCheckedListBox.Size = new System.Drawing.Size(200, 217);
             this.maskCheckedListBox.TabIndex = 0;
-            this.maskCheckedListBox.SelectedIndexChanged += new System.EventHandler(this.maskCheckedListBox_SelectedIndexChanged);
+            this.maskCheckedListBox.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.maskCheckedListBox_SelectedIndexChanged);
             this.maskCheckedListBox.MouseLeave += new System.EventHandler(this.maskCheckedListBox_MouseLeave);
             // 
             // ErrorMaskEditor
