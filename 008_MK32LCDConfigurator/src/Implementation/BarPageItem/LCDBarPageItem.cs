@@ -456,6 +456,7 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
             if (testPoints.Count < number)
             {
                 testPoints.Add(testPointItem.Number, testPointItem);
+                IsUpdateChanges = true;
             }
             else
             {
@@ -478,8 +479,7 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
                 }
                 testPoints.Clear();
                 testPoints = pagesList;
-                // Updates are re-enabled only in this branch, so after an append the flag stays
-                // false.
+                // Updates are re-enabled here as well as after an append.
                 IsUpdateChanges = true;
             }
         }
