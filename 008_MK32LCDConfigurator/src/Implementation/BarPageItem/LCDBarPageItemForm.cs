@@ -45,7 +45,9 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
             // IsUpdateChanges is off while the controls are filled, because each assignment below
             // fires a change handler that writes back into barPageItem. It is turned back on at
             // the end of this method.
+            settingFoundedParamNow = true;
             dataAddress.Text = barPageItem.MemoryAddress.ToString("X").PadLeft(5, '0');
+            settingFoundedParamNow = false;
             typeData.SelectedIndex = (ushort)barPageItem.MemoryAddressType;
             format.SelectedIndex = (ushort)barPageItem.OutputFormat; 
             string temp = barPageItem.ErrorAddress.ToString("X").PadLeft(5, '0');
@@ -119,14 +121,14 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorAddress.MaskCompleted) return;
-            barPageItem.ErrorAddress = ushort.Parse(errorAddress.Text.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier);
+            barPageItem.ErrorAddress = ushort.Parse(errorAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
         }
 
         private void errorMask_TextChanged(object sender, EventArgs e)
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorMask.MaskCompleted) return;
-            barPageItem.ErrorMask = ushort.Parse(errorMask.Text.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier);
+            barPageItem.ErrorMask = ushort.Parse(errorMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
             // This keeps an open mask editor in step with mask text typed by hand.
             if (errorMaskEditor != null) errorMaskEditor.SetMask(barPageItem.ErrorMask); 
         }
