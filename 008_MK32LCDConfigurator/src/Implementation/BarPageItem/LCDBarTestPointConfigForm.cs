@@ -41,11 +41,13 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
             // Assigning Text and SelectedIndex below fires the change handlers, which write back
             // into testPoint. Notifications stay off until all three controls are filled.
             testPoint.IsUpdateChanges = false;
+            settingFoundedParamNow = true;
             // The address is shown as upper-case hex padded to 5 characters, e.g. 0x1A gives
             // "0001A".
             dataAddress.Text = testPoint.MemoryAddress.ToString("X").PadLeft(5, '0');
             typeData.SelectedIndex = (int)testPoint.MemoryAddressType;
             format.SelectedIndex = (int)testPoint.OutputFormat;
+            settingFoundedParamNow = false;
             testPoint.IsUpdateChanges = true;
         }
 
@@ -55,7 +57,10 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
             if (!dataAddress.MaskCompleted) return;
             // Substring(2) drops the literal "0x" of the mask. Unfilled mask positions come back
             // as spaces and are turned into '0' before the hex parse.
-            testPoint.MemoryAddress = ushort.Parse(dataAddress.Text.Substring(2).Replace(' ', '0'), NumberStyles.AllowHexSpecifier);
+            ushort address;
+            if (!ushort.TryParse(dataAddress.Text.Substring(2).Replace(' ', '0'), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out address))
+                return;
+            testPoint.MemoryAddress = address;
 			// While a parameter found by the search dialog is being applied, it must not be
 			// replaced by the synthetic one from SetParameter.
 			if (settingFoundedParamNow == false)
@@ -78,6 +83,8 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
         private void typeData_SelectedIndexChanged(object sender, EventArgs e)
         {
             testPoint.MemoryAddressType = (EMemoryAddressType)typeData.SelectedIndex;
+            if (settingFoundedParamNow == false)
+                SetParameter();
         }
 
         private void format_SelectedIndexChanged(object sender, EventArgs e)
