@@ -82,14 +82,14 @@ namespace MK32LCDConfigurator.Implementation.DigitPageItem
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorAddress.MaskCompleted) return;
-            digitPageItem.ErrorAddress = UInt16.Parse(errorAddress.Text.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier);
+            digitPageItem.ErrorAddress = UInt16.Parse(errorAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
         }
         
         private void errorMask_TextChanged(object sender, EventArgs e)
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorMask.MaskCompleted) return;
-            digitPageItem.ErrorMask = UInt16.Parse(errorMask.Text.Substring(2), System.Globalization.NumberStyles.AllowHexSpecifier);
+            digitPageItem.ErrorMask = UInt16.Parse(errorMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
             if (errorMaskEditor != null) errorMaskEditor.SetMask(digitPageItem.ErrorMask);
         }
 
