@@ -50,7 +50,7 @@ namespace MK32LCDConfigurator.Implementation.Drawer
             // For 0 the bar has zero height. For values at or above histRange the bar is full
             // height. Otherwise it scales: with histRange 100, value 25 and 200 px available, the
             // height is 200 / 4 = 50 px.
-            if (currentValue != 0 && (histRange / currentValue != 0))
+            if (currentValue > 0 && (histRange / currentValue != 0))
             {
                 if ((histRange / currentValue) >= 1)
                     height = (int)(heightAllPixels / (histRange / currentValue));
