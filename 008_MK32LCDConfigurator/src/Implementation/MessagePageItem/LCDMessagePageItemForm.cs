@@ -139,7 +139,10 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
             // The mask adds a literal "0x" prefix, so Substring(2) leaves only the hex digits, and
             // empty positions come back as spaces that are read as zeros. For example, "0x1A  "
             // parses as 0x1A00.
-            messagePageItem.MemoryAddress = UInt16.Parse(dataAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            UInt16 memoryAddress;
+            if (!UInt16.TryParse(dataAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out memoryAddress))
+                return;
+            messagePageItem.MemoryAddress = memoryAddress;
 
             // While a parameter picked in the search form is being applied, this flag stops
             // SetParameter from replacing it with a bare parameter built from the address alone.
@@ -173,7 +176,10 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorAddress.MaskCompleted) return;
-            messagePageItem.ErrorAddress = UInt16.Parse(errorAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            UInt16 errorAddressValue;
+            if (!UInt16.TryParse(errorAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out errorAddressValue))
+                return;
+            messagePageItem.ErrorAddress = errorAddressValue;
         }
 
         /// <summary>
@@ -185,7 +191,10 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorMask.MaskCompleted) return;
-            messagePageItem.ErrorMask = UInt16.Parse(errorMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            UInt16 errorMaskValue;
+            if (!UInt16.TryParse(errorMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out errorMaskValue))
+                return;
+            messagePageItem.ErrorMask = errorMaskValue;
 
             // An open bit editor is kept in step with hand-typed changes to the mask.
             if (errorMaskEditor != null)
@@ -213,7 +222,10 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!messageMask.MaskCompleted) return;
-            messagePageItem.MessageMask = UInt16.Parse(messageMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            UInt16 messageMaskValue;
+            if (!UInt16.TryParse(messageMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out messageMaskValue))
+                return;
+            messagePageItem.MessageMask = messageMaskValue;
         }
 
         /// <summary>
