@@ -373,7 +373,7 @@ namespace MK32LCDConfigurator.Implementation.Page
                     }
                     throw new Exception();
                 case ETypeItem.ItemTestPointBar:
-                    if (page.itemsHist4SortList.Count < 4)
+                    if (page.itemsHist4SortList.Count <= 4)
                     {
                         LCDBarTestPoint barTestPoint = LCDBarTestPoint.Deserialize(buffer, typePage);
                         ((LCDBarPageItem)page.itemsHist4SortList[barTestPoint.Position - 1]).AddTestPoint(barTestPoint);
