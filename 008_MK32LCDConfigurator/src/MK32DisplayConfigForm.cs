@@ -713,12 +713,13 @@ namespace MK32LCDConfigurator
                 timer.Change(Timeout.Infinite, supervisor.Profile.RefreshPeriod);
                 return;
             }
-            if (modesControl.Items.Count == 0 || currentLabelPage == null || ! (currentLabelPage.Tag is IDisplayPage))
+            Label current = currentLabelPage;
+            if (modesControl.Items.Count == 0 || current == null || ! (current.Tag is IDisplayPage))
             {                
-                viewPanel.CreateGraphics().Clear(viewPanel.BackColor);
+                DrawPage();
                 return;
             }
-            IDisplayPage currPage = (IDisplayPage)currentLabelPage.Tag;
+            IDisplayPage currPage = (IDisplayPage)current.Tag;
 
             foreach(IDisplayPageItem item in  currPage.Items)
             {
@@ -863,9 +864,9 @@ namespace MK32LCDConfigurator
             {
                 if (((IDisplayMode)item.Tag).StartMode)
                 {
-                    // SelectedPaneItem returns null when no item is expanded, and calling Equals
-                    // on it then throws.
-                    if (!SelectedPaneItem().Equals(item)) modesControl.SelectItem(item);
+                    // SelectedPaneItem returns null when no item is expanded, so Equals is called
+                    // on the item instead.
+                    if (!item.Equals(SelectedPaneItem())) modesControl.SelectItem(item);
                     foreach (Control ctrl in item.ItemPanel.Controls)
                     {
                         IDisplayPage page = ctrl.Tag as IDisplayPage;
