@@ -106,7 +106,7 @@ namespace MK32LCDConfigurator.ModifiedControls
 			{
 				// The private DrawCollapse is looked up by name. It must take a single Graphics
 				// argument, or CreateDelegate throws.
-				MethodInfo method = base.GetType().GetMethod("DrawCollapse", BindingFlags.NonPublic | BindingFlags.Instance);
+				MethodInfo method = typeof(vGroupBox).GetMethod("DrawCollapse", BindingFlags.NonPublic | BindingFlags.Instance);
 				GraphicDel del = (GraphicDel)Delegate.CreateDelegate(typeof(GraphicDel), this, method);
 				del(graphics);
 			}
