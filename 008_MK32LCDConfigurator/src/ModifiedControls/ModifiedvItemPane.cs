@@ -106,7 +106,7 @@ namespace MK32LCDConfigurator.ModifiedControls
                 if (item.HeaderControl.VIBlendTheme != this.VIBlendTheme)
                     item.HeaderControl.VIBlendTheme = this.VIBlendTheme;
             }
-            if (!notExpanded)
+            if (!notExpanded && Items.Count > 0)
                 info_IsExpanded.SetValue(Items[0], true, null);
             // Layout runs only after every item has been added and wired up.
             LayoutControl(true);
@@ -181,9 +181,9 @@ namespace MK32LCDConfigurator.ModifiedControls
 
 
                     info_selectedItem.SetValue(this, header.NavPaneItem);
+                    selectedItem = header.NavPaneItem;
 
-                    // This local was read on entry, so it holds the item selected before this
-                    // click, not header.NavPaneItem.
+                    // This local now holds the item selected by this click, header.NavPaneItem.
                     if (selectedItem != null)
                     {
                         MethodInfo info_CallOnClick = typeof(vNavPaneItem).GetMethod("CallOnClick", BindingFlags.Instance | BindingFlags.NonPublic);
