@@ -318,10 +318,14 @@ namespace MK22CellLogicRule.Compiler
         private void IncrInstrIndex()
         {
             // The index stops at 14 so that InstrNum + 1 stays inside the 16-word array for the
-            // end marker; further words overwrite slot 14 instead of throwing.
+            // end marker; a further word throws.
             if (m_nInstrIndex < (MAX_INSTRUCTION_NUM - 2))
             {
                 m_nInstrIndex++;
+            }
+            else
+            {
+                throw new IndexOutOfRangeException();
             }
             Debug.WriteLine("IncrInstrIndex: " + m_nInstrIndex);
         }
