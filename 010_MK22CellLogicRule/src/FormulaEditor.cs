@@ -332,7 +332,11 @@ namespace MK22CellLogicRule
             TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
             XmlParameter param = value as XmlParameter;
-            // A null value throws here; a changed parameter is tinted so unsaved edits stand out.
+            if (ReferenceEquals(null, param))
+            {
+                return "";
+            }
+            // A null value shows as empty text; a changed parameter is tinted so unsaved edits stand out.
             cellStyle.BackColor = param.IsValueChanged?System.Drawing.Color.LightSteelBlue: System.Drawing.SystemColors.Window;
             return GetFormula(param);
         }
