@@ -63,6 +63,7 @@ namespace MK22CellLogicRule
             // Matches Rch, one channel digit, any single separator and a 1 or 2 digit bit; for
             // example Rch2.9 becomes 2Mf.
             Regex reStruct = new Regex(@"(Rch)(\d{1})(.)(\d{1,2})");
+            int nShift = 0;
             foreach (Match mcTemp in reStruct.Matches(strFormula))
             {
                 string strMatch = mcTemp.ToString();
@@ -70,16 +71,22 @@ namespace MK22CellLogicRule
                 byte cData = Byte.Parse(strMatch.Substring(5, strMatch.Length - 5));
                 // Bits above the enum range give a null name, so the operand is replaced by the
                 // channel digit alone.
-                sbTempFormula.Replace(strMatch, String.Format("{0}{1}", nIndex, Enum.GetName(typeof(ERch), cData)));
+                int nLength = sbTempFormula.Length;
+                sbTempFormula.Remove(mcTemp.Index + nShift, mcTemp.Length).Insert(mcTemp.Index + nShift, String.Format("{0}{1}", nIndex, Enum.GetName(typeof(ERch), cData)));
+                nShift += sbTempFormula.Length - nLength;
             }
 
             // Замена "Sys.8" на Enum.GetName.
+            strFormula = sbTempFormula.ToString();
+            nShift = 0;
             reStruct = new Regex(@"(Sys.)(\d{1,2})");
             foreach (Match mcTemp in reStruct.Matches(strFormula))
             {
                 string strMatch = mcTemp.ToString();
                 byte cData = Byte.Parse(strMatch.Substring(4, strMatch.Length - 4));
-                sbTempFormula.Replace(strMatch, Enum.GetName(typeof(ESys), cData));
+                int nLength = sbTempFormula.Length;
+                sbTempFormula.Remove(mcTemp.Index + nShift, mcTemp.Length).Insert(mcTemp.Index + nShift, Enum.GetName(typeof(ESys), cData));
+                nShift += sbTempFormula.Length - nLength;
             }
 
             // Замена "Sysadd.0" на Enum.GetName.
@@ -116,6 +123,7 @@ namespace MK22CellLogicRule
                 cNum = (byte)Enum.Parse(typeof(ESysadd), strName);
                 sbTempFormula.Replace(strName, String.Format("Sysadd.{0}", cNum));
             }
+            strFormula = sbTempFormula.ToString();
             arNames = Enum.GetNames(typeof(ERch));
             for (int nIndex = 0; nIndex < arNames.Length; nIndex++)
             {
@@ -131,9 +139,9 @@ namespace MK22CellLogicRule
                          string strMatch = mcTemp.ToString();
                          int nNum = int.Parse(strMatch[0].ToString());
                          cNum = (byte)Enum.Parse(typeof(ERch), strMatch.Substring(1));
-                         // Match positions come from the unchanged input, but earlier replacements
-                         // may have changed the buffer length, so the start index can be off by
-                         // that difference.
+                         // Match positions come from the buffer after the system names are replaced;
+                         // later channel replacements only lengthen it, so the start index never
+                         // passes the operand.
                          sbTempFormula.Replace(strMatch, String.Format("Rch{0}.{1}", nNum, cNum), mcTemp.Index, sbTempFormula.Length - mcTemp.Index);
                 }                
             }
