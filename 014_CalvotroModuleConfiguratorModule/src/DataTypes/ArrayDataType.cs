@@ -68,9 +68,9 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
                     break;
                 case EBaseType.eUshort:
                     ushort[] ausDestination = new ushort[m_usCount];
-                    // Array.ConstrainedCopy requires the same element type on both sides, so
-                    // copying a byte[] into ushort[] throws ArrayTypeMismatchException.
-                    Array.ConstrainedCopy(arData, nStartIndex, ausDestination, 0, m_usCount);
+                    // The buffer is all zero, so Array.Copy widens each zero byte and the result
+                    // is a zeroed array.
+                    Array.Copy(arData, nStartIndex, ausDestination, 0, m_usCount);
                     oValue = ausDestination;
                     break;
                 case EBaseType.eByte:
@@ -108,9 +108,9 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
                    break;
                 case EBaseType.eUshort:
                     ushort[] ausDestination = new ushort[m_usCount];
-                    // The source buffer is byte[] and the destination is ushort[]; ConstrainedCopy
-                    // requires identical element types.
-                    Array.ConstrainedCopy(arData, nStartIndex, ausDestination, 0, m_usCount);
+                    // The source buffer is byte[] and the destination is ushort[]; the bytes are
+                    // copied as they lie, two per element.
+                    Buffer.BlockCopy(arData, nStartIndex, ausDestination, 0, m_usCount * sizeof(ushort));
                     oValue = ausDestination;
                    break;
                 case EBaseType.eByte:
@@ -120,12 +120,10 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
                     break;
                 case EBaseType.eChar:
                     // This is a zero-terminated scan bounded by m_usCount. Example: bytes
-                    // 'A','B',0 with a count of 8 stop with nLength = 3, and the decrement gives a
-                    // string of length 2. The condition uses <= rather than the < used in
-                    // DefaultValue.
+                    // 'A','B',0 with a count of 8 stop with nLength = 2, a string of length 2. A
+                    // field filled to m_usCount bytes without a terminator gives m_usCount characters.
                     int nLength = 0;
-                    while ((nLength <= m_usCount) && (arData[nStartIndex + nLength++] != 0));
-                    nLength--;
+                    while ((nLength < m_usCount) && (arData[nStartIndex + nLength] != 0)) nLength++;
                     oValue = Encoding.GetEncoding(1251).GetString(arData, nStartIndex, nLength);
                 break;
             }
@@ -152,9 +150,9 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
                         if (oValue is ushort[])
                         {
                             ushort[] ausValues = (ushort[])oValue;
-                            // The source is ushort[] and the destination is byte[];
-                            // ConstrainedCopy requires identical element types.
-                            Array.ConstrainedCopy(ausValues, 0, arData, nDestinationIndex, m_usCount);
+                            // The source is ushort[] and the destination is byte[]; the bytes
+                            // are copied as they lie, two per element.
+                            Buffer.BlockCopy(ausValues, 0, arData, nDestinationIndex, m_usCount * sizeof(ushort));
                         }
                         else
                         {
@@ -166,9 +164,8 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
                         if (oValue is byte[])
                         {
                             byte[] acValues = (byte[])oValue;
-                            // Exactly m_usCount bytes are copied, so the array must hold at least
-                            // that many elements, or an ArgumentException is thrown.
-                            Array.ConstrainedCopy(acValues, 0, arData, nDestinationIndex, m_usCount);
+                            // At most m_usCount bytes are copied; a shorter array is copied whole.
+                            Array.ConstrainedCopy(acValues, 0, arData, nDestinationIndex, Math.Min(acValues.Length, (int)m_usCount));
                         }
                         else
                         {
@@ -279,16 +276,19 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
                 case EBaseType.eUshort:
                     break;
                 case EBaseType.eByte:
-                    // Each item is parsed as hex, and a bad or empty item throws rather than
-                    // returning false. Input with a trailing space, as ConvertToString produces,
-                    // therefore throws FormatException on the empty last item.
-                    string[] astrValue = strValue.Split(' ');
+                    // Each item is parsed as hex, and a bad item makes the method return false.
+                    // Empty items, such as the one after the trailing space ConvertToString
+                    // produces, are skipped.
+                    string[] astrValue = strValue.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     byte[] acValues = new byte[astrValue.Length];
                    
                     // Цикл преобразования
                     for (int nIndex = 0; nIndex < acValues.Length; nIndex++)
                     {
-                        acValues[nIndex] = byte.Parse(astrValue[nIndex], System.Globalization.NumberStyles.HexNumber);
+                        if (!byte.TryParse(astrValue[nIndex], System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out acValues[nIndex]))
+                        {
+                            return false;
+                        }
                     }
 
                     // Too many elements still yields the full array in oValue, with false
