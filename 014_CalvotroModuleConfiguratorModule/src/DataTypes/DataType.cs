@@ -698,10 +698,10 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
             }
             else // Есть формат измеренной величины - предварительно масштабируем
             {
-                // Dots are replaced by commas before parsing, which assumes a culture whose
-                // decimal separator is the comma. Unlike TryParse, format or range errors are
+                // Dots are replaced by the current culture's decimal separator before parsing.
+                // Unlike TryParse, format or range errors are
                 // thrown to the caller here.
-                Double dValue = Double.Parse(strValue.Replace(".", ","));
+                Double dValue = Double.Parse(strValue.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
                 if (formatMeasure.IsAdmissible(dValue) == EValueAdmission.eNormal)
                 {
                     dValue = formatMeasure.UnscaleValue(dValue);
