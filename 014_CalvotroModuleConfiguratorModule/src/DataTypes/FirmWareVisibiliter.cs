@@ -1,6 +1,7 @@
 namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
 {
     using System;
+    using System.Globalization;
 
     public class FirmWareVisibiliter
     {
@@ -16,11 +17,11 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
                 return true;
             }
 
-            // Dots become commas, so the numbers parse only in a culture whose decimal separator
-            // is the comma. Example: "lt1.5" becomes "lt1,5", which hides the setting for versions
+            // Dots become commas, and commas then become the current culture's decimal separator,
+            // so the numbers parse in any culture. Example: "lt1.5" hides the setting for versions
             // below 1.5.
             firmWareVisibility = firmWareVisibility.Replace('.', ',');
-            firmWareVisibility = firmWareVisibility.Replace('.', ',');
+            firmWareVisibility = firmWareVisibility.Replace(",", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
             string[] firmWareVisibilityArray = firmWareVisibility.Split(';');
 
             foreach (string firmWareVisibilityElement in firmWareVisibilityArray)
