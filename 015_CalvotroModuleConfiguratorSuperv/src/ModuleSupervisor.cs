@@ -293,6 +293,7 @@ namespace Calvotro.ModuleConfigurator.Supervisor
                 if (MessageBox.Show(String.Format("Выполнить команду '{0}'?", command.Name), "Подтверждение выполнения команды",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    _whCommandDoing.Reset();
                     command.UnderlyingRegister.ProgressEvent += CommandRegister_ProgressEvent;
                     try
                     {
@@ -313,12 +314,16 @@ namespace Calvotro.ModuleConfigurator.Supervisor
                                             Resources.MessageInfo, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
+                    {
+                        command.UnderlyingRegister.ProgressEvent -= CommandRegister_ProgressEvent;
                         MessageBox.Show(String.Format(Resources.NamedCommandNotDone, command.Name), Resources.MessageWarning,
                                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                 }
             }
             else
             {
+                _whCommandDoing.Reset();
                 command.UnderlyingRegister.ProgressEvent += CommandRegister_ProgressEvent;
                 try
                 {
@@ -335,8 +340,11 @@ namespace Calvotro.ModuleConfigurator.Supervisor
                                         Resources.MessageInfo, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
+                {
+                    command.UnderlyingRegister.ProgressEvent -= CommandRegister_ProgressEvent;
                     MessageBox.Show(String.Format(Resources.NamedCommandNotDone, command.Name), Resources.MessageWarning,
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
         }
 
