@@ -55,6 +55,10 @@ namespace Calvotro.ModuleConfigurator.MK32CellFaultMask
             TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context )
         {
             XmlParameter parameter = value as XmlParameter;
+            if ( ReferenceEquals( null, parameter ) )
+            {
+                return "";
+            }
 
             // Changed values are shown on a light steel blue background; unchanged ones use the
             // window colour.
