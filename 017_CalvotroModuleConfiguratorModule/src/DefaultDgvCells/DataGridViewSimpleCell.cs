@@ -15,14 +15,14 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.DefaultDgvCells {
         }
 
         /// <summary>
-        /// Any failure while reading or parsing the text returns null instead of throwing, and the
-        /// exception only goes to the debug output.
+        /// Any failure while reading or parsing the text is written to the debug output and then
+        /// rethrown, so the grid keeps the old value and raises its DataError event.
         /// </summary>
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) {
             try
             {
                 // The cell's stored value must be an XmlParameter; this cast fails on anything
-                // else and the catch turns that into null.
+                // else and the catch passes that on to the grid.
                 XmlParameter parameter = (XmlParameter)GetValue(this.RowIndex);
                 // A format string starting with X or x means the text is hex; for example "FF" is
                 // parsed to 255 and passed on as decimal text.
@@ -43,7 +43,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.DefaultDgvCells {
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message + " " + e.StackTrace);
-                return null;
+                throw;
             }
         }
 
