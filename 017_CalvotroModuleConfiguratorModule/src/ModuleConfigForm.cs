@@ -498,6 +498,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                                     _supervisor.LoadFromContainerByAddress((SavingContainerForAddress)container, savingGroupsSelectForm.CheckedGroups);
 
                                 ShowStruct();
+                                SaveLastChangeOfValuesStruct();
                             }
                         }
                         else
@@ -509,6 +510,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                                 _supervisor.LoadFromContainerByAddress((SavingContainerForAddress)container, container.GroupNames.ToArray());
 
                             ShowStruct();
+                            SaveLastChangeOfValuesStruct();
                         }  
                     } else
                     {
@@ -517,9 +519,6 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                                           container.Model, _supervisor.Profile.Model), global::Calvotro.ModuleConfigurator.ModuleConfiguration.Properties.Resources.MessageError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
-                // The snapshot is also taken when the model did not match or the dialog was
-                // cancelled. Changes made before the import then stop counting as unsaved.
-                SaveLastChangeOfValuesStruct();
             }
             catch (Exception ex)
             {
@@ -1019,6 +1018,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                 _configCurrent.ParametersForRead.Count != 0 && !_configCurrent.Refresh)
             {
                 isDownloaded = true;
+                _supervisor.ReadingProgressEvent -= new EventHandler<ModuleSupervisor.ReadingProgressEventArgs>(_supervisor_ReadingProgressEvent);
                 _supervisor.ReadingProgressEvent += new EventHandler<ModuleSupervisor.ReadingProgressEventArgs>(_supervisor_ReadingProgressEvent);
                 _supervisor.DownloadParameters(_configCurrent.ParametersForRead, false, false, InitProgressBar);
             }
@@ -1688,7 +1688,11 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
         /// </summary>
         private void ModuleConfigForm_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.F5) toolStripButtonDownloadStruct_Click(null, null);
+            if (e.KeyCode == Keys.F5)
+            {
+                toolStripButtonDownloadStruct_Click(null, null);
+                e.Handled = true;
+            }
             if (e.KeyCode == Keys.F && e.Control) toolStripTextBoxFind.Focus();
             if (e.KeyCode == Keys.Escape) toolStripButtonRefresh_Click(null, null);
         }
@@ -1890,6 +1894,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                 _supervisor.ConnectStatusEvent += _supervisor_ProcessConnectStatusEvent;
                 _supervisor.ParameterValueRefreshedEvent += _supervisor_ParameterValueRefreshedEvent;
                 _supervisor.ErrorDataEvent += _supervisor_ProcessErrorDataEvent;
+                if (_editor != null) _editor.SetSupervisor(_supervisor);
 
                 // привязка supervisor-ов к кнопкам
                 foreach (object item in toolStripRootCommands.Items)
@@ -1901,6 +1906,14 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
                         if (executor != null)
                         {
                             executor.Supervisor = _supervisor;
+                        }
+                    }
+                    if (item is ToolStripDropDownButton)
+                    {
+                        foreach (ToolStripItem subItem in ((ToolStripDropDownButton)item).DropDownItems)
+                        {
+                            CommandExecutor subExecutor = subItem.Tag as CommandExecutor;
+                            if (subExecutor != null) subExecutor.Supervisor = _supervisor;
                         }
                     }
                 }
