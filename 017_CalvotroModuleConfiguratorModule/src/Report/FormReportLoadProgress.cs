@@ -527,7 +527,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.Report
             {
                 // Cancel only sets a flag on the generator; the worker stops when the generator
                 // checks it, and RunWorkerCompleted still runs.
-                generator.IsCancelNow = true;
+                if (generator != null) generator.IsCancelNow = true;
                 Close();
             }
         }
