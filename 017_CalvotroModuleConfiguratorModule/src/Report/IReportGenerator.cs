@@ -277,6 +277,7 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.Report
 
                         listContent.Clear();
                         lastMatrixId = 0;
+                        currentMatrixId = 0;
                     }
                     
                     // кладем в тело страницы заголовок новой структуры
