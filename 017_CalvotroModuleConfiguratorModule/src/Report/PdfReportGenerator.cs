@@ -376,12 +376,23 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.Report
             foreach (var subStruct in structCfg.SubStructs)
             {
                 AddHeading(subStruct.Title, 3);
-                // The updated index is passed down by value, so sibling substructures each start
-                // from this structure's count rather than after the previous sibling.
+                // The updated index is passed down by value, so it is advanced here past the
+                // reported parameters of each substructure before the next sibling.
                 FormMatrixContent(subStruct, listContent, nRowIndex, nStartColumnIndex, nLastColumnIndex);
+                nRowIndex += CountReportedParameters(subStruct);
             }
         }
 
+
+        private static int CountReportedParameters(XmlStructConfig structCfg)
+        {
+            int nCount = 0;
+            foreach (var param in structCfg.Parameters)
+                if (param.IsReporting) nCount++;
+            foreach (var subStruct in structCfg.SubStructs)
+                nCount += CountReportedParameters(subStruct);
+            return nCount;
+        }
 
         private void DefineStyles()
         {
