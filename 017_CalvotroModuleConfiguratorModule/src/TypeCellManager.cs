@@ -88,17 +88,27 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
 
 
             //грузим все dll из Plugins
-            var rarrstrDllsList = System.IO.Directory.GetFiles(
-                Properties.Settings.Default.DirPlugins,
-                "*.dll",
-                System.IO.SearchOption.TopDirectoryOnly);
+            var rarrstrDllsList = System.IO.Directory.Exists(Properties.Settings.Default.DirPlugins)
+                ? System.IO.Directory.GetFiles(
+                    Properties.Settings.Default.DirPlugins,
+                    "*.dll",
+                    System.IO.SearchOption.TopDirectoryOnly)
+                : new string[0];
 
             //пытаемся добавить новые ячейки в TypeCellManager
             foreach (var strDllFileName in rarrstrDllsList)
             {
-                // A DLL that fails to load, or a missing plugin directory, throws out of the
-                // constructor and Instance() fails.
-                var pluginAssembly = Assembly.LoadFrom(strDllFileName);
+                // A DLL that fails to load is skipped; a missing plugin directory yields no DLLs.
+                Assembly pluginAssembly;
+                try
+                {
+                    pluginAssembly = Assembly.LoadFrom(strDllFileName);
+                }
+                catch (System.Exception ex)
+                {
+                    Debug.WriteLine(ex.Message + " " + ex.StackTrace);
+                    continue;
+                }
 
                 //ищем в Assembly атрибут, указывающий, что случаются custom DataGridViewCell
                 Attribute customAssemblyAttribute =
