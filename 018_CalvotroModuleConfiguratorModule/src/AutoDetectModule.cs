@@ -84,6 +84,11 @@ namespace Calvotro.ModuleConfigurator.ModuleCommunicator
         {
             // Ports are scanned in reverse of the filtered order, so the last-port test below
             // matches the first name FilterPortsName returned.
+            if (ports.Length == 0)
+            {
+                OnModulesFound(modulesFound);
+                return;
+            }
             Array.Reverse(ports);
             foreach (string port in ports)
             {
@@ -234,7 +239,6 @@ namespace Calvotro.ModuleConfigurator.ModuleCommunicator
                         else serialPort.Read(buffer, count, bytesToRead);
                         count += bytesToRead;
 
-                        if (count >= requestSize) break;
                         // A reply whose first byte has bit 0x80 set is a rejection; the loop stops
                         // and the request fails.
                         if ((iSPassed && count > 0) && Check(buffer[0]))
@@ -242,6 +246,7 @@ namespace Calvotro.ModuleConfigurator.ModuleCommunicator
                             iSPassed = false;
                             break;
                         }
+                        if (count >= requestSize) break;
                     }
                 }
 
