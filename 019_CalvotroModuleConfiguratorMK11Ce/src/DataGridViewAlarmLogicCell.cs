@@ -50,9 +50,11 @@ namespace Calvotro.ModuleConfigurator.MK11CellAlarmLogic
 
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
-            // The value is expected to be an XmlParameter here; any other value leaves xmlValue
-            // null and the next line throws.
+            // The value is expected to be an XmlParameter here; any other value is shown as
+            // empty text.
             XmlParameter xmlValue = value as XmlParameter;
+            if (xmlValue == null)
+                return "";
             cellStyle.BackColor = xmlValue.IsValueChanged ? System.Drawing.Color.LightSteelBlue : SystemColors.Window;
             return GetDescription(xmlValue);
         }
