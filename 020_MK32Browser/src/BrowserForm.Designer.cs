@@ -1088,7 +1088,7 @@ namespace MK32Browser
             // Active8
             // 
             this.Active8.Image = Properties.Resources.Grey;
-            this.Active8.Location = new Point(26, 247);
+            this.Active8.Location = new Point(26, 271);
             this.Active8.Name = "Active8";
             this.Active8.Size = new Size(18, 18);
             this.Active8.TabIndex = 41;
@@ -1099,7 +1099,7 @@ namespace MK32Browser
             // Active7
             // 
             this.Active7.Image = Properties.Resources.Grey;
-            this.Active7.Location = new Point(26, 271);
+            this.Active7.Location = new Point(26, 247);
             this.Active7.Name = "Active7";
             this.Active7.Size = new Size(18, 18);
             this.Active7.TabIndex = 40;
