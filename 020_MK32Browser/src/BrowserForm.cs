@@ -364,7 +364,10 @@ namespace MK32Browser
                     // DownloadStaticParam and m_mapControls, because both lookups below index by
                     // it directly.
                     var p_tag = endParam.GetTagPlusAddress();
-                    var val1 = globalParameters[p_tag].Value;
+                    XmlParameter globalParam;
+                    if (!globalParameters.TryGetValue(p_tag, out globalParam))
+                        return;
+                    var val1 = globalParam.Value;
 
                     // A null value leaves the label at its previous text, which is "--,--" from
                     // the designer.
