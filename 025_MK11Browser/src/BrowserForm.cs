@@ -77,6 +77,7 @@ namespace MK11Browser
             this._controls.Add("Channel1_Param", this.lblParamCh1);
             this._controls.Add("Channel1_CurrentAbove", this.Ch1Above);
             this._controls.Add("Channel1_CurrentBelow", this.Ch1Below);
+            this._controls.Add("Channel1_Unit", this.labelParamCh1);
 
             //Уставки первого канала
             this._controls.Add("TestPointData_10817", this.ch1ValueP1);
@@ -95,6 +96,7 @@ namespace MK11Browser
             this._controls.Add("Channel2_Param", this.lblParamCh2);
             this._controls.Add("Channel2_CurrentAbove", this.Ch2Above);
             this._controls.Add("Channel2_CurrentBelow", this.Ch2Below);
+            this._controls.Add("Channel2_Unit", this.labelParamCh2);
 
             //Уставки второго канала
             this._controls.Add("TestPointData_10917", this.ch2ValueP1);
