@@ -354,7 +354,7 @@ namespace MK73CellLogicRule.Compiler
 
         /// <summary>
         /// The index stops at 14, keeping the last word free for the stop command. Once the index
-        /// is at 14, further instructions are written into slot 14.
+        /// is at 14, emitting a further instruction throws.
         /// </summary>
         private void IncrInstrIndex()
         {
@@ -365,6 +365,7 @@ namespace MK73CellLogicRule.Compiler
             else
             {
                 // alignment exceeded
+                throw new IndexOutOfRangeException("Instruction limit exceeded");
             }
 
             Debug.WriteLine("IncrInstrIndex: " + m_nInstrIndex);
