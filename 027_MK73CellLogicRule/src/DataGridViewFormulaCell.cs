@@ -28,8 +28,12 @@ namespace MK73CellLogicRule
 
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
-            // The value must be an XmlParameter. Otherwise param is null and the next line throws.
+            // The value should be an XmlParameter. Otherwise the cell shows an empty value.
             XmlParameter param = value as XmlParameter;
+            if (null == param)
+            {
+                return string.Empty;
+            }
             // Changed parameters are highlighted so edited rows stand out.
             cellStyle.BackColor = (param.IsValueChanged) ? Color.LightSteelBlue : SystemColors.Window;
             return GetFormula(param);
