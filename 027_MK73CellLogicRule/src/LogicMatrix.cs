@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -58,15 +59,14 @@ namespace MK73CellLogicRule
             // Matches "Rch<cell><any char><1-2 digits>", for example "Rch1.12". Cell 1 and bit 12
             // become "G12:1".
             Regex r = new Regex( @"(Rch)(\d{1})(.)(\d{1,2})" );
-            foreach ( Match match in r.Matches( strFormula ) )
+            foreach ( Match match in r.Matches( strFormula ).Cast<Match>().Reverse() )
             {
                 string s = match.ToString();
                 int nCell = Int32.Parse( s.Substring( 3, 1 ) );
                 byte nExpectedData = Byte.Parse( s.Substring( 5, s.Length - 5 ) );
-                // StringBuilder.Replace changes every occurrence of the matched text, and matches
-                // come from the original string. Rch1.1 also replaces the start of Rch1.12, so
-                // longer matches later in the text can be partly overwritten.
-                sb.Replace( s, String.Format( "G{0}:{1}", nExpectedData, nCell ) );
+                // Each match is replaced at its own position, working from the end of the text so
+                // earlier positions from the original string stay valid.
+                sb.Remove( match.Index, match.Length ).Insert( match.Index, String.Format( "G{0}:{1}", nExpectedData, nCell ) );
             }
 
             // Runs after Rch has become G, but it matches the original string, so only the plain
