@@ -104,7 +104,7 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
 			{
 				strPath = value;
 				if (PropertyChanged != null)
-					PropertyChanged(this, new PropertyChangedEventArgs("StrParh"));
+					PropertyChanged(this, new PropertyChangedEventArgs("StrPath"));
 			}
 		}
 
