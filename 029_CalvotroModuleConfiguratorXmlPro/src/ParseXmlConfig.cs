@@ -668,6 +668,8 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
                 case "Item":
                     {
                         XmlParameter rootParam = ParseParameter(reader, profile, configCurrent);
+                        if (Object.ReferenceEquals(null, rootParam))
+                            break;
 
                         
                         if (config.PrivateWriteAccess && ModuleProfile.Protect)
