@@ -3,6 +3,7 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
 	using System.Collections.Generic;
 	using ModuleProfiles.TranferLayer;
 	using System;
+	using System.Globalization;
 	using ModuleProfiles.LayoutModule;
 	using ModuleProfiles.TransferLayer;
 
@@ -250,10 +251,10 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
 		    // With no version or no rule, the node is visible.
 		    if (!version.HasValue || _firmWareVisibility == null) return true;
 
-			// Dots become commas before Double.Parse, which uses the current culture; the rule
+			// Commas become dots before Double.Parse, which uses the invariant culture; the rule
 			// string field itself is overwritten by this.
-			_firmWareVisibility = _firmWareVisibility.Replace('.', ',');
-			_firmWareVisibility = _firmWareVisibility.Replace('.', ',');
+			_firmWareVisibility = _firmWareVisibility.Replace(',', '.');
+			_firmWareVisibility = _firmWareVisibility.Replace(',', '.');
 
 			// Conditions are separated by ';' and all of them must hold. Example: "gte1.5;lt2"
 			// shows versions from 1.5 up to, but not including, 2.
@@ -268,26 +269,26 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
                     var strValue = part.Replace("lt", "");
 		            // Any text left over after removing the operator goes to Double.Parse, which
 		            // throws if that text is not a number.
-		            if (!(version<Double.Parse(strValue))||version == null) return false;
+		            if (!(version<Double.Parse(strValue, CultureInfo.InvariantCulture))||version == null) return false;
                 }
 
 		        if (part.Contains("lte"))
                 {
                     var strValue = part.Replace("lte", "");
-		            if (!(version<=Double.Parse(strValue))||version == null) return false;
+		            if (!(version<=Double.Parse(strValue, CultureInfo.InvariantCulture))||version == null) return false;
                 }
 
 		        // "gte" also contains "gt", so it is excluded here and handled by its own branch.
 		        if (part.Contains("gt") && !part.Contains("gte"))
                 {
                     var strValue = part.Replace("gt", "");
-		            if (!(version>Double.Parse(strValue))||version == null) return false;
+		            if (!(version>Double.Parse(strValue, CultureInfo.InvariantCulture))||version == null) return false;
                 }
 
 		        if (part.Contains("gte"))
                 {
                     var strValue = part.Replace("gte", "");
-		            if (!(version>=Double.Parse(strValue))||version == null) return false;
+		            if (!(version>=Double.Parse(strValue, CultureInfo.InvariantCulture))||version == null) return false;
                 }
             }
 
