@@ -218,8 +218,7 @@ namespace Calvotro.ModuleConfigurator.SerialPortController
         }
 
         /// <summary>
-        /// Returns false on an exception or an error reply. An exception already counts one error
-        /// here, and the caller counts another, so one timeout moves the count by two.
+        /// Returns false on an exception or an error reply. The caller counts the failure once.
         /// </summary>
         private bool ExecuteRequest()
         {
@@ -256,14 +255,12 @@ namespace Calvotro.ModuleConfigurator.SerialPortController
                         // byte or the read timeout.
                         if (0 >= bytesToRead)
                             bytesToRead = 1;
-                        // Bytes beyond the expected length are discarded, yet still counted, which
-                        // ends the loop.
+                        // Bytes beyond the expected length are left unread; only the missing part
+                        // of the reply is requested.
                         if ((bytesToRead + nReceivedBytes) > expectedSize)
-                            m_ComPort.ReadExisting();
-                        else
-                            m_ComPort.Read(arTempBuffer, nReceivedBytes, bytesToRead);
+                            bytesToRead = expectedSize - nReceivedBytes;
 
-                        nReceivedBytes += bytesToRead;
+                        nReceivedBytes += m_ComPort.Read(arTempBuffer, nReceivedBytes, bytesToRead);
                         if (nReceivedBytes >= expectedSize)
                         {
                             break;
@@ -294,7 +291,6 @@ namespace Calvotro.ModuleConfigurator.SerialPortController
             }
             catch (Exception exc)
             {
-                IncreaseErrorCount();
                 Debug.WriteLine(Resources.ErrorTransferData + exc.Message);
                 return false;
             }
