@@ -40,8 +40,12 @@ namespace DT400_010_CellLogicRule
             TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
             XmlParameter prm = value as XmlParameter;
+            if (Object.ReferenceEquals(null, prm))
+            {
+                return "";
+            }
 
-            // A changed parameter is tinted so unsaved edits stand out. A null value throws here.
+            // A changed parameter is tinted so unsaved edits stand out.
             cellStyle.BackColor = prm.IsValueChanged ? Color.LightSteelBlue : SystemColors.Window;
 
             return GetFormula(prm);
