@@ -166,6 +166,11 @@ namespace DT400_010_CellLogicRule
 			ClearError();
 			m_bValueChanged = false;
 
+			if (null == m_EditingParameter)
+			{
+				return;
+			}
+
 			if (String.IsNullOrEmpty(richTextBoxInput.Text))
 			{
 				// An empty formula is stored as 28 zero bytes, so every word reads as eNoAction.
