@@ -66,9 +66,10 @@ namespace Calvotro.ModuleConfigurator.MK22CellAlarmLogic
         /// <returns>Данные для отрисовки</returns>
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
-            // The value must be an XmlParameter; null throws here, because IsValueChanged is read
-            // before GetDescription is called.
+            // The value is normally an XmlParameter; an empty cell is shown as empty text.
             XmlParameter xmlParam = value as XmlParameter;
+            if (xmlParam == null)
+                { return ""; }
             // A changed parameter is shown with a light blue background until the flag is cleared
             // elsewhere.
             cellStyle.BackColor = xmlParam.IsValueChanged ? Color.LightSteelBlue : SystemColors.Window;
