@@ -47,8 +47,8 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
             // the end of this method.
             settingFoundedParamNow = true;
             dataAddress.Text = barPageItem.MemoryAddress.ToString("X").PadLeft(5, '0');
-            settingFoundedParamNow = false;
             typeData.SelectedIndex = (ushort)barPageItem.MemoryAddressType;
+            settingFoundedParamNow = false;
             format.SelectedIndex = (ushort)barPageItem.OutputFormat; 
             string temp = barPageItem.ErrorAddress.ToString("X").PadLeft(5, '0');
             // An address of FFFF means the fault flag is switched off, so the address field is
@@ -84,6 +84,8 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
         private void typeData_SelectedIndexChanged(object sender, EventArgs e)
         {
             barPageItem.MemoryAddressType = (EMemoryAddressType)typeData.SelectedIndex; 
+            if (!settingFoundedParamNow)
+                SetParameter();
         }
 
         private void format_SelectedIndexChanged(object sender, EventArgs e)
@@ -98,7 +100,10 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
             // The mask "\0xAAAA" makes Text begin with the literal "0x", so Substring(2) leaves
             // only the four editable characters. Unfilled positions come through as spaces and
             // become '0', so "0x1A 3" parses as 0x1A03.
-            barPageItem.MemoryAddress = ushort.Parse(dataAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            ushort memoryAddress;
+            if (!ushort.TryParse(dataAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out memoryAddress))
+                return;
+            barPageItem.MemoryAddress = memoryAddress;
             // While a parameter chosen in the search form is being applied, SetParameter is
             // skipped. Otherwise the selected parameter would be replaced by a bare register built
             // from the address alone.
@@ -121,14 +126,20 @@ namespace MK32LCDConfigurator.Implementation.BarPageItem
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorAddress.MaskCompleted) return;
-            barPageItem.ErrorAddress = ushort.Parse(errorAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            ushort errorAddressValue;
+            if (!ushort.TryParse(errorAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out errorAddressValue))
+                return;
+            barPageItem.ErrorAddress = errorAddressValue;
         }
 
         private void errorMask_TextChanged(object sender, EventArgs e)
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorMask.MaskCompleted) return;
-            barPageItem.ErrorMask = ushort.Parse(errorMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            ushort errorMaskValue;
+            if (!ushort.TryParse(errorMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out errorMaskValue))
+                return;
+            barPageItem.ErrorMask = errorMaskValue;
             // This keeps an open mask editor in step with mask text typed by hand.
             if (errorMaskEditor != null) errorMaskEditor.SetMask(barPageItem.ErrorMask); 
         }

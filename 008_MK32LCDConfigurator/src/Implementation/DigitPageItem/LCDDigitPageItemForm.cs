@@ -35,8 +35,10 @@ namespace MK32LCDConfigurator.Implementation.DigitPageItem
         private void SetValuesOnForm()
         {
             digitPageItem.IsUpdateChanges = false;
+            settingFoundedParamNow = true;
             dataAddress.Text = digitPageItem.MemoryAddress.ToString("X").PadLeft(5, '0');
             typeData.SelectedIndex = (ushort) digitPageItem.MemoryAddressType;
+            settingFoundedParamNow = false;
             format.SelectedIndex = (ushort) digitPageItem.OutputFormat;
             string errorMaskAdd = digitPageItem.ErrorAddress.ToString("X").PadLeft(5, '0');
             if (errorMaskAdd == "0FFFF")
@@ -55,6 +57,7 @@ namespace MK32LCDConfigurator.Implementation.DigitPageItem
         void typeData_SelectedIndexChanged(object sender, EventArgs e)
         {
             digitPageItem.MemoryAddressType = (EMemoryAddressType)(ushort)typeData.SelectedIndex;
+            if (!settingFoundedParamNow) SetParameter();
         }
 
         void format_SelectedIndexChanged(object sender, EventArgs e)
@@ -66,7 +69,10 @@ namespace MK32LCDConfigurator.Implementation.DigitPageItem
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!dataAddress.MaskCompleted) return;
-            digitPageItem.MemoryAddress = UInt16.Parse(dataAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            UInt16 memoryAddress;
+            if (!UInt16.TryParse(dataAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out memoryAddress))
+                return;
+            digitPageItem.MemoryAddress = memoryAddress;
             if (!settingFoundedParamNow) SetParameter();
         }
 
@@ -82,14 +88,20 @@ namespace MK32LCDConfigurator.Implementation.DigitPageItem
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorAddress.MaskCompleted) return;
-            digitPageItem.ErrorAddress = UInt16.Parse(errorAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            UInt16 errorAddressValue;
+            if (!UInt16.TryParse(errorAddress.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out errorAddressValue))
+                return;
+            digitPageItem.ErrorAddress = errorAddressValue;
         }
         
         private void errorMask_TextChanged(object sender, EventArgs e)
         {
             // only a complete value is taken (under Mono, Text holds the prompt where nothing is typed yet)
             if (!errorMask.MaskCompleted) return;
-            digitPageItem.ErrorMask = UInt16.Parse(errorMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier);
+            UInt16 errorMaskValue;
+            if (!UInt16.TryParse(errorMask.Text.Substring(2).Replace(' ', '0'), System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out errorMaskValue))
+                return;
+            digitPageItem.ErrorMask = errorMaskValue;
             if (errorMaskEditor != null) errorMaskEditor.SetMask(digitPageItem.ErrorMask);
         }
 

@@ -83,11 +83,13 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
 
             // The value is shown as hex padded to five characters. For example, 0x1A becomes
             // "0001A".
+            settingFoundedParamNow = true;
             dataAddress.Text = messagePageItem.MemoryAddress.ToString("X").PadLeft(5, '0');
 
             // The combo index is used directly as the enum value. The item order "Float", "Int"
             // must match the order of EMemoryAddressType.
             typeData.SelectedIndex = (UInt16)messagePageItem.MemoryAddressType;
+            settingFoundedParamNow = false;
 
             // The display format is forced to FFFF every time the panel is loaded.
             messagePageItem.OutputFormat = EOutputFormat.FFFF;
@@ -125,6 +127,8 @@ namespace MK32LCDConfigurator.Implementation.MessagePageItem
             // This is the reverse of the index-to-enum cast in SetValuesOnForm. Index 0 is Float
             // and index 1 is Int.
             messagePageItem.MemoryAddressType = (EMemoryAddressType)(UInt16)typeData.SelectedIndex;
+            if (!settingFoundedParamNow)
+                SetParameter();
         }
 
         /// <summary>
