@@ -41,10 +41,21 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
             m_typeDefault = typeof(ParamGridView);
             AddType(m_typeDefault);
 
-            foreach (var strDllFileName in System.IO.Directory.GetFiles(Properties.Settings.Default.DirPlugins,
-                "*.dll", System.IO.SearchOption.TopDirectoryOnly))
+            // as in TypeCellManager, a missing folder gives no DLLs and a DLL that fails to load is skipped
+            var dllFileNames = System.IO.Directory.Exists(Properties.Settings.Default.DirPlugins)
+                ? System.IO.Directory.GetFiles(Properties.Settings.Default.DirPlugins, "*.dll", System.IO.SearchOption.TopDirectoryOnly)
+                : new string[0];
+            foreach (var strDllFileName in dllFileNames)
             {
-                var pluginAssembly = Assembly.LoadFrom(strDllFileName);
+                Assembly pluginAssembly;
+                try
+                {
+                    pluginAssembly = Assembly.LoadFrom(strDllFileName);
+                }
+                catch (Exception)
+                {
+                    continue;
+                }
                 if (ReferenceEquals(null, Attribute.GetCustomAttribute(pluginAssembly,
                     typeof(CustomViewAttributes.CustomNodeTypeAttribute))))
                     continue;
