@@ -86,11 +86,10 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
             // A missing version or a missing visibility string means no restriction, so the
             // parameter is shown.
             if (version == null || firmWareVisibility == null) return true;
-            // Dots become commas so the numbers parse with double.Parse under the current culture;
-            // a token like "gte1.5" becomes "gte1,5", which parses as 1.5 only where the comma is
-            // the decimal separator.
+            // Dots become commas, and commas then become the current culture's decimal separator,
+            // so a token like "gte1.5" parses as 1.5 under double.Parse in any culture.
             firmWareVisibility = firmWareVisibility.Replace('.', ',');
-            firmWareVisibility = firmWareVisibility.Replace('.', ',');
+            firmWareVisibility = firmWareVisibility.Replace(",", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
             // Tokens are separated by ';' and every token must hold for the parameter to be
             // visible, for example "gte1,0;lt2,0" keeps versions from 1.0 up to but not including
             // 2.0. A token with no recognised operator is ignored, and an operator followed by an
