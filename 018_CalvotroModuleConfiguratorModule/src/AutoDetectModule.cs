@@ -232,12 +232,10 @@ namespace Calvotro.ModuleConfigurator.ModuleCommunicator
                         // catch below returns false.
                         if (bytesToRead <= 0) { bytesToRead = 1; };
 
-                        // A chunk that would overrun the 4-byte buffer is drained and discarded,
-                        // yet count still grows, so the loop ends and the request passes unless
-                        // the high bit was already seen.
-                        if (bytesToRead + count > requestSize) serialPort.ReadExisting();
-                        else serialPort.Read(buffer, count, bytesToRead);
-                        count += bytesToRead;
+                        // Bytes beyond the 4-byte buffer are left unread; only the missing part of
+                        // the reply is requested, and count grows by what was read.
+                        if (bytesToRead + count > requestSize) bytesToRead = requestSize - count;
+                        count += serialPort.Read(buffer, count, bytesToRead);
 
                         // A reply whose first byte has bit 0x80 set is a rejection; the loop stops
                         // and the request fails.
