@@ -371,9 +371,12 @@ namespace MK10Browser
                         param.ContentChanged -= new EventHandler<ContentChangedEventArgs>(param_ContentChanged);
 
                         TagPlusAddress = param.GetTagPlusAddress();
-                        // Throws if the parameter's tag and address are not among the keys added
-                        // in DownloadStaticParam. The message then includes that key.
-                        Object temp = globalParameters[TagPlusAddress].Value;
+                        // A key no longer among those added in DownloadStaticParam (the maps were
+                        // cleared since) leaves the controls as they are.
+                        XmlParameter globalParam;
+                        if (!globalParameters.TryGetValue(TagPlusAddress, out globalParam))
+                            return;
+                        Object temp = globalParam.Value;
 
                         if (temp != null)
                         {

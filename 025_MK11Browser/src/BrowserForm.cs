@@ -389,7 +389,10 @@ namespace MK11Browser
                 // indexes both _globalParameters and _controls.
                 string key = param.GetTagPlusAddress();
 
-                object content = this._globalParameters[key].Value;
+                XmlParameter globalParam;
+                if (!this._globalParameters.TryGetValue(key, out globalParam))
+                    return;
+                object content = globalParam.Value;
 
                 if (content != null)
                     this._controls[key].Text = content.ToString();
