@@ -153,6 +153,10 @@ namespace Calvotro.ModuleConfigurator.MK22CellFormula
 			ClearError();
 			m_bValueChanged = false;
 
+			if (ReferenceEquals(null, m_EditingParameter)) {
+				return;
+			}
+
 			if (String.IsNullOrEmpty(richTextBoxInput.Text)) {
 				byte[] strFormula = new byte[96];
 				m_EditingParameter.Value = strFormula;

@@ -142,6 +142,10 @@ namespace MK22CellLogicRule
             
             ClearError();
             m_bValueChanged = false;
+            if (null == m_EditingParameter)
+            {
+                return;
+            }
             if (String.IsNullOrEmpty(richTextBoxInput.Text))
             {// Если строка пуста - чистим канал
                 // All-zero words represent an empty formula.

@@ -181,6 +181,11 @@ namespace MK73CellLogicRule
             ClearError();
             m_bValueChanged = false;
 
+            if (null == m_EditingParameter)
+            {
+                return;
+            }
+
             if (string.IsNullOrEmpty(richTextBoxInput.Text))
             {
                 // Empty text stores 16 zero words, the same 32-byte size as a compiled formula.
