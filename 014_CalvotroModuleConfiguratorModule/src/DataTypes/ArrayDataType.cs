@@ -329,7 +329,8 @@ namespace Calvotro.ModuleConfigurator.ModuleProfiles.DataTypes
                 case EBaseType.eUshort:
                     break;
                 case EBaseType.eByte:
-                    string[] astrValue = strValue.Split(' ');
+                    // The empty item after ConvertToString's trailing space is skipped, as in TryParse.
+                    string[] astrValue = strValue.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                     byte[] acValues = new byte[astrValue.Length];
                     // Only the first m_usCount items are parsed. The array keeps the length of the
