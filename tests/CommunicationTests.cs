@@ -244,6 +244,8 @@ namespace ModuleConfigurator.Tests
                 for (int i = 0; i < 50 && communicator.IsConnected(); i++)
                     Thread.Sleep(20);
                 Assert.False(communicator.IsConnected());
+                if (communicator == silent)     // the port controller's five tries, each timeout counted once
+                    Assert.Equal(5, _module.Log.Split('\n').Count(l => l.StartsWith("<- " + (SimulatedModule.RtuAddress + 1).ToString("X2") + " ")));
             }
         }
 

@@ -321,9 +321,18 @@ namespace ModuleConfigurator.Tests
             {
                 Assert.True(host.Image.All(b => b == 0));
                 BuildPages(host);
+                // three more bars fill the page (its fourth bar with a marker, whose record follows the bar's)
+                for (int i = 0; i < 3; i++)
+                    Find<vButton>(host.PageEditor, "addItemBar").PerformClick();
+                Application.DoEvents();
+                Assert.False(Find<vButton>(host.PageEditor, "addItemBar").Enabled);
+                Find<vButton>(host.PageEditor.Controls.Find("columnRange", true).Last().Parent, "addTestPoint").PerformClick();
+                Application.DoEvents();
                 pages = Describe(host);
                 Assert.Equal("mode: page Parameters 'ВХОД' start=True [ ItemDigit@1 6846 Float FF_FF ]" +
-                    " page Hist0to4 '' start=False [ ItemBar@1 6842 Float FFFF range 250 points 1:0000 ]" + Environment.NewLine, pages);
+                    " page Hist0to4 '' start=False [ ItemBar@1 6842 Float FFFF range 250 points 1:0000" +
+                    " ItemBar@2 0000 Float FFFF range 0 points  ItemBar@3 0000 Float FFFF range 0 points " +
+                    " ItemBar@4 0000 Float FFFF range 0 points 1:0000 ]" + Environment.NewLine, pages);
                 image = host.Image;
                 byte[] table = (byte[])host["TableOut"].Value;
                 Assert.Equal(new ushort[] { 2, 30 }, new[] { BitConverter.ToUInt16(table, 0), BitConverter.ToUInt16(table, 2) });

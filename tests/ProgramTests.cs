@@ -259,14 +259,16 @@ namespace ModuleConfigurator.Tests
                 timer.Stop();
             }
 
-            // another model's file is refused with both models named
+            // another model's file is refused with both models named, and an edit made before stays unsaved
             using (ModuleConfigForm mk10 = OpenNew("MK10"))
             {
+                Type(SelectNode(mk10, "Настройки каналов", "Канал 1"), 2, "7.5");
                 var texts = new List<string>();
                 Timer watch = AnswerDialogs(DialogResult.OK, texts);
                 mk10.ImportFromFile(file);
                 watch.Stop();
                 Assert.Equal("Тип модуля MK22 не совместим с типами модулей в исходном профиле MK10.", texts.Last());
+                Assert.True(mk10.IsConfigurationChangedAfterSaving());
             }
         }
     }

@@ -149,6 +149,7 @@ namespace ModuleConfigurator.Tests
         [InlineData("(1ChO -> Mg.1) & 2SeH -> Mg.2")]   // a store inside parentheses, as the decompiler writes it
         [InlineData("1ChO -> Mg.1 -> Mg.2")]            // chained stores
         [InlineData("!(1ChO | 2SeH) ^ LgMD")]           // negated group; Sysadd (LgMD) beside Sys by longest match
+        [InlineData("AllChOff & 1SeH | 1Mf ^ ResLD ^ eepERR")] // bit 1 before bit 10 of a channel and of Sys; a name that shortens before a channel
         public void Mk22RulesAreShownBackAsTyped(string text)
         {
             XmlParameter rule = Parameter(CoreTests.LoadProfile("MK22", "mlayouts/"), "Logic.Rules.Rule2");
