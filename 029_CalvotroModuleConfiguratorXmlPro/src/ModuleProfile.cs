@@ -242,21 +242,21 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
             // throws here, outside the try block.
             schema.Add("http://tempuri.org/ModuleTuningLayout.xsd", Path.Combine(appDir, "ModuleTuningLayout.xsd"));
             //устанвливаем свойста ведения целевого файла
-            XmlReaderSettings foo = new XmlReaderSettings();
-            foo.ConformanceLevel = ConformanceLevel.Document;
-            foo.IgnoreWhitespace = true;
-            foo.IgnoreComments = true;
-            foo.ValidationType = ValidationType.Schema;
-            foo.Schemas = schema;
+            XmlReaderSettings readerSettings = new XmlReaderSettings();
+            readerSettings.ConformanceLevel = ConformanceLevel.Document;
+            readerSettings.IgnoreWhitespace = true;
+            readerSettings.IgnoreComments = true;
+            readerSettings.ValidationType = ValidationType.Schema;
+            readerSettings.Schemas = schema;
             // Validation problems are reported to this handler instead of throwing, and the
             // handler takes no action, so invalid documents keep being read.
-            foo.ValidationEventHandler += new ValidationEventHandler(ProcessValidationEvent);
+            readerSettings.ValidationEventHandler += new ValidationEventHandler(ProcessValidationEvent);
             ModuleProfile newProfile = new ModuleProfile();
             newProfile.firmWareVersions = new SortedDictionary<ushort, string>();
             try
             {
                 //Парсим, попутно ожидаем ошибки
-                using (XmlReader reader = XmlReader.Create(strFileName, foo))
+                using (XmlReader reader = XmlReader.Create(strFileName, readerSettings))
                 {
                     while (reader.Read())
                     {
