@@ -146,7 +146,8 @@ namespace DT400_010_CellLogicRule.Compiler
 
         private void IncrInstrIndex()
         {
-            // The index may reach 13 at most, so at most 14 instructions fill the 14-word array.
+            // The index may reach 12 at most, so at most 13 instructions leave the last of the 14
+            // words for the end marker the editor appends.
             if (m_nInstrIndex < 12)
                 m_nInstrIndex++;
             else throw new IndexOutOfRangeException(Resources.LongLogicRule);
