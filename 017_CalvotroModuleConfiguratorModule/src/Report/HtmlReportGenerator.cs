@@ -279,26 +279,13 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.Report
                 // substructure writes or the table layout shifts.
                 m_Writer.WriteLine(string.Format("<th rowspan=\"{0}\">{1}</th>", structConfig.SubStructs[nItem].RowNumber, structConfig.SubStructs[nItem].Title));
                 FormMatrixContent(structConfig.SubStructs[nItem], listContent, nRowIndex);
-                nRowIndex += CountReportingParameters(structConfig.SubStructs[nItem]);
+                nRowIndex += (int)structConfig.SubStructs[nItem].RowNumber;
                 // Closes a row left open when the substructure wrote no reporting rows.
                 if (m_bRowOpen) {
                     m_Writer.WriteLine("</tr>");
                     m_bRowOpen = false;
                 }
             }
-        }
-
-        private static int CountReportingParameters(XmlStructConfig structConfig) {
-            int nCount = 0;
-            foreach (var param in structConfig.Parameters) {
-                if (param.IsReporting) {
-                    nCount++;
-                }
-            }
-            foreach (var subStruct in structConfig.SubStructs) {
-                nCount += CountReportingParameters(subStruct);
-            }
-            return nCount;
         }
 
         /// <summary>

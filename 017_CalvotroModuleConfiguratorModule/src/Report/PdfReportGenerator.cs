@@ -379,20 +379,10 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration.Report
                 // The updated index is passed down by value, so it is advanced here past the
                 // reported parameters of each substructure before the next sibling.
                 FormMatrixContent(subStruct, listContent, nRowIndex, nStartColumnIndex, nLastColumnIndex);
-                nRowIndex += CountReportedParameters(subStruct);
+                nRowIndex += (int)subStruct.RowNumber;
             }
         }
 
-
-        private static int CountReportedParameters(XmlStructConfig structCfg)
-        {
-            int nCount = 0;
-            foreach (var param in structCfg.Parameters)
-                if (param.IsReporting) nCount++;
-            foreach (var subStruct in structCfg.SubStructs)
-                nCount += CountReportedParameters(subStruct);
-            return nCount;
-        }
 
         private void DefineStyles()
         {
