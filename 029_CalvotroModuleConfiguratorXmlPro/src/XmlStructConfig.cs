@@ -254,7 +254,6 @@ namespace Calvotro.ModuleConfigurator.XmlProfileProvider
 			// Commas become dots before Double.Parse, which uses the invariant culture; the rule
 			// string field itself is overwritten by this.
 			_firmWareVisibility = _firmWareVisibility.Replace(',', '.');
-			_firmWareVisibility = _firmWareVisibility.Replace(',', '.');
 
 			// Conditions are separated by ';' and all of them must hold. Example: "gte1.5;lt2"
 			// shows versions from 1.5 up to, but not including, 2.
