@@ -178,19 +178,36 @@ namespace ModuleConfigurator.Tests
             Assert.Equal(code, _module.Peek(address, code.Length));
         }
 
+        /// <summary>Waits up to 5 s for the communicator's port to close; true if it is still open.</summary>
+        private static bool StillOpen(ICommunicator communicator)
+        {
+            for (int i = 0; i < 250 && communicator.IsConnected(); i++)
+                Thread.Sleep(20);
+            return communicator.IsConnected();
+        }
+
+        private static ICommunicator Rtu(bool calvotroRtu, byte address)
+        {
+            return calvotroRtu ? (ICommunicator)new CalvotroRTUCommunicator(address, 0) : new ModbusRTUCommunicator(address, 0);
+        }
+
         /// <summary>Values the module holds are read, values written land in its memory (also registers
-        /// longer than one 128-byte request), a command reaches it, and Unplug ends the link.</summary>
+        /// longer than one 128-byte request), a command reaches it, and Unplug ends the link, also one
+        /// made before the first test reply. A second communicator on the port, for an address where no
+        /// module answers, leaves this one's replies alone.</summary>
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
         public void RtuCommunicatorConnectsReadsWritesAndRunsCommands(bool calvotroRtu)
         {
             int area = calvotroRtu ? 0x8000 : 0x4000, seed = Environment.TickCount;
-            ICommunicator communicator = calvotroRtu
-                ? (ICommunicator)new CalvotroRTUCommunicator(SimulatedModule.RtuAddress, 0)
-                : new ModbusRTUCommunicator(SimulatedModule.RtuAddress, 0);
+            ICommunicator communicator = Rtu(calvotroRtu, SimulatedModule.RtuAddress);
             // Calvotro RTU waits only 4 + 80000/baud ms for an answer: 1200 baud leaves the pty some slack.
-            Connect(communicator, calvotroRtu ? 1200 : 19200);
+            int baudRate = calvotroRtu ? 1200 : 19200;
+            communicator.Plug(_module.Port, baudRate);
+            communicator.Unplug();
+            Assert.False(StillOpen(communicator), "Unplug before the first test reply kept the port");
+            Connect(communicator, baudRate);
 
             byte[] held = { 0x11, 0x13, 0x0D, 0x03, (byte)seed };    // odd length, bytes a tty could eat
             _module.Poke(area, held);
@@ -203,6 +220,19 @@ namespace ModuleConfigurator.Tests
             Write(communicator, area + 0x500, Pattern(300, seed + 2));
             RunCommand(communicator, area + 0x800, new byte[] { 0xA5, (byte)seed });
             Disconnect(communicator);
+
+            StillOpen(communicator);
+            Connect(communicator, baudRate);
+            var register = new PropertyRegister((ushort)(area + 0x100), (uint)longHeld.Length, ERegisterAccessMode.ReadWrite, 0);
+            var read = new ManualResetEventSlim();
+            register.ContentChangedEvent += (s, e) => read.Set();
+            communicator.RequestOnRead(register, 3);
+            ICommunicator silent = Rtu(calvotroRtu, SimulatedModule.RtuAddress + 1);
+            silent.Plug(_module.Port, baudRate);
+            Assert.True(read.Wait(Wait), "the read beside a second communicator did not complete\n" + _module.Log);
+            Assert.Equal(longHeld, register.GetContent());
+            // the silent address's five tries close the shared port for both
+            Assert.False(StillOpen(communicator) || StillOpen(silent));
         }
 
         [Fact]

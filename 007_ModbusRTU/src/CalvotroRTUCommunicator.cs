@@ -22,6 +22,12 @@ namespace ModbusRTU
         /// </summary>
         private bool _connectStatus;
 
+        /// <summary>
+        /// Plug registered this communicator as a client of the port; the first drop of the link
+        /// releases it
+        /// </summary>
+        private bool _isPortClient;
+
         private const int _periodTesting = 2000;
 
         /// <summary>
@@ -76,6 +82,11 @@ namespace ModbusRTU
                 // Read timeout is 4 ms plus the time of 80 bit times in ms; at 9600 baud that is 4
                 // + ceil(80000 / 9600) = 4 + 9 = 13 ms.
                 _comPort.ReadTimeout = 4 + (int)Math.Ceiling(8.0 * 10 * 1000 / baudRate);
+                // Handlers left from an earlier Plug on this controller are taken off first, so
+                // each reply is handled once.
+                _comPort.DataAnalysisEvent -= AnalyseData;
+                _comPort.LinkEvent -= ComPort_LinkEventHandler;
+                _comPort.ErrorAnswerEvent -= ComPort_ErrorAnswerEvent;
                 _comPort.DataAnalysisEvent += AnalyseData;
                 _comPort.LinkEvent += ComPort_LinkEventHandler;
                 _comPort.ErrorAnswerEvent += ComPort_ErrorAnswerEvent;
@@ -102,6 +113,7 @@ namespace ModbusRTU
             // Registered as a client on both paths, including the freshly opened port, so
             // RemoveClient can balance it later.
             ModBusRTUComPortControllerClientManager.AddClient(_comPort);
+            _isPortClient = true;
         }
 
         /// <summary>
@@ -110,8 +122,8 @@ namespace ModbusRTU
         public override void Unplug()
         {
             // Clearing ConnectStatus stops the timer and releases this client's hold on the shared
-            // port.
-            if (_connectStatus)
+            // port, also before the first test reply has come.
+            if (_isPortClient)
                 ConnectStatus = false;
         }
 
@@ -329,6 +341,9 @@ namespace ModbusRTU
         /// <param name="args"></param>
         protected void AnalyseData(object sender, ComPortController.DataAnalysisEventArgs args)
         {
+            // A shared port carries the replies of every module on it; only those to this
+            // module's requests are handled here.
+            if (args.Packet.Data[0] != _moduleAddress) return;
             StringBuilder responseBuilder = new StringBuilder();
             StringBuilder requestBuilder = new StringBuilder();
             // Replies that fail the error check are logged and reported as a checksum error, or
@@ -526,10 +541,11 @@ namespace ModbusRTU
             set
             {
                 _connectStatus = value;
-                // Setting false more than once calls RemoveClient each time, lowering the shared
-                // port's client count again.
-                if (!_connectStatus)
+                // Only the first false after Plug releases the client, so the shared port's client
+                // count drops once.
+                if (!_connectStatus && _isPortClient)
                 {
+                    _isPortClient = false;
                     _timerTestConnection.Change(Timeout.Infinite, Timeout.Infinite);
                     ModBusRTUComPortControllerClientManager.RemoveClient(_comPort);
                 }

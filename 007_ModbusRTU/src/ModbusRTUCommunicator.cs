@@ -27,6 +27,11 @@ namespace ModbusRTU
 
 		private readonly int _responseTimeout;
 		private bool _connectStatus;
+		/// <summary>
+		/// Plug registered this communicator as a client of the port; the first drop of the link
+		/// releases it.
+		/// </summary>
+		private bool _isPortClient;
 		private int _requestTimeOut;
 		private string _errorAnswer;
 		private ulong _packetCount;
@@ -70,6 +75,11 @@ namespace ModbusRTU
 
 				_comPort.BaudRate = baudRate;
 				_comPort.ReadTimeout = 500;
+				// Handlers left from an earlier Plug on this controller are taken off first, so each
+				// reply is handled once.
+				_comPort.DataAnalysisEvent -= AnalyseData;
+				_comPort.LinkEvent -= ComPort_LinkEventHandler;
+				_comPort.ErrorAnswerEvent -= ComPort_ErrorAnswerEvent;
 				_comPort.DataAnalysisEvent += new EventHandler<ComPortController.DataAnalysisEventArgs>(AnalyseData);
 				_comPort.LinkEvent += new EventHandler<ComPortController.LinkEventArgs>(ComPort_LinkEventHandler);
 				_comPort.ErrorAnswerEvent += new EventHandler<ComPortController.ErrorAnswerEventArgs>(ComPort_ErrorAnswerEvent);
@@ -99,13 +109,14 @@ namespace ModbusRTU
 			// Registering the controller as a client lets later communicators on the same port
 			// find it by name.
 			ModBusRTUComPortControllerClientManager.AddClient(_comPort);
+			_isPortClient = true;
 		}
 
 		public override void Unplug()
 		{
-			// Setting ConnectStatus to false stops the test timer and releases the controller; a
-			// second call does nothing.
-			if(_connectStatus)
+			// Setting ConnectStatus to false stops the test timer and releases the controller, also
+			// before the first test echo; a second call does nothing.
+			if(_isPortClient)
 			    ConnectStatus = false;
 		}
 
@@ -357,6 +368,9 @@ namespace ModbusRTU
 		{
 			try
 			{
+				// A shared port carries the replies of every module on it; only those to this
+				// module's requests are handled here.
+				if (args.Packet.Data[0] != _moduleAddress) return;
 				StringBuilder sb_receive = new StringBuilder();
 				StringBuilder sb_request = new StringBuilder();
 			    byte[] responseValue = null;
@@ -546,8 +560,11 @@ namespace ModbusRTU
 				if (_connectStatus)
 				{
 				}
-				else
+				else if (_isPortClient)
 				{
+					// Only the first false after Plug releases the client, so the shared port's
+					// client count drops once.
+					_isPortClient = false;
 					_errorAnswer = null;
 					_timerTestConnection.Change(Timeout.Infinite, Timeout.Infinite);
 					ModBusRTUComPortControllerClientManager.RemoveClient(_comPort);
