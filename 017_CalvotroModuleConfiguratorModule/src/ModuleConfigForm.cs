@@ -1822,7 +1822,6 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
         /// </summary>
         private void ModuleConfigForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            _supervisor.Unplug();
             _timerUpdateUiState.Stop();
             _supervisor.StopRefreshing();
             _timerUpdateUiState.Tick -= UpdateUiState_Tick;
@@ -1832,6 +1831,9 @@ namespace Calvotro.ModuleConfigurator.ModuleConfiguration
             _supervisor.WritingProgressEvent -= _supervisor_WritingProgressEvent;
             _supervisor.ConnectStatusEvent -= _supervisor_ProcessConnectStatusEvent;
             _supervisor.ErrorDataEvent -= _supervisor_ProcessErrorDataEvent;
+            // Unplugged last: under Mono the closed window's tree is already disposed, so the
+            // dropped link must not reach this form's handler.
+            _supervisor.Unplug();
         }
 
         /// <summary>
