@@ -97,11 +97,10 @@ namespace MK32LCDConfigurator.Implementation
                 throw new System.IO.InvalidDataException();
 
             LCDMode castMode = (LCDMode)mode;
-            // Memory listeners are notified before the mode is actually removed from the list.
-            OnMemoryChanged(this, null);
             castMode.PropertyChanged -= OnPropertiesChanged;
             castMode.MemoryChanged -= OnMemoryChanged;
             modeList.Remove(castMode);
+            OnMemoryChanged(this, null);
         }
 
         public int GetLength()
