@@ -139,6 +139,11 @@ namespace ModuleConfigurator.Tests
             // MK73: G<bit>:<cell> channel bits, G<n> system bits, B<n> extra system bits; action in bits 14-10
             TypeRuleSaveAndReopen("MK73", typeof(MK73CellLogicRule.FormulaEditor), "!G10:1 & (G2 ^ B1) | G5:0",
                                   new ushort[] { 0x0602, 0x1F01, 0x0800, 0x058A, 0x1000, 0x1800, 0x1505, 0x7C00 });
+            // the word holds channel cells 0 and 1 only: a rule on cell 2 is refused, not stored as cell 0
+            XmlParameter mk73 = Parameter(CoreTests.LoadProfile("MK73", "mlayouts/"), "Logic.Rules.Rule1");
+            object before = mk73.Value;
+            Edit(typeof(MK73CellLogicRule.FormulaEditor), mk73, "G3:2 | G5:1");
+            Assert.Same(before, mk73.Value);
             // DT400-010: the operand names as typed; local memory is data code 7
             TypeRuleSaveAndReopen("DT400-010", typeof(DT400_010_CellLogicRule.FormulaEditor),
                                   "!sysER.3 & cnTP.2 | (stFREQ.1 ^ memCY.4) -> memGL.5",
