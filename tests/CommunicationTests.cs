@@ -178,11 +178,13 @@ namespace ModuleConfigurator.Tests
             Assert.Equal(code, _module.Peek(address, code.Length));
         }
 
-        /// <summary>Waits up to 5 s for the communicator's port to close; true if it is still open.</summary>
+        /// <summary>Waits up to 5 s for the communicator's port to close, then for the port controller's
+        /// sending thread to leave (a read it is in waits up to 500 ms); true if the port is still open.</summary>
         private static bool StillOpen(ICommunicator communicator)
         {
             for (int i = 0; i < 250 && communicator.IsConnected(); i++)
                 Thread.Sleep(20);
+            Thread.Sleep(600);
             return communicator.IsConnected();
         }
 
